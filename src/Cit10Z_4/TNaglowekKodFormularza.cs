@@ -1,0 +1,75 @@
+namespace eDeklaracje.TaxDeclarationForms.Cit10Z_4 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/18/5595/")]
+    public class TNaglowekKodFormularza {
+        private string kodSystemowyField;
+        
+        private string kodPodatkuField;
+        
+        private string rodzajZobowiazaniaField;
+        
+        private string wersjaSchemyField;
+        
+        private TKodFormularza valueField;
+        
+        public TNaglowekKodFormularza() {
+            this.kodSystemowyField = "CIT10Z (4)";
+            this.kodPodatkuField = "CIT";
+            this.rodzajZobowiazaniaField = "P";
+            this.wersjaSchemyField = "1-0E";
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string kodSystemowy {
+            get {
+                return this.kodSystemowyField;
+            }
+            set {
+                this.kodSystemowyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string kodPodatku {
+            get {
+                return this.kodPodatkuField;
+            }
+            set {
+                this.kodPodatkuField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string rodzajZobowiazania {
+            get {
+                return this.rodzajZobowiazaniaField;
+            }
+            set {
+                this.rodzajZobowiazaniaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string wersjaSchemy {
+            get {
+                return this.wersjaSchemyField;
+            }
+            set {
+                this.wersjaSchemyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public TKodFormularza Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

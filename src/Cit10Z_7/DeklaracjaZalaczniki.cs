@@ -1,0 +1,72 @@
+namespace eDeklaracje.TaxDeclarationForms.Cit10Z_7 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2025/11/05/13979/")]
+    public class DeklaracjaZalaczniki {
+        private Zalacznik_ORDZU zalacznik_ORDZUField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Zalacznik_ORD-ZU", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2022/09/13/eD/ORDZU/")]
+        public Zalacznik_ORDZU Zalacznik_ORDZU {
+            get {
+                return this.zalacznik_ORDZUField;
+            }
+            set {
+                this.zalacznik_ORDZUField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2022/09/13/eD/ORDZU/")]
+    [System.Xml.Serialization.XmlRootAttribute("Zalacznik_ORD-ZU", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2022/09/13/eD/ORDZU/", IsNullable=false)]
+    public class Zalacznik_ORDZU {
+        
+        private TNaglowek_ORDZU naglowekField;
+        
+        private Zalacznik_ORDZUPozycjeSzczegolowe pozycjeSzczegoloweField;
+        
+        public TNaglowek_ORDZU Naglowek {
+            get {
+                return this.naglowekField;
+            }
+            set {
+                this.naglowekField = value;
+            }
+        }
+        
+        public Zalacznik_ORDZUPozycjeSzczegolowe PozycjeSzczegolowe {
+            get {
+                return this.pozycjeSzczegoloweField;
+            }
+            set {
+                this.pozycjeSzczegoloweField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2022/09/13/eD/ORDZU/")]
+    public class Zalacznik_ORDZUPozycjeSzczegolowe {
+
+        private string p_13Field;
+
+        public string P_13 {
+            get {
+                return this.p_13Field;
+            }
+            set {
+                this.p_13Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Xml.Serialization;
+
+namespace eDeklaracje.TaxDeclarationForms.Cit8_24 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/04/21/eD/CITD/")]
+    [System.Xml.Serialization.XmlRootAttribute("Zalacznik_CIT-D", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/04/21/eD/CITD/", IsNullable=false)]
+    public class Zalacznik_CITD {
+
+        private TNaglowek_CITD naglowekField;
+
+        private Zalacznik_CITDPozycjeSzczegolowe pozycjeSzczegoloweField;
+        
+        public TNaglowek_CITD Naglowek {
+            get {
+                return this.naglowekField;
+            }
+            set {
+                this.naglowekField = value;
+            }
+        }
+        
+        public Zalacznik_CITDPozycjeSzczegolowe PozycjeSzczegolowe {
+            get {
+                return this.pozycjeSzczegoloweField;
+            }
+            set {
+                this.pozycjeSzczegoloweField = value;
+            }
+        }
+    }
+}

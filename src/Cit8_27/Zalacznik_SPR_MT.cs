@@ -1,0 +1,75 @@
+using System;
+using System.Xml.Serialization;
+using eDeklaracje.TaxDeclarationFormContracts;
+
+
+namespace eDeklaracje.TaxDeclarationForms.Cit8_27 {
+    using eDeklaracje.TaxDeclarationFormContracts;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/11/30/eD/SPRMT/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/11/30/eD/SPRMT/", IsNullable=false)]
+    public partial class Zalacznik_SPR_MT {
+        
+        private TNaglowek_SPR_MT naglowekField;
+        
+        private Zalacznik_SPR_MTPodmiot1 podmiot1Field;
+        
+        private Zalacznik_SPR_MTPozycjeSzczegolowe pozycjeSzczegoloweField;
+        
+        public TNaglowek_SPR_MT Naglowek {
+            get {
+                return this.naglowekField;
+            }
+            set {
+                this.naglowekField = value;
+            }
+        }
+        
+        public Zalacznik_SPR_MTPodmiot1 Podmiot1 {
+            get {
+                return this.podmiot1Field;
+            }
+            set {
+                this.podmiot1Field = value;
+            }
+        }
+        
+        public Zalacznik_SPR_MTPozycjeSzczegolowe PozycjeSzczegolowe {
+            get {
+                return this.pozycjeSzczegoloweField;
+            }
+            set {
+                this.pozycjeSzczegoloweField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2018/11/30/eD/SPRMT/")]
+    public partial class Zalacznik_SPR_MTPodmiot1 : TPodmiotDowolnyBezAdresu2 {
+        
+        private string rolaField;
+        
+        public Zalacznik_SPR_MTPodmiot1() {
+            this.rolaField = "Podatnik";
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string rola {
+            get {
+                return this.rolaField;
+            }
+            set {
+                this.rolaField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,677 @@
+using System.Collections.Generic;
+using eDeklaracje.TaxDeclarationFormContracts;
+using eDeklaracje.TaxDeclarationFormContracts.DataTypes;
+using System.Xml;
+using System;
+
+namespace eDeklaracje.TaxDeclarationForms.Cit8_28
+{
+    /// <summary>
+    /// Describes one edition of the annual corporate income tax return: its identity strings, its
+    /// fields and sections, and how a form instance is built from imported key-value data or from
+    /// an XML document.
+    /// </summary>
+    public class CIT8_28TaxDeclarationFormType : ITaxDeclarationFormType
+    {
+        private const string BaseTypeString = "CIT-8";
+        private const string TypeString = "CIT-8 (28)";
+        private const string DisplayNameString = "CIT-8 (28)";
+        private const string DescriptionString = "Zeznanie o wysokości osiągniętego dochodu (poniesionej straty) przez podatnika podatku dochodowego od osób prawnych za rok podatkowy";
+
+        private readonly DeclarationConstructor constructorFromDict;
+        private readonly List<TaxDeclarationField> fieldList;
+        private readonly List<TaxDeclarationSection> sectionList;
+        private readonly DateTime validSince = new DateTime(2019, 12, 1);
+
+        /// <summary>
+        /// The field and section lists are assigned before the DeclarationConstructor is created
+        /// because it receives this instance while construction is still in progress. If it reads
+        /// Fields or Sections at that point, they must already be set, so moving the constructor
+        /// call above the list assignments would expose null lists.
+        /// </summary>
+        public CIT8_28TaxDeclarationFormType()
+        {
+            fieldList = CreateFieldsList();
+            sectionList = CreateSectionList();
+            constructorFromDict = new DeclarationConstructor(this);
+        }
+
+        /// <summary>
+        /// Dictionary import goes through the same XML path as CreateFromXML. The document built
+        /// from the dictionary is therefore run through SumUpFields before the form is created.
+        /// </summary>
+        public ITaxDeclarationForm CreateFromDictionary(System.Collections.Generic.Dictionary<string, string> dictionary)
+        {
+            XmlDocument xml = constructorFromDict.Construct(dictionary);
+            return CreateFromXML(xml);
+        }
+
+        /// <summary>
+        /// Public XML entry point. It always requests summing of totals, so a form created here
+        /// never carries the caller's document without that step.
+        /// </summary>
+        public ITaxDeclarationForm CreateFromXML(System.Xml.XmlDocument xml)
+        {
+            return CreateFromXML(xml, true);
+        }
+
+        /// <summary>
+        /// Shared path for building a form from XML. A null document is replaced with a new empty
+        /// XmlDocument and is never passed to SumUpFields, so a null input yields an empty form
+        /// rather than an exception. A non-null document is replaced by whatever SumUpFields
+        /// returns when sumUpFields is true. Every public caller in this class passes true.
+        /// </summary>
+        private ITaxDeclarationForm CreateFromXML(XmlDocument xml, bool sumUpFields)
+        {
+            if (xml == null)
+            {
+                xml = new XmlDocument();
+            }
+            else if (sumUpFields)
+            {
+                // The form is built from the document SumUpFields returns, not from the caller's
+                // argument, so totals are filled in before the form sees the data.
+                xml = constructorFromDict.SumUpFields(xml);
+            }
+            return new CIT8_28TaxDeclarationForm(this, xml);
+        }
+
+        /// <summary>
+        /// Builds a form over a new empty document and skips summing entirely. This is the same
+        /// result CreateFromXML gives for a null document.
+        /// </summary>
+        public ITaxDeclarationForm CreateEmpty()
+        {
+            return new CIT8_28TaxDeclarationForm(this, new XmlDocument());
+        }
+
+        /// <summary>
+        /// The same list instance, built once in the constructor, is returned on every call.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<TaxDeclarationField> Fields
+        {
+            get { return fieldList; }
+        }
+
+        /// <summary>
+        /// The same list instance, built once in the constructor, is returned on every call.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<TaxDeclarationSection> Sections
+        {
+            get { return sectionList; }
+        }
+
+        public string Type { get { return TypeString; } }
+
+        public string BaseType { get { return BaseTypeString; } }
+
+        public string DisplayName { get { return DisplayNameString; } }
+
+        public string Description { get { return DescriptionString; } }
+
+        public int Version { get { return 1; } }
+
+        public bool VersionIsAvailable { get { return true; } }
+
+        /// <summary>
+        /// This edition has a single version, so the version text is the same as the form
+        /// description.
+        /// </summary>
+        public string VersionDescription { get { return Description; } }
+
+        public bool SupportsDictionaryImport { get { return true; } }
+
+        public bool SupportedForOnlineProcessing { get { return true; } }
+
+        public bool RequiresSigning { get { return true; } }
+
+        public DateTime ValidSince { get { return validSince; } }
+
+        /// <summary>
+        /// Only one version of this edition exists, so the supplied values are not inspected and
+        /// the result is always 1.
+        /// </summary>
+        public int SelectVersion(Dictionary<string, string> values)
+        {
+            return Version;
+        }
+
+        /// <summary>
+        /// The document's content is ignored; the result is always 1, the same as Version.
+        /// </summary>
+        public int SelectVersion(System.Xml.XmlDocument xml)
+        {
+            return Version;
+        }
+
+        /// <summary>
+        /// No named properties are defined for this form type, so every property name, including
+        /// null, yields null.
+        /// </summary>
+        public object GetProperty(string property)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Builds the full field catalogue. Each entry pairs a field key with a label, a section
+        /// code and a value type. The section codes are the same strings used in CreateSectionList,
+        /// including the space in codes such as "Z2 B", so they must be kept in step when either
+        /// list changes. Several neighbouring keys share the same label text, for example P048 and
+        /// P049. Only the key tells such entries apart, so keys must stay unique even where labels
+        /// repeat. For option fields, the integer keys of each dictionary are the values the field
+        /// takes, and the strings are their labels.
+        /// </summary>
+        private List<TaxDeclarationField> CreateFieldsList()
+        {
+            // The capacity of 100 is only the starting size. The list grows to hold every entry
+            // that follows.
+            return new List<TaxDeclarationField>(100)
+            {
+                new TaxDeclarationField("P001","P001","NIP podatnika","0",new NipDT(), true),
+                new TaxDeclarationField("P004","P004","Okres od","0",new DateDT(), true),
+                new TaxDeclarationField("P005","P005","Okres do","0",new DateDT(), true),
+                new TaxDeclarationField("P006","P006","Urząd skarbowy podatnika","A",new InlandRevenueDT(), true),
+                new TaxDeclarationField("P007","P007","Cel złożenia deklaracji","A",new NumOptionDT(new Dictionary<int, string>{ {1, "złożenie deklaracji"}, {2, "korekta deklaracji"}}), true),
+                new TaxDeclarationField("P007A","P007A","Rodzaj korekty","A",new NumOptionDT(new Dictionary<int, string>{ {1, "korekta zeznania, o której mowa w art. 81 Ordynacji podatkowej"}, {2, "korekta zeznania, o której mowa w art. 81b par 1a Ordynacji podatkowej"}}), true),
+                new TaxDeclarationField("P008","P008","Nazwa pełna podatnika","B",new TextDT(), true),
+                new TaxDeclarationField("P009","P009","Kraj","B",new CountryDT(), true),
+                new TaxDeclarationField("P010","P010","Województwo","B",new TextDT(), true),
+                new TaxDeclarationField("P011","P011","Powiat","B",new TextDT(), true),
+                new TaxDeclarationField("P012","P012","Gmina","B",new TextDT(), true),
+                new TaxDeclarationField("P013","P013","Ulica","B",new TextDT(), true),
+                new TaxDeclarationField("P014","P014","Nr domu","B",new TextDT(), true),
+                new TaxDeclarationField("P015","P015","Nr lokalu","B",new TextDT(), true),
+                new TaxDeclarationField("P016","P016","Miejscowość","B",new TextDT(), true),
+                new TaxDeclarationField("P017","P017","Kod pocztowy","B",new TextDT(), true),
+                new TaxDeclarationField("P018","P018","Podatnik wybrał metodę ustalania daty powstania przychodów na podstawie art. 12 ust. 3g ustawy","B",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}}), true),
+                new TaxDeclarationField("P019","P019","Podatnik uwzględnia odsetki w kosztach uzyskania przychodów...","B",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}}), true),
+                new TaxDeclarationField("P020","P020","Kwota odsetek wyłączonych z kosztów uzyskania przychodów (wypełniane tylko jeżeli pozycja 20 = tak)","B",new DecimalDT(), false),
+                new TaxDeclarationField("P021","P021","Podatnik jest przedsiębiorstwem finansowym, o którym mowa w art. 15c ust. 16 ustawy","B",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}}), true),
+                new TaxDeclarationField("P022","P022","Kwota kosztów finansowania dłużnego wyłączonych z kosztów uzyskania przychodów zgodnie z art. 15c ustawy","B",new DecimalDT(), false),
+                new TaxDeclarationField("P023","P023","Kwota kosztów wyłączonych z kosztów uzyskania przychodów na podstawie art. 15e ustawy","B",new DecimalDT(), false),
+                new TaxDeclarationField("P024","P024","Podatnik korzysta ze zwolnienia lub utracił prawo do zwolnienia","B",
+                    new NumOptionDT(new Dictionary<int, string>{{1, "tak"}, {2, "utracił prawo do zwolnienia w związku z ..."}, {3, "nie"}}), true),
+                new TaxDeclarationField("P025","P025","Podatnik występuje o zwrot niewykorzystanego odliczenia na podst. art. 18da ustawy","B",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}}), true),
+                new TaxDeclarationField("P026","P026","Podatnik dokonał korekty cen transferowych, o której mowa w art. 11e ustawy","B",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}}), true),
+                new TaxDeclarationField("P027","P027","Podatnik wybrał kwartalny sposób wpłacania zaliczek na podstawie art. 25 ust. 1b ustawy","B",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}}), true),
+                new TaxDeclarationField("P028","P028","Podatnik wybrał wpłacanie zaliczek w formie uproszczonej na podstawie art. 25 ust. 6 i 6a ustawy","B",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}}), true),
+                new TaxDeclarationField("P029","P029","Podatnik wybrał metodę ustalania różnic kursowych na podstawie przepisów o rachunkowości, o której mowa w art. 9b ust. 1 pkt 2 ustawy","B",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}}), true),
+                new TaxDeclarationField("P030","P030","Podatnik rezygnuje ze stosowania metody ustalania różnic kursowych (...) art. 9b ust. 1 pkt 2 ustawy","B",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}}), true),
+                new TaxDeclarationField("P031","P031","Podmiot powstały w wyniku podzału / połączenia oraz przejmujący całość / część innego ... art 9b ust. 1 pkt 2 ustawy","B",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}}), true),
+                new TaxDeclarationField("P032","P032","Podatnik przeniósł tymczasowo składniki majątku poza terytorium Rzeczypospolitej Polskiej","B",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}, {2, "nie"}}), true),
+                new TaxDeclarationField("P033","P033","Wartość rynkowa składników majątku tymczasowo przeniesionych w roku podatkowym, za który jest składane zeznanie, poza terytorium Rzeczpospolitej Polskiej","B",new DecimalDT(), false),
+                new TaxDeclarationField("P034","P034","Przewidywany termin przeniesienia składników majątku z powrotem na terytorium Rzeczypospolitej Polskiej","B",new DateDT(), false),
+                new TaxDeclarationField("P035","P035","Podatnik jest zobowiązany do złożenia CIT-ST","C",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}, {2, "nie"}}), false),
+                new TaxDeclarationField("P035A","P035A", "Liczba załączników CIT-ST", "C",new IntegerDT(), false),
+                new TaxDeclarationField("P036","P036","Liczba załączników SSE-R","C",new IntegerDT(), false),
+                new TaxDeclarationField("P037","P037","Liczba załączników CIT-8/O","C",new IntegerDT(), false),
+                new TaxDeclarationField("P038","P038","Liczba załączników CIT-BR","C",new IntegerDT(), false),
+                new TaxDeclarationField("P039","P039","Liczba załączników CIT-D","C",new IntegerDT(), false),
+                new TaxDeclarationField("P040","P040","Sprawozdanie o realizacji uznanej metody ustalania ceny transakcyjnej","C",new IntegerDT(), false),
+                new TaxDeclarationField("P041","P041","Liczba załączników CIT/MIT","C",new IntegerDT(), false),
+                new TaxDeclarationField("P042","P042","Liczba załączników CIT/NZI","C",new IntegerDT(), false),
+                new TaxDeclarationField("P043","P043","Liczba załączników CIT/8SP","C",new IntegerDT(), false),
+                new TaxDeclarationField("P044","P044","Liczba załączników CIT/8S","C",new IntegerDT(), false),
+                new TaxDeclarationField("P045","P045","Liczba załączników CIT/PM","C",new IntegerDT(), false),
+                new TaxDeclarationField("P046","P046","Liczba załączników CIT/IP","C",new IntegerDT(), false),
+                new TaxDeclarationField("P047","P047","Liczba załączników CIT/WW","C",new IntegerDT(), false),
+                new TaxDeclarationField("P048","P048","Przychody ze źródeł przychodów położonych na terytorium RP","D",new DecimalDT(), false),
+                new TaxDeclarationField("P049","P049","Przychody ze źródeł przychodów położonych na terytorium RP","D",new DecimalDT(), false),
+                new TaxDeclarationField("P050","P050","Przychody ze źródeł przychodów położonych poza terytorium RP","D",new DecimalDT(), false),
+                new TaxDeclarationField("P051","P051","Przychody ze źródeł przychodów położonych poza terytorium RP","D",new DecimalDT(), false),
+                new TaxDeclarationField("P052","P052","Przychody ze źródeł przychodów położonych poza terytorium RP – inne niż wymienione w poz.36","D",new DecimalDT(), false),
+                new TaxDeclarationField("P053","P053","Przychody ze źródeł przychodów położonych poza terytorium RP – inne niż wymienione w poz.36","D",new DecimalDT(), false),
+                new TaxDeclarationField("P054","P054","Przychody uzyskane w następstwie wniesienia do spółki wkładu niepieniężnego...","D",new DecimalDT(), false),
+                new TaxDeclarationField("P055","P055","Przychody uzyskane w następstwie wniesienia do spółki wkładu niepieniężnego...","D",new DecimalDT(), false),
+                new TaxDeclarationField("P056","P056","Razem przychody","D",new DecimalDT(), false),
+                new TaxDeclarationField("P057","P057","Razem przychody","D",new DecimalDT(), false),
+                new TaxDeclarationField("P058","P058","Koszty uzyskania przychodów wymienionych w poz.35","D",new DecimalDT(), false),
+                new TaxDeclarationField("P059","P059","Koszty uzyskania przychodów wymienionych w poz.35","D",new DecimalDT(), false),
+                new TaxDeclarationField("P060","P060","Koszty uzyskania przychodów wymienionych w poz.36","D",new DecimalDT(), false),
+                new TaxDeclarationField("P061","P061","Koszty uzyskania przychodów wymienionych w poz.36","D",new DecimalDT(), false),
+                new TaxDeclarationField("P062","P062","Koszty uzyskania przychodów wymienionych w poz.37","D",new DecimalDT(), false),
+                new TaxDeclarationField("P063","P063","Koszty uzyskania przychodów wymienionych w poz.37","D",new DecimalDT(), false),
+                new TaxDeclarationField("P064","P064","Koszty uzyskania przychodów wymienionych w poz.38","D",new DecimalDT(), false),
+                new TaxDeclarationField("P065","P065","Koszty uzyskania przychodów wymienionych w poz.38","D",new DecimalDT(), false),
+                new TaxDeclarationField("P066","P066","Odsetki wyłączone w poprzednich pięciu latach...","D",new DecimalDT(), false),
+                new TaxDeclarationField("P067","P067","Odsetki wyłączone w poprzednich pięciu latach...","D",new DecimalDT(), false),
+                new TaxDeclarationField("P068","P068","Koszty finansowania dłużnego wyłączone...","D",new DecimalDT(), false),
+                new TaxDeclarationField("P069","P069","Koszty finansowania dłużnego wyłączone...","D",new DecimalDT(), false),
+                new TaxDeclarationField("P070","P070","Koszty, o których mowa w art. 15e ustawy...","D",new DecimalDT(), false),
+                new TaxDeclarationField("P071","P071","Koszty, o których mowa w art. 15e ustawy...","D",new DecimalDT(), false),
+                new TaxDeclarationField("P072","P072","Razem koszty uzyskania przychodów","D",new DecimalDT(), false),
+                new TaxDeclarationField("P073","P073","Razem koszty uzyskania przychodów","D",new DecimalDT(), false),
+                new TaxDeclarationField("P074","P074","Dochód","D",new DecimalDT(), false),
+                new TaxDeclarationField("P075","P075","Dochód","D",new DecimalDT(), false),
+                new TaxDeclarationField("P076","P076","Strata (art.7 ust.2 ustawy)","D",new DecimalDT(), false),
+                new TaxDeclarationField("P077","P077","Strata (art.7 ust.2 ustawy)","D",new DecimalDT(), false),
+                new TaxDeclarationField("P078","P078","Strata w związku z postanowieniami art.7 ust.3-4a ustawy...","D",new DecimalDT(), false),
+                new TaxDeclarationField("P079","P079","Strata w związku z postanowieniami art.7 ust.3-4a ustawy...","D",new DecimalDT(), false),
+                new TaxDeclarationField("P080","P080","Dochód","D",new DecimalDT(), false),
+                new TaxDeclarationField("P081","P081","Dochód","D",new DecimalDT(), false),
+                new TaxDeclarationField("P082","P082","Strata","D",new DecimalDT(), false),
+                new TaxDeclarationField("P083","P083","Strata","D",new DecimalDT(), false),
+                new TaxDeclarationField("P084","P084","Kwota zwiększająca dochód / mniejszająca stratę","D",new DecimalDT(), false),
+                new TaxDeclarationField("P085","P085","Kwota zwiększająca dochód / mniejszająca stratę","D",new DecimalDT(), false),
+                new TaxDeclarationField("P086","P086","Strata po zmniejszeniu","D",new DecimalDT(), false),
+                new TaxDeclarationField("P087","P087","Strata po zmniejszeniu","D",new DecimalDT(), false),
+                new TaxDeclarationField("P088","P088","Dochód podlegający doliczeniu","D",new DecimalDT(), false),
+                new TaxDeclarationField("P089","P089","Dochód podlegający doliczeniu","D",new DecimalDT(), false),
+                new TaxDeclarationField("P090","P090","Dochód po doliczeniu","D",new DecimalDT(), false),
+                new TaxDeclarationField("P091","P091","Dochód po doliczeniu","D",new DecimalDT(), false),
+                new TaxDeclarationField("P092","P092","Razem dochody (przychody) wolne","E",new DecimalDT(), false),
+                new TaxDeclarationField("P093","P093","Razem dochody (przychody) wolne","E",new DecimalDT(), false),
+                new TaxDeclarationField("P094","P094","Dochód po odliczeniu dochodów (przychodów) wolnych","D",new DecimalDT(), false),
+                new TaxDeclarationField("P095","P095","Dochód po odliczeniu dochodów (przychodów) wolnych","E",new DecimalDT(), false),
+                new TaxDeclarationField("P096","P096","Odliczenie od dochodu straty z lat ubiegłych według zasad obowiązujących do dnia 31 grudnia 2017 r","E",new DecimalDT(), false),
+                new TaxDeclarationField("P097","P097","Odliczenie od dochodu straty z lat ubiegłych według zasad obowiązujących do dnia 31 grudnia 2017 r","E",new DecimalDT(), false),
+                new TaxDeclarationField("P098","P098","Dochód po odliczeniu straty z lat ubiegłych według zasad obowiązujących do dnia 31 grudnia 2017 r.","E",new DecimalDT(), false),
+                new TaxDeclarationField("P099","P099","Dochód po odliczeniu straty z lat ubiegłych według zasad obowiązujących do dnia 31 grudnia 2017 r.","E",new DecimalDT(), false),
+                new TaxDeclarationField("P100","P100","Inne odliczenia od dochodu","E",new DecimalDT(), false),
+                new TaxDeclarationField("P101","P101","Inne odliczenia od dochodu","E",new DecimalDT(), false),
+                new TaxDeclarationField("P102","P102","Razem odliczenia od dochodu","E",new DecimalDT(), false),
+                new TaxDeclarationField("P103","P103","Razem odliczenia od dochodu","E",new DecimalDT(), false),
+                new TaxDeclarationField("P104","P104","Odliczenia z tytułu wydatków inwestycyjnych","E",new DecimalDT(), false),
+                new TaxDeclarationField("P105","P105","Odliczenia z tytułu wydatków inwestycyjnych","E",new DecimalDT(), false),
+                new TaxDeclarationField("P106","P106","Razem dochody (przychody) wolne i odliczenia","E",new DecimalDT(), false),
+                new TaxDeclarationField("P107","P107","Razem dochody (przychody) wolne i odliczenia","E",new DecimalDT(), false),
+                new TaxDeclarationField("P108","P108","Podstawa opodatkowania","E",new DecimalDT(), false),
+                new TaxDeclarationField("P109","P109","Strata","E",new DecimalDT(), false),
+                new TaxDeclarationField("P110","P110","Odliczenia zmniejszające podstawę opodatkowania z tytułu wydatków na nabycie nowej technologii","E",new DecimalDT(), false),
+                new TaxDeclarationField("P111","P111","Odliczenia zmniejszające podstawę opodatkowania z tytułu kosztów uzyskania przychodów poniesionych na działalność badawczo-rozwojową","E",new DecimalDT(), false),
+                new TaxDeclarationField("P112","P112","Razem odliczenia zmniejszające podstawę opodatkowania","E",new DecimalDT(), false),
+                new TaxDeclarationField("P113","P113","Kwota odliczonych w poprzednich latach wydatków inwestycyjnych - w związku z utratą prawa do odliczeń","E",new DecimalDT(), false),
+                new TaxDeclarationField("P114","P114","Kwota zwolnionych od podatków dochodów uzyskanych z działalności gospodarczej prowadzonej na terenie specjalnej strefy ekonomicznej - w związku z utratą prawa do zwolnienia","E",new DecimalDT(), false),
+                new TaxDeclarationField("P115","P115","Kwota odliczonych wydatków z tytułu nabycia nowych technologii - w związku z utratą prawa do odliczeń","E",new DecimalDT(), false),
+                new TaxDeclarationField("P116","P116","Inne doliczenia do podstawy - tytuł (wymienić)","E",new TextDT(), true),
+                new TaxDeclarationField("P117","P117","Inne doliczenia do podstawy - kwota","E",new DecimalDT(), false),
+                new TaxDeclarationField("P118","P118","Razem kwota zwiększająca podstawę opodatkowania / zmniejszająca stratę","E",new DecimalDT(), false),
+                new TaxDeclarationField("P119","P119","Podstawa opodatkowania","E",new IntegerDT(), false),
+                new TaxDeclarationField("P120","P120","Podstawa opodatkowania opodatkowana 19% stawką podatku","E",new IntegerDT(), false),
+                new TaxDeclarationField("P121","P121","Podstawa opodatkowania opodatkowana 9% stawką podatku","E",new IntegerDT(), false),
+                new TaxDeclarationField("P122","P122","Strata","E",new IntegerDT(), false),
+                new TaxDeclarationField("P123_1","P123_1","Podatek 19%","E",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}}), false),
+                new TaxDeclarationField("P123_2","P123_2","Podatek 9%","E",new NumOptionDT(new Dictionary<int, string>{{1, "tak"}}), false),
+                new TaxDeclarationField("P124","P124","Podatek należny wg stawki 19% obliczony od kwoty z poz. 120","E",new IntegerDT(), false),
+                new TaxDeclarationField("P125","P125","Podatek należny wg stawki 9% obliczony od kwoty z poz. 121","E",new IntegerDT(), false),
+                new TaxDeclarationField("P126","P126","Suma należnego podatku","E",new IntegerDT(), false),
+                new TaxDeclarationField("P127","P127","Odliczenia od podatku","F",new DecimalDT(), false),
+                new TaxDeclarationField("P128","P128","Podatek należny po odliczeniach za rok podatkowy wykazany w poz.4 i 5","F",new IntegerDT(), false),
+                new TaxDeclarationField("P129","P129","Rok","F",new IntegerDT(), false),
+                new TaxDeclarationField("P130","P130","20% należnego podatku wykazanego w zeznaniu składanym za rok podatkowy objęty zwolnieniem...,","F",new IntegerDT(), false),
+                new TaxDeclarationField("P131","P131","Należna zaliczka - miesiąc 1","G",new IntegerDT(), false),
+                new TaxDeclarationField("P132","P132","Należna zaliczka - miesiąc 2","G",new IntegerDT(), false),
+                new TaxDeclarationField("P133","P133","Należna zaliczka - miesiąc 3 / kwartał 1","G",new IntegerDT(), false),
+                new TaxDeclarationField("P134","P134","Należna zaliczka - miesiąc 4","G",new IntegerDT(), false),
+                new TaxDeclarationField("P135","P135","Należna zaliczka - miesiąc 5","G",new IntegerDT(), false),
+                new TaxDeclarationField("P136","P136","Należna zaliczka - miesiąc 6 / kwartał 2","G",new IntegerDT(), false),
+                new TaxDeclarationField("P137","P137","Należny podatek - miesiąc 1","G",new IntegerDT(), false),
+                new TaxDeclarationField("P138","P138","Należny podatek - miesiąc 2","G",new IntegerDT(), false),
+                new TaxDeclarationField("P139","P139","Należny podatek - miesiąc 3 / kwartał 1","G",new IntegerDT(), false),
+                new TaxDeclarationField("P140","P140","Należny podatek - miesiąc 4","G",new IntegerDT(), false),
+                new TaxDeclarationField("P141","P141","Należny podatek - miesiąc 5","G",new IntegerDT(), false),
+                new TaxDeclarationField("P142","P142","Należny podatek - miesiąc 6 / kwartał 2","G",new IntegerDT(), false),
+                new TaxDeclarationField("P143","P143","Zapłacony podatek - miesiąc 1","G",new IntegerDT(), false),
+                new TaxDeclarationField("P144","P144","Zapłacony podatek - miesiąc 2","G",new IntegerDT(), false),
+                new TaxDeclarationField("P145","P145","Zapłacony podatek - miesiąc 3 / kwartał 1","G",new IntegerDT(), false),
+                new TaxDeclarationField("P146","P146","Zapłacony podatek - miesiąc 4","G",new IntegerDT(), false),
+                new TaxDeclarationField("P147","P147","Zapłacony podatek - miesiąc 5","G",new IntegerDT(), false),
+                new TaxDeclarationField("P148","P148","Zapłacony podatek - miesiąc 6 / kwartał 2","G",new IntegerDT(), false),
+                new TaxDeclarationField("P149","P149","Zaliczka zapłacona - miesiąc 1","G",new IntegerDT(), false),
+                new TaxDeclarationField("P150","P150","Zaliczka zapłacona - miesiąc 2","G",new IntegerDT(), false),
+                new TaxDeclarationField("P151","P151","Zaliczka zapłacona - miesiąc 3 / kwartał 1","G",new IntegerDT(), false),
+                new TaxDeclarationField("P152","P152","Zaliczka zapłacona - miesiąc 4","G",new IntegerDT(), false),
+                new TaxDeclarationField("P153","P153","Zaliczka zapłacona - miesiąc 5","G",new IntegerDT(), false),
+                new TaxDeclarationField("P154","P154","Zaliczka zapłacona - miesiąc 6 / kwartał 2","G",new IntegerDT(), false),
+                new TaxDeclarationField("P155","P155","Należna zaliczka - miesiąc 7","G",new IntegerDT(), false),
+                new TaxDeclarationField("P156","P156","Należna zaliczka - miesiąc 8","G",new IntegerDT(), false),
+                new TaxDeclarationField("P157","P157","Należna zaliczka - miesiąc 9 / kwartał 3","G",new IntegerDT(), false),
+                new TaxDeclarationField("P158","P158","Należna zaliczka - miesiąc 10","G",new IntegerDT(), false),
+                new TaxDeclarationField("P159","P159","Należna zaliczka - miesiąc 11","G",new IntegerDT(), false),
+                new TaxDeclarationField("P160","P160","Należna zaliczka - miesiąc 12 / kwartał 4","G",new IntegerDT(), false),
+                new TaxDeclarationField("P161","P161","Należny podatek - miesiąc 7","G",new IntegerDT(), false),
+                new TaxDeclarationField("P162","P162","Należny podatek - miesiąc 8","G",new IntegerDT(), false),
+                new TaxDeclarationField("P163","P163","Należny podatek - miesiąc 9 / kwartał 3","G",new IntegerDT(), false),
+                new TaxDeclarationField("P164","P164","Należny podatek - miesiąc 10","G",new IntegerDT(), false),
+                new TaxDeclarationField("P165","P165","Należny podatek - miesiąc 11","G",new IntegerDT(), false),
+                new TaxDeclarationField("P166","P166","Należny podatek - miesiąc 12 / kwartał 4","G",new IntegerDT(), false),
+                new TaxDeclarationField("P167","P167","Zapłacony podatek - miesiąc 7","G",new IntegerDT(), false),
+                new TaxDeclarationField("P168","P168","Zapłacony podatek - miesiąc 8","G",new IntegerDT(), false),
+                new TaxDeclarationField("P169","P169","Zapłacony podatek - miesiąc 9 / kwartał 3","G",new IntegerDT(), false),
+                new TaxDeclarationField("P170","P170","Zapłacony podatek - miesiąc 10","G",new IntegerDT(), false),
+                new TaxDeclarationField("P171","P171","Zapłacony podatek - miesiąc 11","G",new IntegerDT(), false),
+                new TaxDeclarationField("P172","P172","Zapłacony podatek - miesiąc 12 / kwartał 4","G",new IntegerDT(), false),
+                new TaxDeclarationField("P173","P173","Zaliczka zapłacona - miesiąc 7","G",new IntegerDT(), false),
+                new TaxDeclarationField("P174","P174","Zaliczka zapłacona - miesiąc 8","G",new IntegerDT(), false),
+                new TaxDeclarationField("P175","P175","Zaliczka zapłacona - miesiąc 9 / kwartał 3","G",new IntegerDT(), false),
+                new TaxDeclarationField("P176","P176","Zaliczka zapłacona - miesiąc 10","G",new IntegerDT(), false),
+                new TaxDeclarationField("P177","P177","Zaliczka zapłacona - miesiąc 11","G",new IntegerDT(), false),
+                new TaxDeclarationField("P178","P178","Zaliczka zapłacona - miesiąc 12 / kwartał 4","G",new IntegerDT(), false),
+                new TaxDeclarationField("P179","P179","Należna zaliczka - miesiąc 13","G",new IntegerDT(), false),
+                new TaxDeclarationField("P180","P180","Należna zaliczka - miesiąc 14","G",new IntegerDT(), false),
+                new TaxDeclarationField("P181","P181","Należna zaliczka - miesiąc 15 / kwartał 5","G",new IntegerDT(), false),
+                new TaxDeclarationField("P182","P182","Należna zaliczka - miesiąc 16","G",new IntegerDT(), false),
+                new TaxDeclarationField("P183","P183","Należna zaliczka - miesiąc 17","G",new IntegerDT(), false),
+                new TaxDeclarationField("P184","P184","Należna zaliczka - miesiąc 18 / kwartał 6","G",new IntegerDT(), false),
+                new TaxDeclarationField("P185","P185","Należny podatek - miesiąc 13","G",new IntegerDT(), false),
+                new TaxDeclarationField("P186","P186","Należny podatek - miesiąc 14","G",new IntegerDT(), false),
+                new TaxDeclarationField("P187","P187","Należny podatek - miesiąc 15 / kwartał 5","G",new IntegerDT(), false),
+                new TaxDeclarationField("P188","P188","Należny podatek - miesiąc 16","G",new IntegerDT(), false),
+                new TaxDeclarationField("P189","P189","Należny podatek - miesiąc 17","G",new IntegerDT(), false),
+                new TaxDeclarationField("P190","P190","Należny podatek - miesiąc 18 / kwartał 6","G",new IntegerDT(), false),
+                new TaxDeclarationField("P191","P191","Zapłacony podatek - miesiąc 13","G",new IntegerDT(), false),
+                new TaxDeclarationField("P192","P192","Zapłacony podatek - miesiąc 14","G",new IntegerDT(), false),
+                new TaxDeclarationField("P193","P193","Zapłacony podatek - miesiąc 15 / kwartał 5","G",new IntegerDT(), false),
+                new TaxDeclarationField("P194","P194","Zapłacony podatek - miesiąc 16","G",new IntegerDT(), false),
+                new TaxDeclarationField("P195","P195","Zapłacony podatek - miesiąc 17","G",new IntegerDT(), false),
+                new TaxDeclarationField("P196","P196","Zapłacony podatek - miesiąc 18 / kwartał 6","G",new IntegerDT(), false),
+                new TaxDeclarationField("P197","P197","Zaliczka zapłacona - miesiąc 13","G",new IntegerDT(), false),
+                new TaxDeclarationField("P198","P198","Zaliczka zapłacona - miesiąc 14","G",new IntegerDT(), false),
+                new TaxDeclarationField("P199","P199","Zaliczka zapłacona - miesiąc 15 / kwartał 5","G",new IntegerDT(), false),
+                new TaxDeclarationField("P200","P200","Zaliczka zapłacona - miesiąc 16","G",new IntegerDT(), false),
+                new TaxDeclarationField("P201","P201","Zaliczka zapłacona - miesiąc 17","G",new IntegerDT(), false),
+                new TaxDeclarationField("P202","P202","Zaliczka zapłacona - miesiąc 18 / kwartał 6","G",new IntegerDT(), false),
+                new TaxDeclarationField("P203","P203","Należna zaliczka - miesiąc 19","G",new IntegerDT(), false),
+                new TaxDeclarationField("P204","P204","Należna zaliczka - miesiąc 20","G",new IntegerDT(), false),
+                new TaxDeclarationField("P205","P205","Należna zaliczka - miesiąc 21 / kwartał 7","G",new IntegerDT(), false),
+                new TaxDeclarationField("P206","P206","Należna zaliczka - miesiąc 22","G",new IntegerDT(), false),
+                new TaxDeclarationField("P207","P207","Należna zaliczka - miesiąc 23","G",new IntegerDT(), false),
+                new TaxDeclarationField("P208","P208","Należna zaliczka - Razem","G",new IntegerDT(), false),
+                new TaxDeclarationField("P209","P209","Należny podatek - miesiąc 19","G",new IntegerDT(), false),
+                new TaxDeclarationField("P210","P210","Należny podatek - miesiąc 20","G",new IntegerDT(), false),
+                new TaxDeclarationField("P211","P211","Należny podatek - miesiąc 21 / kwartał 7","G",new IntegerDT(), false),
+                new TaxDeclarationField("P212","P212","Należny podatek - miesiąc 22","G",new IntegerDT(), false),
+                new TaxDeclarationField("P213","P213","Należny podatek - miesiąc 23","G",new IntegerDT(), false),
+                new TaxDeclarationField("P214","P214","Należny podatek - Razem","G",new IntegerDT(), false),
+                new TaxDeclarationField("P215","P215","Zapłacony podatek - miesiąc 19","G",new IntegerDT(), false),
+                new TaxDeclarationField("P216","P216","Zapłacony podatek - miesiąc 20","G",new IntegerDT(), false),
+                new TaxDeclarationField("P217","P217","Zapłacony podatek - miesiąc 21 / kwartał 7","G",new IntegerDT(), false),
+                new TaxDeclarationField("P218","P218","Zapłacony podatek - miesiąc 22","G",new IntegerDT(), false),
+                new TaxDeclarationField("P219","P219","Zapłacony podatek - miesiąc 23","G",new IntegerDT(), false),
+                new TaxDeclarationField("P220","P220","Zapłacony podatek - Razem","G",new IntegerDT(), false),
+                new TaxDeclarationField("P221","P221","Zaliczka zapłacona - miesiąc 19","G",new IntegerDT(), false),
+                new TaxDeclarationField("P222","P222","Zaliczka zapłacona - miesiąc 20","G",new IntegerDT(), false),
+                new TaxDeclarationField("P223","P223","Zaliczka zapłacona - miesiąc 21 / kwartał 7","G",new IntegerDT(), false),
+                new TaxDeclarationField("P224","P224","Zaliczka zapłacona - miesiąc 22","G",new IntegerDT(), false),
+                new TaxDeclarationField("P225","P225","Zaliczka zapłacona - miesiąc 23","G",new IntegerDT(), false),
+                new TaxDeclarationField("P226","P226","Zaliczka zapłacona - Razem","G",new IntegerDT(), false),
+                new TaxDeclarationField("P227","P227","Różnica pomiędzy podatkiem należnym a sumą należnych zaliczek za rok podatkowy","H",new IntegerDT(), false),
+                new TaxDeclarationField("P228","P228","Różnica pomiędzy sumą należnych zaliczek za rok podatkowy a podatkiem należnym","H",new IntegerDT(), false),
+                new TaxDeclarationField("P229","P229","Suma zaliczek wpłaconych przez podatnika","I",new IntegerDT(), false),
+                new TaxDeclarationField("P230","P230","Suma wpłat dokonanych przez podatnika","I",new IntegerDT(), false),
+                new TaxDeclarationField("P231","P231","Kwota zwiększająca podatek / zmniejszająca nadpłatę","I",new IntegerDT(), false),
+                new TaxDeclarationField("P232","P232","Podatek wykazany w załączniku CIT/IP","I",new IntegerDT(), false),
+                new TaxDeclarationField("P233","P233","Kwota do zapłaty","I",new IntegerDT(), false),
+                new TaxDeclarationField("P234","P234","Nadpłata","I",new IntegerDT(), false),
+                new TaxDeclarationField("P235","P235","Wydatkowany dochód - miesiąc 1","J",new IntegerDT(), false),
+                new TaxDeclarationField("P236","P236","Wydatkowany dochód - miesiąc 2","J",new IntegerDT(), false),
+                new TaxDeclarationField("P237","P237","Wydatkowany dochód - miesiąc 3","J",new IntegerDT(), false),
+                new TaxDeclarationField("P238","P238","Wydatkowany dochód - miesiąc 4","J",new IntegerDT(), false),
+                new TaxDeclarationField("P239","P239","Wydatkowany dochód - miesiąc 5","J",new IntegerDT(), false),
+                new TaxDeclarationField("P240","P240","Wydatkowany dochód - miesiąc 6","J",new IntegerDT(), false),
+                new TaxDeclarationField("P241","P241","Należny podatek - miesiąc 1","J",new IntegerDT(), false),
+                new TaxDeclarationField("P242","P242","Należny podatek - miesiąc 2","J",new IntegerDT(), false),
+                new TaxDeclarationField("P243","P243","Należny podatek - miesiąc 3","J",new IntegerDT(), false),
+                new TaxDeclarationField("P244","P244","Należny podatek - miesiąc 4","J",new IntegerDT(), false),
+                new TaxDeclarationField("P245","P245","Należny podatek - miesiąc 5","J",new IntegerDT(), false),
+                new TaxDeclarationField("P246","P246","Należny podatek - miesiąc 6","J",new IntegerDT(), false),
+                new TaxDeclarationField("P247","P247","Wydatkowany dochód - miesiąc 7","J",new IntegerDT(), false),
+                new TaxDeclarationField("P248","P248","Wydatkowany dochód - miesiąc 8","J",new IntegerDT(), false),
+                new TaxDeclarationField("P249","P249","Wydatkowany dochód - miesiąc 9","J",new IntegerDT(), false),
+                new TaxDeclarationField("P250","P250","Wydatkowany dochód - miesiąc 10","J",new IntegerDT(), false),
+                new TaxDeclarationField("P251","P251","Wydatkowany dochód - miesiąc 11","J",new IntegerDT(), false),
+                new TaxDeclarationField("P252","P252","Wydatkowany dochód - miesiąc 12","J",new IntegerDT(), false),
+                new TaxDeclarationField("P253","P253","Należny podatek - miesiąc 7","J",new IntegerDT(), false),
+                new TaxDeclarationField("P254","P254","Należny podatek - miesiąc 8","J",new IntegerDT(), false),
+                new TaxDeclarationField("P255","P255","Należny podatek - miesiąc 9","J",new IntegerDT(), false),
+                new TaxDeclarationField("P256","P256","Należny podatek - miesiąc 10","J",new IntegerDT(), false),
+                new TaxDeclarationField("P257","P257","Należny podatek - miesiąc 11","J",new IntegerDT(), false),
+                new TaxDeclarationField("P258","P258","Należny podatek - miesiąc 12","J",new IntegerDT(), false),
+                new TaxDeclarationField("P259","P259","Wydatkowany dochód - miesiąc 13","J",new IntegerDT(), false),
+                new TaxDeclarationField("P260","P260","Wydatkowany dochód - miesiąc 14","J",new IntegerDT(), false),
+                new TaxDeclarationField("P261","P261","Wydatkowany dochód - miesiąc 15","J",new IntegerDT(), false),
+                new TaxDeclarationField("P262","P262","Wydatkowany dochód - miesiąc 16","J",new IntegerDT(), false),
+                new TaxDeclarationField("P263","P263","Wydatkowany dochód - miesiąc 17","J",new IntegerDT(), false),
+                new TaxDeclarationField("P264","P264","Wydatkowany dochód - miesiąc 18","J",new IntegerDT(), false),
+                new TaxDeclarationField("P265","P265","Należny podatek - miesiąc 13","J",new IntegerDT(), false),
+                new TaxDeclarationField("P266","P266","Należny podatek - miesiąc 14","J",new IntegerDT(), false),
+                new TaxDeclarationField("P267","P267","Należny podatek - miesiąc 15","J",new IntegerDT(), false),
+                new TaxDeclarationField("P268","P268","Należny podatek - miesiąc 16","J",new IntegerDT(), false),
+                new TaxDeclarationField("P269","P269","Należny podatek - miesiąc 17","J",new IntegerDT(), false),
+                new TaxDeclarationField("P270","P270","Należny podatek - miesiąc 18","J",new IntegerDT(), false),
+                new TaxDeclarationField("P271","P271","Wydatkowany dochód - miesiąc 19","J",new IntegerDT(), false),
+                new TaxDeclarationField("P272","P272","Wydatkowany dochód - miesiąc 20","J",new IntegerDT(), false),
+                new TaxDeclarationField("P273","P273","Wydatkowany dochód - miesiąc 21","J",new IntegerDT(), false),
+                new TaxDeclarationField("P274","P274","Wydatkowany dochód - miesiąc 22","J",new IntegerDT(), false),
+                new TaxDeclarationField("P275","P275","Wydatkowany dochód - miesiąc 23","J",new IntegerDT(), false),
+                new TaxDeclarationField("P276","P276","Należny podatek - miesiąc 19","J",new IntegerDT(), false),
+                new TaxDeclarationField("P277","P277","Należny podatek - miesiąc 20","J",new IntegerDT(), false),
+                new TaxDeclarationField("P278","P278","Należny podatek - miesiąc 21","J",new IntegerDT(), false),
+                new TaxDeclarationField("P279","P279","Należny podatek - miesiąc 22","J",new IntegerDT(), false),
+                new TaxDeclarationField("P280","P280","Należny podatek - miesiąc 23","J",new IntegerDT(), false),
+                new TaxDeclarationField("P281","P281","Dochody wydatkowane przez podatników, o których mowa w art.17 ust.1 ustawy, w roku podatkowym na inne cele niż...","K",new DecimalDT(), false),
+                new TaxDeclarationField("P282","P282","Podatek należny według stawki z poz.68, obliczony od kwoty z poz.149","K",new IntegerDT(), false),
+                new TaxDeclarationField("P283","P283","Kwota podatku naliczona zgodnie z art.39 ust.4 ustawy","K",new IntegerDT(), false),
+                new TaxDeclarationField("P284","P284","Kwota odsetek naliczonych od dnia zaliczenia do kosztów uzyskania przychodów wydatków na nabycie lub wytworzenie...","K",new IntegerDT(), false),
+                new TaxDeclarationField("P285","P285", "Podatnik wybrał rok podatkowy inny niż rok kalendarzowy", "L", new NumOptionDT(new Dictionary<int, string>{{1, "tak"}, {2, "nie"}}), true),
+                new TaxDeclarationField("P286","P286","Okresy zawieszenia","L",new TextDT(), true),
+                new TaxDeclarationField("P287","P287","Nazwy spółek i okresy zawieszenia","L",new TextDT(), true),
+
+                new TaxDeclarationField("PZ2007","PZ2007","Dochody (przychody) wolne od podatku na podstawie art.17 ust.1 ustawy...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2008","PZ2008","Dochody (przychody) wolne od podatku na podstawie art.17 ust.1 ustawy...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2009","PZ2009","Dochody z tytułu sprzedaży całości lub części nieruchomości wchodzącej w skład gospdarstwa rolnego...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2010","PZ2010","Dochody z tytułu sprzedaży całości lub części nieruchomości wchodzącej w skład gospdarstwa rolnego...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2011","PZ2011","Dochody wolne od podatku art. 17 ust. 1 pkt 3 ustawy osiągane poza RP, ...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2012","PZ2012","Dochody wolne od podatku art. 17 ust. 1 pkt 3 ustawy osiągane poza RP, ...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2013","PZ2013","Dochody (przychody) wolne od podatku  na podstawie  art.17 ust.1 pkt 4 ustawy w  części przeznaczone...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2014","PZ2014","Dochody (przychody) wolne od podatku  na podstawie  art.17 ust.1 pkt 4 ustawy w  części przeznaczone...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2015","PZ2015","Dochody kościelnych osób prawnych oraz dochody spółek, których jedynymi udziałowcami są kościelne osoby...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2016","PZ2016","Dochody kościelnych osób prawnych oraz dochody spółek, których jedynymi udziałowcami są kościelne osoby...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2017","PZ2017","Dochody spółek, których udziałowcami (akcjonariuszami) są wyłącznie organizacje działające na podsatwie ustawy - Prawo o stowarzyszeniach...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2018","PZ2018","Dochody spółek, których udziałowcami (akcjonariuszami) są wyłącznie organizacje działające na podsatwie ustawy - Prawo o stowarzyszeniach...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2019","PZ2019","Dochody organizacji pożytku publicznego wolne na podsatwie art. 17 ust. 1 pkt 6c ustawy...","Z2 B",new DecimalDT(), false),                
+                new TaxDeclarationField("PZ2020","PZ2020","Dochody organizacji pożytku publicznego wolne na podsatwie art. 17 ust. 1 pkt 6c ustawy...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2021","PZ2021","Dochodzy z działaności pozaroliczej i z działów  specjlanych produkcji rolnej...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2022","PZ2022","Dochodzy z działaności pozaroliczej i z działów  specjlanych produkcji rolnej...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2023","PZ2023","Dotacje, subwencje, dopłaty i inne nieodpłatne świadczenia - wolne od podatku na podstawie art. 17 ust. 1 pkt 21 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2024","PZ2024","Dotacje, subwencje, dopłaty i inne nieodpłatne świadczenia - wolne od podatku na podstawie art. 17 ust. 1 pkt 21 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2025","PZ2025","Dochody wolne od podatku na podstawie art. 17 ust.1 pkt 23 i pkt 24 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2026","PZ2026","Dochody wolne od podatku na podstawie art. 17 ust.1 pkt 23 i pkt 24 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2027","PZ2027","Dochody wolne od podatku zgodnie z art.17 ust.1 pkt 34 ustawy...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2028","PZ2028","Dochody wolne od podatku zgodnie z art.17 ust.1 pkt 34 ustawy...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2029","PZ2029","Dopłaty bezpośrednie stosowane w ramach Współnej Polityki Rolnej...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2030","PZ2030","Dopłaty bezpośrednie stosowane w ramach Współnej Polityki Rolnej...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2031","PZ2031","Umorzenie należności i wierzytelności przypadające agencjom płatniczym w ramach Wspólnej Polityki Rolnej...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2032","PZ2032","Umorzenie należności i wierzytelności przypadające agencjom płatniczym w ramach Wspólnej Polityki Rolnej...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2033","PZ2033","Dochody związków zawodowych, społeczno-zawodowych organizacji rolników, izb gospodarczych, organizacji samorządu gospodarczego rzemiosła...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2034","PZ2034","Dochody związków zawodowych, społeczno-zawodowych organizacji rolników, izb gospodarczych, organizacji samorządu gospodarczego rzemiosła...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2035","PZ2035","Składki członkowskie członków organizacji politycznych, i zawodowych na podstawie art.17 ust.1 pkt 40 usatwy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2036","PZ2036","Składki członkowskie członków organizacji politycznych, i zawodowych na podstawie art.17 ust.1 pkt 40 usatwy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2037","PZ2037","Dochody spółdzielni mieszkniowych, wspólnot mieszkaniowych, towarzystw budownictwa społecznego...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2038","PZ2038","Dochody spółdzielni mieszkniowych, wspólnot mieszkaniowych, towarzystw budownictwa społecznego...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2039","PZ2039","Dotacje utrzymane z budżetu państwa lub budżetu jednostek samorządowych - wolne od podatku art.17 ust.1 pkt 47 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2040","PZ2040","Dotacje utrzymane z budżetu państwa lub budżetu jednostek samorządowych - wolne od podatku art.17 ust.1 pkt 47 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2041","PZ2041","Kwoty otrzymanej od agencji rządowych lub agencji wykonawczych - wolne od podatku art.17 ust.1 pkt 48 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2042","PZ2042","Kwoty otrzymanej od agencji rządowych lub agencji wykonawczych - wolne od podatku art.17 ust.1 pkt 48 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2043","PZ2043","Dochody grup producentów rolnych - wolne od podatku art. 17 ust. 1 pkt 49 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2044","PZ2044","Dochody grup producentów rolnych - wolne od podatku art. 17 ust. 1 pkt 49 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2045","PZ2045","Dochody (przychody) z tytułu płatności w ramach programów finansowych  z udziałem środków europejskich...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2046","PZ2046","Dochody (przychody) z tytułu płatności w ramach programów finansowych  z udziałem środków europejskich...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2047","PZ2047","Dochody (przychody) z tytułu środków finansowych, otrzymanych przez uczestnika projektu - wolne od podatku na podstawie art.17 ust.1 pkt 53 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2048","PZ2048","Dochody (przychody) z tytułu środków finansowych, otrzymanych przez uczestnika projektu - wolne od podatku na podstawie art.17 ust.1 pkt 53 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2049","PZ2049","Dochody (przychody) z tytułu środków finansowych, otrzymanych przez uczestnika projektu - wolne od podatku na podstawie art.17 ust.1 pkt 55 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2050","PZ2050","Dochody (przychody) z tytułu środków finansowych, otrzymanych przez uczestnika projektu - wolne od podatku na podstawie art.17 ust.1 pkt 55 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2051","PZ2051","Dochody (przychody) wolne od podatku na podstawie art. 17 ust. 1 pkt 57 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2052","PZ2052","Dochody (przychody) wolne od podatku na podstawie art. 17 ust. 1 pkt 57 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2053","PZ2053","Dochody (przychody) wolne od podatku na podstawie art. 17 ust. 1 pkt 58 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2054","PZ2054","Dochody (przychody) wolne od podatku na podstawie art. 17 ust. 1 pkt 58 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2055","PZ2055","Pozostałe dochody (przychody) wolne od podatku na podstawie art. 17 ust. 1 ustawy, z wyjątkiem...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2056","PZ2056","Pozostałe dochody (przychody) wolne od podatku na podstawie art. 17 ust. 1 ustawy, z wyjątkiem...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2057","PZ2057","Dochody wolne od podatku w zakresie określonym ustawą wymienioną w art. 40 ust. 2 pkt 3 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2058","PZ2058","Dochody wolne od podatku w zakresie określonym ustawą wymienioną w art. 40 ust. 2 pkt 3 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2059","PZ2059","Dochody spółek zarządzających specjalnymi strefami ekonomicznymi, wolne od podatku na podstawie przepisów wykonawczych do ustawy z dnia 20 października 1994","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2060","PZ2060","Dochody spółek zarządzających specjalnymi strefami ekonomicznymi, wolne od podatku na podstawie przepisów wykonawczych do ustawy z dnia 20 października 1994","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2061","PZ2061","Dochody zarządzającego wolne od podatku na podstawie art. 17 ust. 1 pkt 59 ustawy - Dochody (przychody) z zysków kapitałowych","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2062","PZ2062","Dochody zarządzającego wolne od podatku na podstawie art. 17 ust. 1 pkt 59 ustawy - Dochody (przychody) z zysków kapitałowych","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2063","PZ2063","Dochody wolne od podatku na podstawie ustawy o specjalnych strefach ekonomicznych... (góra)","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2064","PZ2064","Dochody wolne od podatku na podstawie ustawy o specjalnych strefach ekonomicznych... (góra)","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2065","PZ2065","Dochody wolne od podatku na podstawie ustawy o specjalnych strefach ekonomicznych... (dół)","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2066","PZ2066","Dochody wolne od podatku na podstawie ustawy o specjalnych strefach ekonomicznych... (dół)","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2067","PZ2067","Dochody zwolnione od podatku na podstawie art.20 ust.3 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2068","PZ2068","Dochody zwolnione od podatku na podstawie art.20 ust.3 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2069","PZ2069","Dochody ze zbycia udziałów lub akcji zwolnione od podatku na podstawie art. 14 ustawy z dnia 25 września 2015 r ...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2070","PZ2070","Dochody ze zbycia udziałów lub akcji zwolnione od podatku na podstawie art. 14 ustawy z dnia 25 września 2015 r ...","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2071","PZ2071","Inne dochody (przychody) wolne (zwolnione) ... -Tytuł","Z2 B",new TextDT(), false),
+                new TaxDeclarationField("PZ2072","PZ2072","Inne dochody (przychody) wolne (zwolnione) ... - Kwota","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2073","PZ2073","Inne dochody (przychody) wolne (zwolnione) ... - Kwota","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2074","PZ2074","Razem dochody wolne","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2075","PZ2075","Razem dochody wolne","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2076","PZ2076","Rok poniesienia straty - 1","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2077","PZ2077","Kwota poniesionej straty - 1","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2078","PZ2078","Kwota straty odliczona w latach poprzednich - 1","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2079","PZ2079","Kwota straty do odliczenia w roku bieżącym - 1","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2080","PZ2080","Rok poniesienia straty - 2","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2081","PZ2081","Kwota poniesionej straty - 2","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2082","PZ2082","Kwota straty odliczona w latach poprzednich - 2","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2083","PZ2083","Kwota straty do odliczenia w roku bieżącym - 2","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2084","PZ2084","Rok poniesienia straty - 3","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2085","PZ2085","Kwota poniesionej straty - 3","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2086","PZ2086","Kwota straty odliczona w latach poprzednich - 3","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2087","PZ2087","Kwota straty do odliczenia w roku bieżącym - 3","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2088","PZ2088","Rok poniesienia straty - 4","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2089","PZ2089","Kwota poniesionej straty - 4","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2090","PZ2090","Kwota straty odliczona w latach poprzednich - 4","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2091","PZ2091","Kwota straty do odliczenia w roku bieżącym - 4","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2092","PZ2092","Rok poniesienia straty - 5","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2093","PZ2093","Kwota poniesionej straty - 5","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2094","PZ2094","Kwota straty odliczona w latach poprzednich - 5","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2095","PZ2095","Kwota straty do odliczenia w roku bieżącym - 5","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2096","PZ2096","Kwota strat z lat ubiegłych podlegająca odliczeniu","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2097","PZ2097","Rok poniesienia straty - 1","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2098","PZ2098","Kwota poniesionej straty - 1","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2099","PZ2099","Kwota straty odliczona w latach poprzednich - 1","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2100","PZ2100","Kwota straty do odliczenia w roku bieżącym - 1","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2101","PZ2101","Rok poniesienia straty - 2","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2102","PZ2102","Kwota poniesionej straty - 2","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2103","PZ2103","Kwota straty odliczona w latach poprzednich - 2","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2104","PZ2104","Kwota straty do odliczenia w roku bieżącym - 2","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2105","PZ2105","Rok poniesienia straty - 3","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2106","PZ2106","Kwota poniesionej straty - 3","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2107","PZ2107","Kwota straty odliczona w latach poprzednich - 3","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2108","PZ2108","Kwota straty do odliczenia w roku bieżącym - 3","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2109","PZ2109","Rok poniesienia straty - 4","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2110","PZ2110","Kwota poniesionej straty - 4","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2111","PZ2111","Kwota straty odliczona w latach poprzednich - 4","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2112","PZ2112","Kwota straty do odliczenia w roku bieżącym - 4","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2113","PZ2113","Rok poniesienia straty - 5","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2114","PZ2114","Kwota poniesionej straty - 5","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2115","PZ2115","Kwota straty odliczona w latach poprzednich - 5","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2116","PZ2116","Kwota straty do odliczenia w roku bieżącym - 5","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2117","PZ2117","Kwota strat z lat ubiegłych podlegająca odliczeniu","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2118","PZ2118","Rok poniesienia straty - 1","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2119","PZ2119","Kwota poniesionej straty - 1","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2120","PZ2120","Kwota straty odliczona w latach poprzednich - 1","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2121","PZ2121","Kwota straty do odliczenia w roku bieżącym - 1","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2122","PZ2122","Rok poniesienia straty - 2","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2123","PZ2123","Kwota poniesionej straty - 2","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2124","PZ2124","Kwota straty odliczona w latach poprzednich - 2","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2125","PZ2125","Kwota straty do odliczenia w roku bieżącym - 2","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2126","PZ2126","Rok poniesienia straty - 3","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2127","PZ2127","Kwota poniesionej straty - 3","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2128","PZ2128","Kwota straty odliczona w latach poprzednich - 3","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2129","PZ2129","Kwota straty do odliczenia w roku bieżącym - 3","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2130","PZ2130","Rok poniesienia straty - 4","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2131","PZ2131","Kwota poniesionej straty - 4","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2132","PZ2132","Kwota straty odliczona w latach poprzednich - 4","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2133","PZ2133","Kwota straty do odliczenia w roku bieżącym - 4","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2134","PZ2134","Rok poniesienia straty - 5","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2135","PZ2135","Kwota poniesionej straty - 5","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2136","PZ2136","Kwota straty odliczona w latach poprzednich - 5","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2137","PZ2137","Kwota straty do odliczenia w roku bieżącym - 5","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2138","PZ2138","Kwota strat z lat ubiegłych podlegająca odliczeniu","Z2 B",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2139","PZ2139","Odliczenia darowizn zgodnie z art.18 ust.1 pkt 1 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2140","PZ2140","Odliczenia darowizn zgodnie z art.18 ust.1 pkt 1 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2141","PZ2141","Odliczenia darowizn na cele kultu religijnego zgodnie z art.18 ust.1 pkt 7 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2142","PZ2142","Odliczenia darowizn na cele kultu religijnego zgodnie z art.18 ust.1 pkt 7 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2143","PZ2143","Odliczenia darowizn na cele kształcenia zawodowego - art. 18 ust. 1 pkt 8 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2144","PZ2144","Odliczenia darowizn na cele kształcenia zawodowego - art. 18 ust. 1 pkt 8 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2145","PZ2145","Odliczenia darowizn na podstawie odrębnych ustaw","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2146","PZ2146","Odliczenia darowizn na podstawie odrębnych ustaw","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2147","PZ2147","Ogółem odliczenia darowizn","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2148","PZ2148","Ogółem odliczenia darowizn","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2149","PZ2149","Odliczenia zgodnie z art.18 ust.1 pkt 6 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2150","PZ2150","Odliczenia zgodnie z art.18 ust.1 pkt 6 ustawy","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2151","PZ2151","Inne odliczenia niewymienione ... - tytuł","Z2 B",new TextDT(), false),
+                new TaxDeclarationField("PZ2152","PZ2152","Inne odliczenia niewymienione ... - kwota","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2153","PZ2153","Inne odliczenia niewymienione ... - kwota","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2154","PZ2154","Razem odliczenia od dochodu","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2155","PZ2155","Razem odliczenia od dochodu","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2156","PZ2156","Razem odliczenia od dochodu","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2157","PZ2157","Razem odliczenia od dochodu","Z2 B",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2158","PZ2158","Wydatki inwestycyjne, o których mowa w art.39 ust.4 ustawy","Z2 C",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2159","PZ2159","Wydatki inwestycyjne, o których mowa w art.39 ust.4 ustawy","Z2 C",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2160","PZ2160","Dodatkowa obniżka dochodu przysługująca na podstawie §10 rozporządzenia R.M. z dnia 24 stycznia 1995...","Z2 C",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2161","PZ2161","Dodatkowa obniżka dochodu przysługująca na podstawie §10 rozporządzenia R.M. z dnia 24 stycznia 1995...","Z2 C",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2162","PZ2162","Razem odliczenia od dochodu","Z2 C",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2163","PZ2163","Razem odliczenia od dochodu","Z2 C",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2164","PZ2164","Wydatki na nabycie nowej technologii","Z2 D",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2165","PZ2165","Odliczenia od podatku zgodnie z art.20 ustawy","Z2 E",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2166","PZ2166","Inne odliczenia od podatku","Z2 E",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2167","PZ2167","Zwolnienie na podstawie art.23 ustawy z dnia 14 czerwca 1991... - numer decyzji MF","Z2 E",new TextDT(), false),
+                new TaxDeclarationField("PZ2168","PZ2168","Zwolnienie na podstawie art.23 ustawy z dnia 14 czerwca 1991... - kwota","Z2 E",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2169","PZ2169","Zwolnienie na podstawie art.23 ustawy z dnia 14 czerwca 1991... - data rozporządzenia","Z2 E",new DateDT(), false),
+                new TaxDeclarationField("PZ2170","PZ2170","Zaniechanie poboru podatku na podstawie rozporządzeń Ministra Finansów - data rozporządzenia","Z2 E",new DateDT(), false),
+                new TaxDeclarationField("PZ2171","PZ2171","Zaniechanie poboru podatku na podstawie rozporządzeń Ministra Finansów - kwota","Z2 E",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2172","PZ2172","Zaniechanie poboru podatku na podstawie rozporządzeń Ministra Finansów - tytuł rozporządzenia","Z2 E",new TextDT(), false),
+                new TaxDeclarationField("PZ2173","PZ2173","Obniżki z innych tytułów - tytuł","Z2 E",new TextDT(), false),
+                new TaxDeclarationField("PZ2174","PZ2174","Obniżki z innych tytułów - kwota","Z2 E",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2175","PZ2175","Obniżka podatku na podstawie art. 1a ust. 10c pkt 1 ustawy","Z2 E",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2176","PZ2176","Ogółem zwolnienia, zaniechania, obniżki i odliczenia od podatku","Z2 E",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2177","PZ2177","Dochody (przychody), o których mowa w art.10 ustawy, ...","Z2 F",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2178","PZ2178","Dochody (przychody), o których mowa w art.10 ustawy w związku z art.17 ust.1 pkt 20 ustawy","Z2 F",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2179","PZ2179","Dochody (przychody), o których mowa w art.10 ustawy, inne niż wymienione w opisie do poz.85 i 86, a podlegające opodatkowaniu","Z2 F",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2180","PZ2180","Pobrany przez płatnika podatek od dochodów (przychodów) z poz.87,...","Z2 F",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2181","PZ2181","Wpłacony bezpośrednio przez podatnika podatek od dochodu z poz.87, jednak w kwocie nie większej niż wykazana w deklaracji CIT-6AR","Z2 F",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2182","PZ2182","Suma dochodów uzyskanych w roku podatkowym i w latach poprzedzających rok podatkowy, w tym także dochody uzyskane przed 1995 r.","Z2 F",new DecimalDT(), false),
+                new TaxDeclarationField("PZ2183","PZ2183","Kwoty, o których mowa w art.21 ustawy","Z2 F",new IntegerDT(), false),
+                new TaxDeclarationField("PZ2184","PZ2184","Podatek potrącony od wypłat z poz.91 - art.26 ust.1 ustawy","Z2 F",new IntegerDT(), false),
+
+            };
+        }
+
+        /// <summary>
+        /// Builds the section catalogue. The codes here are the strings that field entries refer to
+        /// by section, so renaming a code means updating every field that uses it. Sections with an
+        /// empty title still need an entry so their codes exist.
+        /// </summary>
+        private List<TaxDeclarationSection> CreateSectionList()
+        {
+            // Entries are listed in form order: the header, then A to L, then the Z2 groups.
+            return new List<TaxDeclarationSection>
+            {
+                new TaxDeclarationSection("0", "Nagłowek deklaracji" ),
+                new TaxDeclarationSection("A", "Miejsce i cel składania deklaracji" ),
+                new TaxDeclarationSection("B", "Dane podatnika" ),
+                new TaxDeclarationSection("B.1", "Dane identyfikacyjne" ),
+                new TaxDeclarationSection("B.2", "Adres siedziby" ),
+                new TaxDeclarationSection("B.3", "Dane dodatkowe" ),
+                new TaxDeclarationSection("C", "" ),
+                new TaxDeclarationSection("D", "" ),
+                new TaxDeclarationSection("E", "" ),
+                new TaxDeclarationSection("F", "" ),
+                new TaxDeclarationSection("G", "" ),
+                new TaxDeclarationSection("H", "" ),
+                new TaxDeclarationSection("I", "" ),
+                new TaxDeclarationSection("J", "" ),
+                new TaxDeclarationSection("K", "" ),
+                new TaxDeclarationSection("L", "Informacje dodatkowe" ),
+                new TaxDeclarationSection("Z2 B", ""),
+                new TaxDeclarationSection("Z2 C", ""),
+                new TaxDeclarationSection("Z2 D", ""),
+                new TaxDeclarationSection("Z2 E", ""),
+                new TaxDeclarationSection("Z2 F", ""),
+            };
+        }
+    }
+}

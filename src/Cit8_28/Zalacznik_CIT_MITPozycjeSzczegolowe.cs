@@ -1,0 +1,325 @@
+namespace eDeklaracje.TaxDeclarationForms.Cit8_28 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2019/11/29/eD/CITMIT/")]
+    public partial class Zalacznik_CIT_MITPozycjeSzczegolowe {
+        
+        private Zalacznik_CIT_MITPozycjeSzczegoloweP_B[] p_BField;
+        
+        private string p_10Field;
+        
+        private string p_11Field;
+        
+        private string p_12Field;
+        
+        private string p_13Field;
+        
+        private string p_14Field;
+        
+        private string p_15Field;
+        
+        private string p_16Field;
+        
+        private string p_17Field;
+        
+        private string p_18Field;
+        
+        private string p_19Field;
+        
+        private string p_20Field;
+        
+        private string p_21Field;
+        
+        private string p_22Field;
+        
+        private string p_23Field;
+        
+        private string p_24Field;
+        
+        private string p_25Field;
+        
+        private string p_26Field;
+        
+        private string p_27Field;
+        
+        private string p_28Field;
+        
+        private string p_29Field;
+        
+        private string p_30Field;
+        
+        private string p_31Field;
+        
+        private string p_32Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("P_B")]
+        public Zalacznik_CIT_MITPozycjeSzczegoloweP_B[] P_B {
+            get {
+                return this.p_BField;
+            }
+            set {
+                this.p_BField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_10 {
+            get {
+                return this.p_10Field;
+            }
+            set {
+                this.p_10Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_11 {
+            get {
+                return this.p_11Field;
+            }
+            set {
+                this.p_11Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_12 {
+            get {
+                return this.p_12Field;
+            }
+            set {
+                this.p_12Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_13 {
+            get {
+                return this.p_13Field;
+            }
+            set {
+                this.p_13Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_14 {
+            get {
+                return this.p_14Field;
+            }
+            set {
+                this.p_14Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_15 {
+            get {
+                return this.p_15Field;
+            }
+            set {
+                this.p_15Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_16 {
+            get {
+                return this.p_16Field;
+            }
+            set {
+                this.p_16Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_17 {
+            get {
+                return this.p_17Field;
+            }
+            set {
+                this.p_17Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_18 {
+            get {
+                return this.p_18Field;
+            }
+            set {
+                this.p_18Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_19 {
+            get {
+                return this.p_19Field;
+            }
+            set {
+                this.p_19Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_20 {
+            get {
+                return this.p_20Field;
+            }
+            set {
+                this.p_20Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_21 {
+            get {
+                return this.p_21Field;
+            }
+            set {
+                this.p_21Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_22 {
+            get {
+                return this.p_22Field;
+            }
+            set {
+                this.p_22Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_23 {
+            get {
+                return this.p_23Field;
+            }
+            set {
+                this.p_23Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_24 {
+            get {
+                return this.p_24Field;
+            }
+            set {
+                this.p_24Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_25 {
+            get {
+                return this.p_25Field;
+            }
+            set {
+                this.p_25Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_26 {
+            get {
+                return this.p_26Field;
+            }
+            set {
+                this.p_26Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_27 {
+            get {
+                return this.p_27Field;
+            }
+            set {
+                this.p_27Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_28 {
+            get {
+                return this.p_28Field;
+            }
+            set {
+                this.p_28Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_29 {
+            get {
+                return this.p_29Field;
+            }
+            set {
+                this.p_29Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_30 {
+            get {
+                return this.p_30Field;
+            }
+            set {
+                this.p_30Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_31 {
+            get {
+                return this.p_31Field;
+            }
+            set {
+                this.p_31Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string P_32 {
+            get {
+                return this.p_32Field;
+            }
+            set {
+                this.p_32Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.Xml.Serialization;
+
+namespace eDeklaracje.TaxDeclarationForms.Cit8_30
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2021/04/21/eD/CITD/")]
+    [System.Xml.Serialization.XmlRootAttribute("Zalacznik_CIT-D", Namespace = "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2021/04/21/eD/CITD/", IsNullable = false)]
+    public partial class Zalacznik_CITD
+    {
+        private TNaglowek_CITD naglowekField;
+
+        private Zalacznik_CITDPozycjeSzczegolowe pozycjeSzczegoloweField;
+
+        public TNaglowek_CITD Naglowek
+        {
+            get
+            {
+                return this.naglowekField;
+            }
+            set
+            {
+                this.naglowekField = value;
+            }
+        }
+
+        public Zalacznik_CITDPozycjeSzczegolowe PozycjeSzczegolowe
+        {
+            get
+            {
+                return this.pozycjeSzczegoloweField;
+            }
+            set
+            {
+                this.pozycjeSzczegoloweField = value;
+            }
+        }
+    }
+}

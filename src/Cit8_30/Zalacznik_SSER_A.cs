@@ -1,0 +1,37 @@
+namespace eDeklaracje.TaxDeclarationForms.Cit8_30 {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2021/01/20/eD/SSERA/")]
+    [System.Xml.Serialization.XmlRootAttribute("Zalacznik_SSE-R_A", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2021/01/20/eD/SSERA/", IsNullable=false)]
+    public partial class Zalacznik_SSER_A {
+        
+        private TNaglowek_SSER_A naglowekField;
+        
+        private Zalacznik_SSER_APozycjeSzczegolowe pozycjeSzczegoloweField;
+        
+        /// <remarks/>
+        public TNaglowek_SSER_A Naglowek {
+            get {
+                return this.naglowekField;
+            }
+            set {
+                this.naglowekField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Zalacznik_SSER_APozycjeSzczegolowe PozycjeSzczegolowe {
+            get {
+                return this.pozycjeSzczegoloweField;
+            }
+            set {
+                this.pozycjeSzczegoloweField = value;
+            }
+        }
+    }
+}

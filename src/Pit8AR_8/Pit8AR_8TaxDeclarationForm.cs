@@ -1,0 +1,95 @@
+namespace eDeklaracje.TaxDeclarationForms.Pit8AR_8
+{
+    using System;
+    using System.IO;
+    using System.Xml;
+    using TaxDeclarationFormContracts;
+    using System.Text;
+    using iTextSharp.text.pdf;
+
+    public class Pit8AR_8TaxDeclarationForm
+        : ITaxDeclarationForm
+    {
+        internal Pit8AR_8TaxDeclarationForm(ITaxDeclarationFormType formType, XmlDocument document)
+        {
+            this.Type = formType;
+            this.XML = document;
+        }
+
+        public ITaxDeclarationFormType Type { get; private set; }
+
+        public XmlDocument XML { get; private set; }
+
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned)
+        {
+            return GetPdfFile(signer, isLicensed, showDigallySigned, Path.GetTempFileName());
+        }
+
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned, string pdfFileName)
+        {
+            return PDFCreator.GetPDF("pit-8ar-8-_v1-0e.pdf", stamper =>
+            {
+                stamper.AcroFields.Xfa.DatasetsNode.ChildNodes[0].InnerXml =
+                    this.XML.GetElementsByTagName("Deklaracja")[0].OuterXml;
+                stamper.AcroFields.Xfa.Changed = true;
+                StringBuilder jscript = new StringBuilder(stamper.Reader.JavaScript);
+                if (signer != null)
+                {
+                    jscript.AppendLine("global.imie = \"" + signer.Name + "\";");
+                    jscript.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                    if (!string.IsNullOrEmpty(signer.ReferenceNumber))
+                    {
+                        jscript.AppendLine("global.nrRef = \"" + signer.ReferenceNumber.Trim() + "\";");
+                    }
+                    if (!string.IsNullOrEmpty(signer.StatusNumber))
+                    {
+                        jscript.AppendLine("global.nrStatus = \"" + signer.StatusNumber.Trim() + "\";");
+                    }
+                }
+                if (showDigallySigned)
+                {
+                    jscript.AppendLine("global.podpis = \"Podpisane cyfrowo\";");
+                }
+                if (isLicensed)
+                {
+                    jscript.AppendLine("global.licencja = true;");
+                }
+                stamper.JavaScript = jscript.ToString();
+            }, pdfFileName);
+        }
+        
+        public string[] Validate()
+        {
+            XmlValidator validator = new XmlValidator();
+
+            return validator.Validate(this.XML, "PIT-8AR(8)_v1-0E.xsd");
+        }
+
+        public string NIP
+        {
+            get { return this.GetNIP(); }
+        }
+
+        public decimal Amount
+        {
+            get { return 0; }
+        }
+        
+        private string GetNIP()
+        {
+            string result = string.Empty;
+            XmlNode nipNode = this.XML.SelectSingleNode("/*[local-name()='Deklaracja']/*[local-name()='Podmiot1']/*/*[local-name()='NIP']");
+            if(nipNode != null)
+            {
+                result = nipNode.InnerText;
+            }
+            
+            return result;
+        }
+
+        public object GetProperty(string property)
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,184 @@
+namespace eDeklaracje.TaxDeclarationForms.Pit8C_7 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2014/12/05/1880/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://crd.gov.pl/wzor/2014/12/05/1880/", IsNullable=false)]
+    public class Deklaracja {
+        
+        private TNaglowek naglowekField;
+        
+        private DeklaracjaPodmiot1 podmiot1Field;
+        
+        private DeklaracjaPodmiot2 podmiot2Field;
+        
+        private PozycjeSzczegolowe pozycjeSzczegoloweField;
+        
+        private DeklaracjaPouczenie1 pouczenie1Field;
+        
+        private DeklaracjaPouczenie2 pouczenie2Field;
+
+        private DeklaracjaZalaczniki zalacznikiField;
+
+        /// <remarks/>
+        public TNaglowek Naglowek {
+            get {
+                return this.naglowekField;
+            }
+            set {
+                this.naglowekField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DeklaracjaPodmiot1 Podmiot1 {
+            get {
+                return this.podmiot1Field;
+            }
+            set {
+                this.podmiot1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DeklaracjaPodmiot2 Podmiot2 {
+            get {
+                return this.podmiot2Field;
+            }
+            set {
+                this.podmiot2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PozycjeSzczegolowe PozycjeSzczegolowe {
+            get {
+                return this.pozycjeSzczegoloweField;
+            }
+            set {
+                this.pozycjeSzczegoloweField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DeklaracjaPouczenie1 Pouczenie1 {
+            get {
+                return this.pouczenie1Field;
+            }
+            set {
+                this.pouczenie1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DeklaracjaPouczenie2 Pouczenie2 {
+            get {
+                return this.pouczenie2Field;
+            }
+            set {
+                this.pouczenie2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public DeklaracjaZalaczniki Zalaczniki {
+            get {
+                return this.zalacznikiField;
+            }
+            set {
+                this.zalacznikiField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2011/10/07/eD/ORDZU/", TypeName="TNaglowek_ORD-ZU")]
+    public class TNaglowek_ORDZU {
+        
+        private TNaglowek_ORDZUKodFormularza kodFormularzaField;
+        
+        private sbyte wariantFormularzaField;
+        
+        /// <remarks/>
+        public TNaglowek_ORDZUKodFormularza KodFormularza {
+            get {
+                return this.kodFormularzaField;
+            }
+            set {
+                this.kodFormularzaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public sbyte WariantFormularza {
+            get {
+                return this.wariantFormularzaField;
+            }
+            set {
+                this.wariantFormularzaField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2011/10/07/eD/ORDZU/")]
+    public class TNaglowek_ORDZUKodFormularza {
+        
+        private string kodSystemowyField;
+        
+        private string wersjaSchemyField;
+        
+        private TKodFormularza_ZU valueField;
+
+        /// <remarks/>
+        public TNaglowek_ORDZUKodFormularza() {
+            this.kodSystemowyField = "ORD-ZU (2)";
+            this.wersjaSchemyField = "2-0E";
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string kodSystemowy {
+            get {
+                return this.kodSystemowyField;
+            }
+            set {
+                this.kodSystemowyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string wersjaSchemy {
+            get {
+                return this.wersjaSchemyField;
+            }
+            set {
+                this.wersjaSchemyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public TKodFormularza_ZU Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace eDeklaracje.TaxDeclarationForms.Vat7K_11 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/07/29/eD/VATZT/")]
+    [System.Xml.Serialization.XmlRootAttribute("Wniosek_VAT-ZT", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/07/29/eD/VATZT/", IsNullable=false)]
+    public class Wniosek_VATZT {
+        
+        private TNaglowek_VATZT naglowekField;
+        
+        private Wniosek_VATZTPozycjeSzczegolowe pozycjeSzczegoloweField;
+
+        public TNaglowek_VATZT Naglowek {
+            get {
+                return this.naglowekField;
+            }
+            set {
+                this.naglowekField = value;
+            }
+        }
+
+        public Wniosek_VATZTPozycjeSzczegolowe PozycjeSzczegolowe {
+            get {
+                return this.pozycjeSzczegoloweField;
+            }
+            set {
+                this.pozycjeSzczegoloweField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1373 @@
+namespace eDeklaracje.TaxDeclarationForms.Vat7_12
+{
+    using System;
+    using eDeklaracje.TaxDeclarationFormContracts;
+    using System.IO;
+    using System.Xml.Serialization;
+    using System.Xml;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    public class PozycjeSzczegolowe {
+        
+        private decimal p_20Field;
+        
+        private bool p_20FieldSpecified;
+        
+        private decimal p_21Field;
+        
+        private bool p_21FieldSpecified;
+        
+        private decimal p_22Field;
+        
+        private bool p_22FieldSpecified;
+        
+        private decimal p_23Field;
+        
+        private bool p_23FieldSpecified;
+        
+        private decimal p_24Field;
+        
+        private bool p_24FieldSpecified;
+        
+        private decimal p_25Field;
+        
+        private bool p_25FieldSpecified;
+        
+        private decimal p_26Field;
+        
+        private bool p_26FieldSpecified;
+        
+        private decimal p_27Field;
+        
+        private bool p_27FieldSpecified;
+        
+        private decimal p_28Field;
+        
+        private bool p_28FieldSpecified;
+        
+        private decimal p_29Field;
+        
+        private bool p_29FieldSpecified;
+        
+        private decimal p_30Field;
+        
+        private bool p_30FieldSpecified;
+        
+        private decimal p_31Field;
+        
+        private bool p_31FieldSpecified;
+        
+        private decimal p_32Field;
+        
+        private bool p_32FieldSpecified;
+        
+        private decimal p_33Field;
+        
+        private bool p_33FieldSpecified;
+        
+        private decimal p_34Field;
+        
+        private bool p_34FieldSpecified;
+        
+        private decimal p_35Field;
+        
+        private bool p_35FieldSpecified;
+        
+        private decimal p_36Field;
+        
+        private bool p_36FieldSpecified;
+        
+        private decimal p_37Field;
+        
+        private bool p_37FieldSpecified;
+        
+        private decimal p_38Field;
+        
+        private bool p_38FieldSpecified;
+        
+        private decimal p_39Field;
+        
+        private bool p_39FieldSpecified;
+        
+        private decimal p_40Field;
+        
+        private bool p_40FieldSpecified;
+        
+        private decimal p_41Field;
+        
+        private bool p_41FieldSpecified;
+        
+        private decimal p_42Field;
+        
+        private bool p_42FieldSpecified;
+        
+        private decimal p_43Field;
+        
+        private bool p_43FieldSpecified;
+        
+        private decimal p_44Field;
+        
+        private bool p_44FieldSpecified;
+        
+        private decimal p_45Field;
+        
+        private decimal p_46Field;
+        
+        private decimal p_47Field;
+        
+        private bool p_47FieldSpecified;
+        
+        private decimal p_48Field;
+        
+        private bool p_48FieldSpecified;
+        
+        private decimal p_49Field;
+        
+        private bool p_49FieldSpecified;
+        
+        private decimal p_50Field;
+        
+        private bool p_50FieldSpecified;
+        
+        private decimal p_51Field;
+        
+        private bool p_51FieldSpecified;
+        
+        private decimal p_52Field;
+        
+        private bool p_52FieldSpecified;
+        
+        private decimal p_53Field;
+        
+        private bool p_53FieldSpecified;
+        
+        private decimal p_54Field;
+        
+        private bool p_54FieldSpecified;
+        
+        private decimal p_55Field;
+        
+        private bool p_55FieldSpecified;
+        
+        private decimal p_56Field;
+        
+        private bool p_56FieldSpecified;
+        
+        private decimal p_57Field;
+        
+        private bool p_57FieldSpecified;
+        
+        private decimal p_58Field;
+        
+        private decimal p_59Field;
+        
+        private bool p_59FieldSpecified;
+        
+        private decimal p_60Field;
+        
+        private bool p_60FieldSpecified;
+        
+        private decimal p_61Field;
+        
+        private bool p_61FieldSpecified;
+        
+        private decimal p_62Field;
+        
+        private bool p_62FieldSpecified;
+        
+        private decimal p_63Field;
+        
+        private bool p_63FieldSpecified;
+        
+        private decimal p_64Field;
+        
+        private bool p_64FieldSpecified;
+        
+        private decimal p_65Field;
+        
+        private bool p_65FieldSpecified;
+        
+        private sbyte p_66Field;
+        
+        private bool p_66FieldSpecified;
+        
+        private sbyte p_67Field;
+        
+        private bool p_67FieldSpecified;
+        
+        private sbyte p_68Field;
+        
+        private bool p_68FieldSpecified;
+        
+        private sbyte p_69Field;
+        
+        private bool p_69FieldSpecified;
+        
+        private sbyte p_70Field;
+        
+        private bool p_70FieldSpecified;
+        
+        private sbyte p_71Field;
+        
+        private bool p_71FieldSpecified;
+        
+        public decimal P_20 {
+            get {
+                return this.p_20Field;
+            }
+            set {
+                this.p_20Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_20Specified {
+            get {
+                return this.p_20FieldSpecified;
+            }
+            set {
+                this.p_20FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_21 {
+            get {
+                return this.p_21Field;
+            }
+            set {
+                this.p_21Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_21Specified {
+            get {
+                return this.p_21FieldSpecified;
+            }
+            set {
+                this.p_21FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_22 {
+            get {
+                return this.p_22Field;
+            }
+            set {
+                this.p_22Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_22Specified {
+            get {
+                return this.p_22FieldSpecified;
+            }
+            set {
+                this.p_22FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_23 {
+            get {
+                return this.p_23Field;
+            }
+            set {
+                this.p_23Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_23Specified {
+            get {
+                return this.p_23FieldSpecified;
+            }
+            set {
+                this.p_23FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_24 {
+            get {
+                return this.p_24Field;
+            }
+            set {
+                this.p_24Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_24Specified {
+            get {
+                return this.p_24FieldSpecified;
+            }
+            set {
+                this.p_24FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_25 {
+            get {
+                return this.p_25Field;
+            }
+            set {
+                this.p_25Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_25Specified {
+            get {
+                return this.p_25FieldSpecified;
+            }
+            set {
+                this.p_25FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_26 {
+            get {
+                return this.p_26Field;
+            }
+            set {
+                this.p_26Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_26Specified {
+            get {
+                return this.p_26FieldSpecified;
+            }
+            set {
+                this.p_26FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_27 {
+            get {
+                return this.p_27Field;
+            }
+            set {
+                this.p_27Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_27Specified {
+            get {
+                return this.p_27FieldSpecified;
+            }
+            set {
+                this.p_27FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_28 {
+            get {
+                return this.p_28Field;
+            }
+            set {
+                this.p_28Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_28Specified {
+            get {
+                return this.p_28FieldSpecified;
+            }
+            set {
+                this.p_28FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_29 {
+            get {
+                return this.p_29Field;
+            }
+            set {
+                this.p_29Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_29Specified {
+            get {
+                return this.p_29FieldSpecified;
+            }
+            set {
+                this.p_29FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_30 {
+            get {
+                return this.p_30Field;
+            }
+            set {
+                this.p_30Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_30Specified {
+            get {
+                return this.p_30FieldSpecified;
+            }
+            set {
+                this.p_30FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_31 {
+            get {
+                return this.p_31Field;
+            }
+            set {
+                this.p_31Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_31Specified {
+            get {
+                return this.p_31FieldSpecified;
+            }
+            set {
+                this.p_31FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_32 {
+            get {
+                return this.p_32Field;
+            }
+            set {
+                this.p_32Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_32Specified {
+            get {
+                return this.p_32FieldSpecified;
+            }
+            set {
+                this.p_32FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_33 {
+            get {
+                return this.p_33Field;
+            }
+            set {
+                this.p_33Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_33Specified {
+            get {
+                return this.p_33FieldSpecified;
+            }
+            set {
+                this.p_33FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_34 {
+            get {
+                return this.p_34Field;
+            }
+            set {
+                this.p_34Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_34Specified {
+            get {
+                return this.p_34FieldSpecified;
+            }
+            set {
+                this.p_34FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_35 {
+            get {
+                return this.p_35Field;
+            }
+            set {
+                this.p_35Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_35Specified {
+            get {
+                return this.p_35FieldSpecified;
+            }
+            set {
+                this.p_35FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_36 {
+            get {
+                return this.p_36Field;
+            }
+            set {
+                this.p_36Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_36Specified {
+            get {
+                return this.p_36FieldSpecified;
+            }
+            set {
+                this.p_36FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_37 {
+            get {
+                return this.p_37Field;
+            }
+            set {
+                this.p_37Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_37Specified {
+            get {
+                return this.p_37FieldSpecified;
+            }
+            set {
+                this.p_37FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_38 {
+            get {
+                return this.p_38Field;
+            }
+            set {
+                this.p_38Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_38Specified {
+            get {
+                return this.p_38FieldSpecified;
+            }
+            set {
+                this.p_38FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_39 {
+            get {
+                return this.p_39Field;
+            }
+            set {
+                this.p_39Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_39Specified {
+            get {
+                return this.p_39FieldSpecified;
+            }
+            set {
+                this.p_39FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_40 {
+            get {
+                return this.p_40Field;
+            }
+            set {
+                this.p_40Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_40Specified {
+            get {
+                return this.p_40FieldSpecified;
+            }
+            set {
+                this.p_40FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_41 {
+            get {
+                return this.p_41Field;
+            }
+            set {
+                this.p_41Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_41Specified {
+            get {
+                return this.p_41FieldSpecified;
+            }
+            set {
+                this.p_41FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_42 {
+            get {
+                return this.p_42Field;
+            }
+            set {
+                this.p_42Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_42Specified {
+            get {
+                return this.p_42FieldSpecified;
+            }
+            set {
+                this.p_42FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_43 {
+            get {
+                return this.p_43Field;
+            }
+            set {
+                this.p_43Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_43Specified {
+            get {
+                return this.p_43FieldSpecified;
+            }
+            set {
+                this.p_43FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_44 {
+            get {
+                return this.p_44Field;
+            }
+            set {
+                this.p_44Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_44Specified {
+            get {
+                return this.p_44FieldSpecified;
+            }
+            set {
+                this.p_44FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_45 {
+            get {
+                return this.p_45Field;
+            }
+            set {
+                this.p_45Field = value;
+            }
+        }
+        
+        public decimal P_46 {
+            get {
+                return this.p_46Field;
+            }
+            set {
+                this.p_46Field = value;
+            }
+        }
+        
+        public decimal P_47 {
+            get {
+                return this.p_47Field;
+            }
+            set {
+                this.p_47Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_47Specified {
+            get {
+                return this.p_47FieldSpecified;
+            }
+            set {
+                this.p_47FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_48 {
+            get {
+                return this.p_48Field;
+            }
+            set {
+                this.p_48Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_48Specified {
+            get {
+                return this.p_48FieldSpecified;
+            }
+            set {
+                this.p_48FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_49 {
+            get {
+                return this.p_49Field;
+            }
+            set {
+                this.p_49Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_49Specified {
+            get {
+                return this.p_49FieldSpecified;
+            }
+            set {
+                this.p_49FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_50 {
+            get {
+                return this.p_50Field;
+            }
+            set {
+                this.p_50Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_50Specified {
+            get {
+                return this.p_50FieldSpecified;
+            }
+            set {
+                this.p_50FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_51 {
+            get {
+                return this.p_51Field;
+            }
+            set {
+                this.p_51Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_51Specified {
+            get {
+                return this.p_51FieldSpecified;
+            }
+            set {
+                this.p_51FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_52 {
+            get {
+                return this.p_52Field;
+            }
+            set {
+                this.p_52Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_52Specified {
+            get {
+                return this.p_52FieldSpecified;
+            }
+            set {
+                this.p_52FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_53 {
+            get {
+                return this.p_53Field;
+            }
+            set {
+                this.p_53Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_53Specified {
+            get {
+                return this.p_53FieldSpecified;
+            }
+            set {
+                this.p_53FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_54 {
+            get {
+                return this.p_54Field;
+            }
+            set {
+                this.p_54Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_54Specified {
+            get {
+                return this.p_54FieldSpecified;
+            }
+            set {
+                this.p_54FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_55 {
+            get {
+                return this.p_55Field;
+            }
+            set {
+                this.p_55Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_55Specified {
+            get {
+                return this.p_55FieldSpecified;
+            }
+            set {
+                this.p_55FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_56 {
+            get {
+                return this.p_56Field;
+            }
+            set {
+                this.p_56Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_56Specified {
+            get {
+                return this.p_56FieldSpecified;
+            }
+            set {
+                this.p_56FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_57 {
+            get {
+                return this.p_57Field;
+            }
+            set {
+                this.p_57Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_57Specified {
+            get {
+                return this.p_57FieldSpecified;
+            }
+            set {
+                this.p_57FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_58 {
+            get {
+                return this.p_58Field;
+            }
+            set {
+                this.p_58Field = value;
+            }
+        }
+        
+        public decimal P_59 {
+            get {
+                return this.p_59Field;
+            }
+            set {
+                this.p_59Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_59Specified {
+            get {
+                return this.p_59FieldSpecified;
+            }
+            set {
+                this.p_59FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_60 {
+            get {
+                return this.p_60Field;
+            }
+            set {
+                this.p_60Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_60Specified {
+            get {
+                return this.p_60FieldSpecified;
+            }
+            set {
+                this.p_60FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_61 {
+            get {
+                return this.p_61Field;
+            }
+            set {
+                this.p_61Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_61Specified {
+            get {
+                return this.p_61FieldSpecified;
+            }
+            set {
+                this.p_61FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_62 {
+            get {
+                return this.p_62Field;
+            }
+            set {
+                this.p_62Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_62Specified {
+            get {
+                return this.p_62FieldSpecified;
+            }
+            set {
+                this.p_62FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_63 {
+            get {
+                return this.p_63Field;
+            }
+            set {
+                this.p_63Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_63Specified {
+            get {
+                return this.p_63FieldSpecified;
+            }
+            set {
+                this.p_63FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_64 {
+            get {
+                return this.p_64Field;
+            }
+            set {
+                this.p_64Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_64Specified {
+            get {
+                return this.p_64FieldSpecified;
+            }
+            set {
+                this.p_64FieldSpecified = value;
+            }
+        }
+        
+        public decimal P_65 {
+            get {
+                return this.p_65Field;
+            }
+            set {
+                this.p_65Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_65Specified {
+            get {
+                return this.p_65FieldSpecified;
+            }
+            set {
+                this.p_65FieldSpecified = value;
+            }
+        }
+        
+        public sbyte P_66 {
+            get {
+                return this.p_66Field;
+            }
+            set {
+                this.p_66Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_66Specified {
+            get {
+                return this.p_66FieldSpecified;
+            }
+            set {
+                this.p_66FieldSpecified = value;
+            }
+        }
+        
+        public sbyte P_67 {
+            get {
+                return this.p_67Field;
+            }
+            set {
+                this.p_67Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_67Specified {
+            get {
+                return this.p_67FieldSpecified;
+            }
+            set {
+                this.p_67FieldSpecified = value;
+            }
+        }
+        
+        public sbyte P_68 {
+            get {
+                return this.p_68Field;
+            }
+            set {
+                this.p_68Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_68Specified {
+            get {
+                return this.p_68FieldSpecified;
+            }
+            set {
+                this.p_68FieldSpecified = value;
+            }
+        }
+        
+        public sbyte P_69 {
+            get {
+                return this.p_69Field;
+            }
+            set {
+                this.p_69Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_69Specified {
+            get {
+                return this.p_69FieldSpecified;
+            }
+            set {
+                this.p_69FieldSpecified = value;
+            }
+        }
+        
+        public sbyte P_70 {
+            get {
+                return this.p_70Field;
+            }
+            set {
+                this.p_70Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_70Specified {
+            get {
+                return this.p_70FieldSpecified;
+            }
+            set {
+                this.p_70FieldSpecified = value;
+            }
+        }
+        
+        public sbyte P_71 {
+            get {
+                return this.p_71Field;
+            }
+            set {
+                this.p_71Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool P_71Specified {
+            get {
+                return this.p_71FieldSpecified;
+            }
+            set {
+                this.p_71FieldSpecified = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class DeklaracjaZalaczniki {
+        
+        private Wniosek_VATZT wniosek_VATZTField;
+        
+        private Wniosek_VATZZ wniosek_VATZZField;
+        
+        private Zalacznik_ORDZU zalacznik_ORDZUField;
+
+        [System.Xml.Serialization.XmlElementAttribute("Wniosek_VAT-ZT")]
+        public Wniosek_VATZT Wniosek_VATZT {
+            get {
+                return this.wniosek_VATZTField;
+            }
+            set {
+                this.wniosek_VATZTField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Wniosek_VAT-ZZ")]
+        public Wniosek_VATZZ Wniosek_VATZZ {
+            get {
+                return this.wniosek_VATZZField;
+            }
+            set {
+                this.wniosek_VATZZField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Zalacznik_ORD-ZU")]
+        public Zalacznik_ORDZU Zalacznik_ORDZU {
+            get {
+                return this.zalacznik_ORDZUField;
+            }
+            set {
+                this.zalacznik_ORDZUField = value;
+            }
+        }
+    }
+
+    public class Vat7_12TaxDeclarationForm : ITaxDeclarationForm
+    {
+        #region Constructors
+        internal Vat7_12TaxDeclarationForm(ITaxDeclarationFormType formType, XmlDocument document)
+        {
+            Type = formType;
+            XML = document;
+        }
+        #endregion
+        #region ITaxDeclarationForm Members
+
+        public ITaxDeclarationFormType Type { get; private set; }
+        public XmlDocument XML { get; private set; }
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned)
+        {
+            return GetPdfFile(signer, isLicensed, showDigitallySigned, Path.GetTempFileName() + ".pdf");
+        }
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned , string pdfFileName)
+        {
+            return PDFCreator.GetPDF("VAT-7(12)_v1-0.pdf", stamper =>
+            {
+                stamper.AcroFields.Xfa.DatasetsNode.ChildNodes[0].InnerXml = XML.GetElementsByTagName("Deklaracja")[0].OuterXml;
+                stamper.AcroFields.Xfa.Changed = true;
+                System.Text.StringBuilder sb = new System.Text.StringBuilder(stamper.Reader.JavaScript);
+                
+                if (signer != null)
+                {
+                    sb.AppendLine("global.imie = \"" + EscapeJavaScriptString(signer.Name) + "\";");
+                    sb.AppendLine("global.nazwisko = \"" + EscapeJavaScriptString(signer.Surname) + "\";");
+                    sb.AppendLine("global.telKontakt = \"" + EscapeJavaScriptString(signer.Telephone) + "\";");
+
+                    if (signer.SignatureDate.HasValue)
+                        sb.AppendLine("global.dataW = \"" + signer.SignatureDate.Value.ToString("dd-MM-yyyy") + "\";");
+                }
+                if (showDigitallySigned)
+                {
+                    sb.AppendLine("global.podpis = \"Podpisane cyfrowo\";");
+                }
+                if (isLicensed)
+                {
+                    sb.AppendLine("global.licencja = true;");
+                }
+                
+
+                stamper.JavaScript = sb.ToString();
+            }, pdfFileName);
+        }
+        public string[] Validate()
+        {
+            XmlValidator val = new XmlValidator();
+            return val.Validate(XML, "VAT-7(12)_v1-0.xsd");
+        }
+        public string NIP
+        {
+            get { return GetNIP(); }
+        }
+
+		public decimal Amount
+        {
+            get { return GetAmount(); }
+        }
+
+        public object GetProperty(string property)
+        {
+            return null;
+        }
+        
+        #endregion
+
+        #region Helper methods
+        private static string EscapeJavaScriptString(string value)
+        {
+            if (value == null)
+                return string.Empty;
+            var sb = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                switch (c)
+                {
+                    case '\\': sb.Append("\\\\"); break;
+                    case '"': sb.Append("\\\""); break;
+                    case '\'': sb.Append("\\'"); break;
+                    case '\n': sb.Append("\\n"); break;
+                    case '\r': sb.Append("\\r"); break;
+                    default:
+                        if (c < 0x20 || c == '\u2028' || c == '\u2029')
+                            sb.AppendFormat("\\u{0:x4}", (int)c);
+                        else
+                            sb.Append(c);
+                        break;
+                }
+            }
+            return sb.ToString();
+        }
+
+        private string GetNIP()
+        {
+            string nip = string.Empty;
+            var node = XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaNiefizyczna/NIP");
+            if (node == null)
+            {
+                node = XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaFizyczna/NIP");
+            }
+            if (node != null)
+            {
+                nip = node.InnerText;
+            }
+            
+            return nip;
+        }
+
+		public decimal GetAmount()
+		{
+			var retVal = default(decimal);
+
+			XmlNode p58Node = null;
+			XmlNode p60Node = null;
+
+			p58Node = XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_58");
+			p60Node = XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_60");
+
+			string value1 = "0";
+			string value2 = "0";
+			if (p58Node != null)
+			{
+				value1 = p58Node.InnerText;
+			}
+			if (p60Node != null)
+			{
+				value2 = p60Node.InnerText;
+			}
+			if (value1 != "0" && value2 == "0")
+			{
+				try
+				{
+					retVal = decimal.Parse(value1, System.Globalization.NumberFormatInfo.InvariantInfo);
+				}
+				catch { }
+			}
+			else if (value1 == "0" && value2 != "0")
+			{
+				try
+				{
+					retVal = decimal.Parse(value2, System.Globalization.NumberFormatInfo.InvariantInfo);
+				}
+				catch { }
+			}
+			return retVal;
+		}
+        #endregion
+    }
+}

@@ -1,0 +1,56 @@
+namespace eDeklaracje.TaxDeclarationForms.Vat7_15 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2012/08/28/eD/VATZT/")]
+    public partial class TNaglowek_VATZTKodFormularza {
+        private string kodSystemowyField;
+        
+        private string wersjaSchemyField;
+        
+        private TKodFormularza_ZT valueField;
+        
+        public TNaglowek_VATZTKodFormularza() {
+            this.kodSystemowyField = "VAT-ZT (5)";
+            this.wersjaSchemyField = "1-0E";
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string kodSystemowy {
+            get {
+                return this.kodSystemowyField;
+            }
+            set {
+                this.kodSystemowyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string wersjaSchemy {
+            get {
+                return this.wersjaSchemyField;
+            }
+            set {
+                this.wersjaSchemyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public TKodFormularza_ZT Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}
