@@ -1,0 +1,9 @@
+namespace eDeklaracje.TaxDeclarationFormContracts.DataTypes
+{
+    /// <summary>
+    /// Amount.
+    /// </summary>
+    public class DecimalDT : IDataType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace eDeklaracje.TaxDeclarationFormContracts.DataTypes
+{
+    /// <summary>
+    /// NIP, the tax identification number.
+    /// </summary>
+    public class NipDT : IDataType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace eDeklaracje.TaxDeclarationFormContracts.DataTypes
+{
+    /// <summary>
+    /// PESEL, the personal identification number.
+    /// </summary>
+    public class PeselDT : IDataType
+    {
+    }
+}

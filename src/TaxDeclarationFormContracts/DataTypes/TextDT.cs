@@ -1,0 +1,9 @@
+namespace eDeklaracje.TaxDeclarationFormContracts.DataTypes
+{
+    /// <summary>
+    /// Text.
+    /// </summary>
+    public class TextDT : IDataType
+    {
+    }
+}
