@@ -23,14 +23,15 @@ namespace eDeklaracje.TaxDeclarationForms
         /// </summary>
         public XmlDocument Create(T declaration)
         {
-            StringBuilder text = new StringBuilder();
-            XmlWriterSettings settings = new XmlWriterSettings { Indent = this.indentXml, Encoding = Encoding.UTF8 };
+            MemoryStream text = new MemoryStream();
+            XmlWriterSettings settings = new XmlWriterSettings { Indent = this.indentXml, Encoding = new UTF8Encoding(false) };
             using (XmlWriter writer = XmlWriter.Create(text, settings))
             {
                 Serializer.Serialize(writer, declaration);
             }
+            text.Position = 0;
             XmlDocument document = new XmlDocument();
-            document.LoadXml(text.ToString());
+            document.Load(text);
             return document;
         }
 
