@@ -1,4 +1,5 @@
 using eDeklaracje.TaxDeclarationFormContracts;
+using eDeklaracje.TaxDeclarationFormContracts.DataTypes;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -124,6 +124,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit10Z_7
 
             DeklaracjaPodmiot1InneNiezbedneOznaczenia inne = new DeklaracjaPodmiot1InneNiezbedneOznaczenia();
             inne.Value = GetValue<string>("P023");
+            podmiot1.InneNiezbedneOznaczenia = inne;
             
 
             return podmiot1;
@@ -153,7 +154,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit10Z_7
             {
                 // A country code that does not match the enum leaves KodKraju at its default
                 // rather than failing.
-                adres.KodKraju = (TAdresZagranicznyKodKraju)Enum.Parse(typeof(TAdresZagranicznyKodKraju), kraj);
+                adres.KodKraju = (TKodKraju)Enum.Parse(typeof(TKodKraju), kraj);
             }
             catch { }
             
@@ -198,13 +199,13 @@ namespace eDeklaracje.TaxDeclarationForms.Cit10Z_7
             int value = GetValue<int>("P009", 0);
             // Values outside sbyte range throw in Convert.ToSByte and are swallowed, leaving the
             // field at 0; in range values are written unchecked.
-            try { poz.P_9 = Convert.ToSByte(value); } catch { }
+            try { poz.P_9 = Convert.ToSByte(value); poz.P_9Specified = true; } catch { }
 
             value = GetValue<int>("P010", 0);
-            try { poz.P_10 = Convert.ToSByte(value); } catch { }
+            try { poz.P_10 = Convert.ToSByte(value); poz.P_10Specified = true; } catch { }
 
             value = GetValue<int>("P011", 0);
-            try { poz.P_11 = Convert.ToSByte(value); } catch { }
+            try { poz.P_11 = Convert.ToSByte(value); poz.P_11Specified = true; } catch { }
 
             return poz;
         }

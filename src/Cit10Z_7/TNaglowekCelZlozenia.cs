@@ -1,0 +1,12 @@
+namespace eDeklaracje.TaxDeclarationForms.Cit10Z_7 {
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2025/11/05/13979/")]
+    public class TNaglowekCelZlozenia {
+
+        [XmlText]
+        public sbyte Value { get; set; }
+    }
+}
