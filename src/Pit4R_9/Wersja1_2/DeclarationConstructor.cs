@@ -39,7 +39,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_9.Wersja1_2
         {
             // The converter is tied to the form type given here. All GetValue calls convert
             // through it.
-            this.valueConverter = new eDeklaracje.TaxDeclarationForms.Pit4R_9.Wersja1_2.ValueDataTypeConverter(formType);
+            this.valueConverter = new ValueDataTypeConverter(formType);
             this.xmlCreator = new XmlCreator<Deklaracja>(true);
         }
 
