@@ -151,34 +151,34 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_19
             var fields = new List<TaxDeclarationField>(100)
             {
                 new TaxDeclarationField("P001", "P001", "NIP podatnika", "0", new NipDT(),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P004", "P004", "Deklaracja za miesiąc", "0",
                     new IntegerDT { MinValue = 1, MaxValue = 12 },
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P005", "P005", "Deklaracja za rok", "0", new IntegerDT(),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P006", "P006", "Urząd skarbowy podatnika", "A", new InlandRevenueDT(),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P007", "P007", "Cel złożenia deklaracji", "A",
                     new NumOptionDT(new Dictionary<int, string>
                     {
                         { 1, "złożenie deklaracji" },
                         { 2, "korekta deklaracji"}
                     }),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P008", "P008", "Rodzaj podatnika", "B",
                     new NumOptionDT(new Dictionary<int, string>
                     {
                         { 1, "podatnik niebędący osobą fizyczną" },
                         { 2, "osoba fizyczna" }
                     }),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P009_1", "P009_1", "Nazwisko / Nazwa", "B", new TextDT(),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P009_2", "P009_2", "Imię", "B", new TextDT(),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P009_3", "P009_3", "Data urodzenia", "B", new DateDT(),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P010", "P010", "Podatek należny: Dostawa towarów w kraju zwolnona od podatku", "C", new DecimalDT()),
                 new TaxDeclarationField("P011", "P011", "Podatek należny: Dostawa towarów poza krajem zwolnona od podatku", "C", new DecimalDT()),
                 new TaxDeclarationField("P012", "P012", "w tym świadczenie usług, o których mowa w art.100 ust.1 pkt 4 ustawy", "C", new DecimalDT()),
@@ -236,27 +236,27 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_19
                     {
                         { 1, "tak" }
                     }),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P064", "P064", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>
                     {
                         { 1, "tak" }
                     }),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P065", "P065", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>
                     {
                         { 1, "tak" }
                     }),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P066", "P066", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>
                     {
                         { 1, "tak" }
                     }),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P067", "P067", "Podatnik korzysta z obniżenia zobowiązania podatkowego, o którym mowa w art. 108d ustawy", "F", new NumOptionDT(new Dictionary<int, string>
                     {
                         { 1, "tak" }
                     }),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P068", "P068", "Podatnik wnioskuje o zwrot podatku na rachunek VAT", "F", new NumOptionDT(new Dictionary<int, string>
                     {
                         { 1, "tak" }
@@ -266,13 +266,13 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_19
                         { 1, "tak" },
                         { 2, "nie" }
                     }),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P070", "P070", "Imię", "H", new TextDT()),
                 new TaxDeclarationField("P071", "P071", "Nazwisko", "H", new TextDT()),
                 new TaxDeclarationField("P072", "P072", "Adres e-mail", "H", new TextDT(),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P073", "P073", "Telefon", "H", new TextDT(),
-                    isRequired: true),
+                    isMandatory: true),
                 new TaxDeclarationField("P074", "P074", "Data wypełnienia", "H", new DateDT()),
                 new TaxDeclarationField("PZ1013", "PZ1013", "Korekta deklaracji: uzasadnienie", "Z1 B", new TextDT())
             };
