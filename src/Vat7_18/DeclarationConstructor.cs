@@ -1,4 +1,3 @@
-using eDeklaracje.Utils;
 using eDeklaracje.TaxDeclarationFormContracts;
 using System.Xml;
 using System.Collections.Generic;
