@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using eDeklaracje.TaxDeclarationFormContracts.Serialization;
 using eDeklaracje.TaxDeclarationFormContracts;
 using System.Xml;
-using eDeklaracje.TaxDeclarationFormContracts.Serialization.Attributes;
 
 namespace eDeklaracje.TaxDeclarationForms.Vat7K_10
 {
