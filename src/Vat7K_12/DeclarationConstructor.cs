@@ -760,6 +760,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_12
 					if (declaration.Zalaczniki.Wniosek_VATZZ == null)
 					{
 						declaration.Zalaczniki.Wniosek_VATZZ = new Wniosek_VATZZ();
+						declaration.Zalaczniki.Wniosek_VATZZ.Naglowek = new TNaglowek_VATZZ();
 						declaration.Zalaczniki.Wniosek_VATZZ.Naglowek.KodFormularza = new TNaglowek_VATZZKodFormularza();
 						declaration.Zalaczniki.Wniosek_VATZZ.Naglowek.WariantFormularza = 5;
 					}
@@ -775,6 +776,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_12
 					if (declaration.Zalaczniki.Wniosek_VATZT == null)
 					{
 						declaration.Zalaczniki.Wniosek_VATZT = new Wniosek_VATZT();
+						declaration.Zalaczniki.Wniosek_VATZT.Naglowek = new TNaglowek_VATZT();
 						declaration.Zalaczniki.Wniosek_VATZT.Naglowek.KodFormularza = new TNaglowek_VATZTKodFormularza();
 						declaration.Zalaczniki.Wniosek_VATZT.Naglowek.WariantFormularza = 5;
 					}
