@@ -1,4 +1,3 @@
-using eDeklaracje.TaxDeclarationForms.Utils;
 using eDeklaracje.TaxDeclarationFormContracts;
 using System;
 using System.Collections.Generic;
