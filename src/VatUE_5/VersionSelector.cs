@@ -24,7 +24,7 @@ namespace eDeklaracje.TaxDeclarationForms.VatUE_5
 
                 // Only a reporting year in P005 of 2020 or earlier selects version 1. Any
                 // exception from the conversion is swallowed.
-                if (values != null && values.ContainsKey("P005") && int.Parse(values["P005"]) <= 2020)
+                if (values != null && values.ContainsKey("P005") && (int)new IntegerDT().GetValueFromImport(values["P005"]) <= 2020)
                 {
                     wariant = 1;
                 }

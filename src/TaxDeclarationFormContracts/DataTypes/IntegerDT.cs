@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace eDeklaracje.TaxDeclarationFormContracts.DataTypes
 {
     /// <summary>
@@ -8,5 +10,13 @@ namespace eDeklaracje.TaxDeclarationFormContracts.DataTypes
         public int? MinValue { get; set; }
 
         public int? MaxValue { get; set; }
+
+        /// <summary>
+        /// The number an imported text holds; a text that is not a whole number throws.
+        /// </summary>
+        public object GetValueFromImport(string value)
+        {
+            return int.Parse(value.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture);
+        }
     }
 }
