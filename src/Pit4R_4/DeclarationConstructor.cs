@@ -16,7 +16,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_4
             this.valueConverter = new ValueDataTypeConverter(formType);
             // Both Construct and SumUpFields go through this single creator, so every document
             // this class produces is serialized the same way, with asOrdered set.
-            this.xmlCreator = new XmlCreator<Deklaracja>(asOrdered: true);
+            this.xmlCreator = new XmlCreator<Deklaracja>(indentXml: true);
         }
 
         public XmlDocument Construct(Dictionary<string, string> taxDeclarationFields)

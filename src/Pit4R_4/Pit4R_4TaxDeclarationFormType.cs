@@ -5,7 +5,6 @@ using System.Xml.XPath;
 
 using eDeklaracje.TaxDeclarationFormContracts;
 using eDeklaracje.TaxDeclarationFormContracts.DataTypes;
-using eDeklaracje.TaxDeclarationForms.Tools;
 
 namespace eDeklaracje.TaxDeclarationForms.Pit4R_4
 {
