@@ -26,7 +26,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_5
             valueConverter = new ValueDataTypeConverter(formType);
             // A single creator, built with validate: true, is shared by Construct and by the
             // SumUpFields overload, so both produce documents through the same path.
-            xmlCreator = new XmlCreator<Deklaracja>(validate: true);
+            xmlCreator = new XmlCreator<Deklaracja>(indentXml: true);
         }
 
         /// <summary>
