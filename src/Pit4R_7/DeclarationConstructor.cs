@@ -882,16 +882,16 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_7
                 // listed deductions, and floor the result at zero. A zero result is omitted, as
                 // with P_45 to P_56. These use the floored earlier sums, so negative pair sums
                 // above contribute 0 here, not their negative value.
-                var p117 = Math.Max(p45 + p69 + p81 + p93 + p105 - p57 - p81, Decimal.Zero);
+                var p117 = Math.Max(p45 + p69 + p93 + p105 - p57 - p81, Decimal.Zero);
                 pozycjeSzczegolowe.P_117 = p117 > 0 ? ((Int32)p117).ToString() : null;
 
-                var p118 = Math.Max(p46 + p70 + p82 + p94 + p106 - p58 - p82, Decimal.Zero);
+                var p118 = Math.Max(p46 + p70 + p94 + p106 - p58 - p82, Decimal.Zero);
                 pozycjeSzczegolowe.P_118 = p118 > 0 ? ((Int32)p118).ToString() : null;
 
-                var p119 = Math.Max(p47 + p71 + p83 + p95 + p107 - p59 - p83, Decimal.Zero);
+                var p119 = Math.Max(p47 + p71 + p95 + p107 - p59 - p83, Decimal.Zero);
                 pozycjeSzczegolowe.P_119 = p119 > 0 ? ((Int32)p119).ToString() : null;
 
-                var p120 = Math.Max(p48 + p72 + p84 + p96 + p108 - p60 - p84, Decimal.Zero);
+                var p120 = Math.Max(p48 + p72 + p96 + p108 - p60 - p84, Decimal.Zero);
                 pozycjeSzczegolowe.P_120 = p120 > 0 ? ((Int32)p120).ToString() : null;
 
                 var p121 = Math.Max(p49 + p73 + p97 + p109 - p61 - p85, Decimal.Zero);
