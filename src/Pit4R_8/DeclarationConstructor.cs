@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using eDeklaracje.TaxDeclarationForms.Pit4R_8.Digests;
 using eDeklaracje.TaxDeclarationFormContracts;
 
 namespace eDeklaracje.TaxDeclarationForms.Pit4R_8
