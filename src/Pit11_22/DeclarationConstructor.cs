@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using System.IO;
+using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
 
 namespace eDeklaracje.TaxDeclarationForms.Pit11_22
 {

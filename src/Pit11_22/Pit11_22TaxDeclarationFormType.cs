@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using eDeklaracje.TaxDeclarationForms.Common;
 using eDeklaracje.TaxDeclarationFormContracts;
 using eDeklaracje.TaxDeclarationFormContracts.DataTypes;
 using System.Xml;
