@@ -34,7 +34,8 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
             Dictionary<string, string> values = new Dictionary<string, string>();
             foreach (TaxDeclarationField field in formType.Fields)
             {
-                values[field.Id] = SampleValue(field.DataType);
+                // A text field that takes the NIP (or a PESEL in its place) is given the NIP.
+                values[field.Id] = field.DataType is TextDT && field.DisplayName.Contains("NIP") ? Nip : SampleValue(field.DataType);
             }
             return values;
         }
