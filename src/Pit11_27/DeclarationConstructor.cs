@@ -1,4 +1,5 @@
 using System.Globalization;
+using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
 
 namespace eDeklaracje.TaxDeclarationForms.Pit11_27
 {
@@ -119,7 +120,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_27
             try
             {
                 if (!kodUS.StartsWith("Item")) kodUS = "Item" + kodUS;
-                header.KodUrzedu = (TKodUS1)Enum.Parse(typeof(TKodUS1), kodUS);
+                header.KodUrzedu = (TKodUS)Enum.Parse(typeof(TKodUS), kodUS);
             }
             catch { }
 
