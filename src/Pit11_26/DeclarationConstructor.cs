@@ -4,6 +4,7 @@ using System.Linq;
 using System.Xml;
 using System.Globalization;
 using eDeklaracje.TaxDeclarationFormContracts;
+using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
 
 namespace eDeklaracje.TaxDeclarationForms.Pit11_26
 {
@@ -110,7 +111,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_26
             try
             {
                 if (!kodUsString.StartsWith("Item")) kodUsString = "Item" + kodUsString;
-                naglowek.KodUrzedu = (TKodUS1)Enum.Parse(typeof(TKodUS1), kodUsString);
+                naglowek.KodUrzedu = (TKodUS)Enum.Parse(typeof(TKodUS), kodUsString);
             }
             catch { }
             naglowek.CelZlozenia = CelZlozenia();
