@@ -1,3 +1,4 @@
+using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
 using System.Collections.Generic;
 using System.Xml;
 using System;
