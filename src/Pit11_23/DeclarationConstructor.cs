@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using eDeklaracje.TaxDeclarationFormContracts;
-using eDeklaracje.TaxDeclarationForms.Pit11_23.Pojemniki;
+using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
 namespace eDeklaracje.TaxDeclarationForms.Pit11_23
 {
     class DeclarationConstructor
