@@ -4,6 +4,7 @@ using System.Linq;
 using eDeklaracje.TaxDeclarationFormContracts;
 using System.Xml;
 using System.Globalization;
+using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
 
 namespace eDeklaracje.TaxDeclarationForms.Pit11_25.Wersja1_0
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using eDeklaracje.TaxDeclarationFormContracts;
 using System.Globalization;
 using System.Xml;
-using eDeklaracje.TaxDeclarationForms.DomainLogic;
+using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
 
 namespace eDeklaracje.TaxDeclarationForms.Pit11_25.Wersja1_1
 {
@@ -153,7 +153,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_25.Wersja1_1
                 {
                     kodUrzedu = "Item" + kodUrzedu;
                 }
-                naglowek.KodUrzedu = (TKodUS1)Enum.Parse(typeof(TKodUS1), kodUrzedu);
+                naglowek.KodUrzedu = (TKodUS)Enum.Parse(typeof(TKodUS), kodUrzedu);
             }
             catch
             {
