@@ -1,5 +1,6 @@
 using eDeklaracje.TaxDeclarationFormContracts;
 using eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja1_1;
+using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -109,7 +110,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja1_1
 			{
 				if (!kodUrzedu.StartsWith("Item")) 
 					kodUrzedu = "Item" + kodUrzedu;
-				naglowek.KodUrzedu = (TKodUS1)Enum.Parse(typeof(TKodUS1), kodUrzedu);
+				naglowek.KodUrzedu = (TKodUS)Enum.Parse(typeof(TKodUS), kodUrzedu);
 			}
 			catch { }
 

@@ -1,5 +1,6 @@
 using eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja4_0;
 using eDeklaracje.TaxDeclarationFormContracts;
+using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -113,7 +114,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja4_0
                 // parsed, or an empty P006, is silently skipped and leaves KodUrzedu at its
                 // default value.
                 if (!kodUrzadu.StartsWith("Item")) { kodUrzadu = "Item" + kodUrzadu; }
-                result.KodUrzedu = (TKodUS1)Enum.Parse(typeof(TKodUS1), kodUrzadu); ;
+                result.KodUrzedu = (TKodUS)Enum.Parse(typeof(TKodUS), kodUrzadu); ;
             }
             catch { }
             result.CelZlozenia = CelZlozenia();

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using System.Xml;
+
+namespace eDeklaracje.TaxDeclarationForms.Pit11_29
+{
+    internal class VersionSelector
+    {
+        #region VersionSelector Members
+
+        internal static int SelectVersion(Dictionary<string, string> values)
+        {
+            int version = 2;
+            return version;
+        }
+
+        internal static int SelectVersion(XmlDocument xml)
+        {
+            int version = 2;
+            // Uses local-name() so the header is found whatever namespace the declaration uses.
+            // Only the "1-1E" schema revision (Wersja1_1) selects version 1; a missing code node keeps version
+            // 2.
+            XmlNode codeNode = xml.SelectSingleNode("/*[local-name()='Deklaracja']/*[local-name()='Naglowek']/*[local-name()='KodFormularza']");
+            if (codeNode != null && codeNode.Attributes["wersjaSchemy"].Value == "1-1E")
+            {
+                version = 1;
+            }
+            return version;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,683 @@
+namespace eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja1_1 {
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/PIT-11/29/1-1/")]
+    public class DeklaracjaPozycjeSzczegolowe {
+
+        public string P_5 { get; set; }
+
+        public sbyte P_11 { get; set; }
+
+        public sbyte P_28 { get; set; }
+
+        [XmlIgnore]
+        public bool P_28Specified { get; set; }
+
+        public decimal P_29 { get; set; }
+
+        [XmlIgnore]
+        public bool P_29Specified { get; set; }
+
+        public decimal P_30 { get; set; }
+
+        [XmlIgnore]
+        public bool P_30Specified { get; set; }
+
+        public decimal P_31 { get; set; }
+
+        [XmlIgnore]
+        public bool P_31Specified { get; set; }
+
+        public decimal P_32 { get; set; }
+
+        [XmlIgnore]
+        public bool P_32Specified { get; set; }
+
+        public string P_33 { get; set; }
+
+        public decimal P_34 { get; set; }
+
+        [XmlIgnore]
+        public bool P_34Specified { get; set; }
+
+        public decimal P_35 { get; set; }
+
+        [XmlIgnore]
+        public bool P_35Specified { get; set; }
+
+        public decimal P_36 { get; set; }
+
+        [XmlIgnore]
+        public bool P_36Specified { get; set; }
+
+        public decimal P_37 { get; set; }
+
+        [XmlIgnore]
+        public bool P_37Specified { get; set; }
+
+        public decimal P_38 { get; set; }
+
+        [XmlIgnore]
+        public bool P_38Specified { get; set; }
+
+        public decimal P_39 { get; set; }
+
+        [XmlIgnore]
+        public bool P_39Specified { get; set; }
+
+        public string P_40 { get; set; }
+
+        public decimal P_41 { get; set; }
+
+        [XmlIgnore]
+        public bool P_41Specified { get; set; }
+
+        public decimal P_42 { get; set; }
+
+        [XmlIgnore]
+        public bool P_42Specified { get; set; }
+
+        public decimal P_43 { get; set; }
+
+        [XmlIgnore]
+        public bool P_43Specified { get; set; }
+
+        public decimal P_44 { get; set; }
+
+        [XmlIgnore]
+        public bool P_44Specified { get; set; }
+
+        public decimal P_45 { get; set; }
+
+        [XmlIgnore]
+        public bool P_45Specified { get; set; }
+
+        public decimal P_46 { get; set; }
+
+        [XmlIgnore]
+        public bool P_46Specified { get; set; }
+
+        public string P_47 { get; set; }
+
+        public decimal P_48 { get; set; }
+
+        [XmlIgnore]
+        public bool P_48Specified { get; set; }
+
+        public decimal P_49 { get; set; }
+
+        [XmlIgnore]
+        public bool P_49Specified { get; set; }
+
+        public decimal P_50 { get; set; }
+
+        [XmlIgnore]
+        public bool P_50Specified { get; set; }
+
+        public decimal P_51 { get; set; }
+
+        [XmlIgnore]
+        public bool P_51Specified { get; set; }
+
+        public decimal P_52 { get; set; }
+
+        [XmlIgnore]
+        public bool P_52Specified { get; set; }
+
+        public string P_53 { get; set; }
+
+        public decimal P_54 { get; set; }
+
+        [XmlIgnore]
+        public bool P_54Specified { get; set; }
+
+        public decimal P_55 { get; set; }
+
+        [XmlIgnore]
+        public bool P_55Specified { get; set; }
+
+        public decimal P_56 { get; set; }
+
+        [XmlIgnore]
+        public bool P_56Specified { get; set; }
+
+        public string P_57 { get; set; }
+
+        public decimal P_58 { get; set; }
+
+        [XmlIgnore]
+        public bool P_58Specified { get; set; }
+
+        public decimal P_59 { get; set; }
+
+        [XmlIgnore]
+        public bool P_59Specified { get; set; }
+
+        public decimal P_60 { get; set; }
+
+        [XmlIgnore]
+        public bool P_60Specified { get; set; }
+
+        public string P_61 { get; set; }
+
+        public decimal P_62 { get; set; }
+
+        [XmlIgnore]
+        public bool P_62Specified { get; set; }
+
+        public decimal P_63 { get; set; }
+
+        [XmlIgnore]
+        public bool P_63Specified { get; set; }
+
+        public decimal P_64 { get; set; }
+
+        [XmlIgnore]
+        public bool P_64Specified { get; set; }
+
+        public string P_65 { get; set; }
+
+        public decimal P_66 { get; set; }
+
+        [XmlIgnore]
+        public bool P_66Specified { get; set; }
+
+        public decimal P_67 { get; set; }
+
+        [XmlIgnore]
+        public bool P_67Specified { get; set; }
+
+        public decimal P_68 { get; set; }
+
+        [XmlIgnore]
+        public bool P_68Specified { get; set; }
+
+        public string P_69 { get; set; }
+
+        public decimal P_70 { get; set; }
+
+        [XmlIgnore]
+        public bool P_70Specified { get; set; }
+
+        public decimal P_71 { get; set; }
+
+        [XmlIgnore]
+        public bool P_71Specified { get; set; }
+
+        public string P_72 { get; set; }
+
+        public decimal P_73 { get; set; }
+
+        [XmlIgnore]
+        public bool P_73Specified { get; set; }
+
+        public decimal P_74 { get; set; }
+
+        [XmlIgnore]
+        public bool P_74Specified { get; set; }
+
+        public decimal P_75 { get; set; }
+
+        [XmlIgnore]
+        public bool P_75Specified { get; set; }
+
+        public decimal P_76 { get; set; }
+
+        [XmlIgnore]
+        public bool P_76Specified { get; set; }
+
+        public string P_77 { get; set; }
+
+        public decimal P_78 { get; set; }
+
+        [XmlIgnore]
+        public bool P_78Specified { get; set; }
+
+        public decimal P_79 { get; set; }
+
+        [XmlIgnore]
+        public bool P_79Specified { get; set; }
+
+        public string P_80 { get; set; }
+
+        public decimal P_81 { get; set; }
+
+        [XmlIgnore]
+        public bool P_81Specified { get; set; }
+
+        public decimal P_82 { get; set; }
+
+        [XmlIgnore]
+        public bool P_82Specified { get; set; }
+
+        public string P_83 { get; set; }
+
+        public decimal P_84 { get; set; }
+
+        [XmlIgnore]
+        public bool P_84Specified { get; set; }
+
+        public decimal P_85 { get; set; }
+
+        [XmlIgnore]
+        public bool P_85Specified { get; set; }
+
+        public string P_86 { get; set; }
+
+        public decimal P_87 { get; set; }
+
+        [XmlIgnore]
+        public bool P_87Specified { get; set; }
+
+        public decimal P_88 { get; set; }
+
+        [XmlIgnore]
+        public bool P_88Specified { get; set; }
+
+        public string P_89 { get; set; }
+
+        public decimal P_90 { get; set; }
+
+        [XmlIgnore]
+        public bool P_90Specified { get; set; }
+
+        public decimal P_91 { get; set; }
+
+        [XmlIgnore]
+        public bool P_91Specified { get; set; }
+
+        public decimal P_92 { get; set; }
+
+        [XmlIgnore]
+        public bool P_92Specified { get; set; }
+
+        public decimal P_93 { get; set; }
+
+        [XmlIgnore]
+        public bool P_93Specified { get; set; }
+
+        public string P_94 { get; set; }
+
+        public decimal P_95 { get; set; }
+
+        [XmlIgnore]
+        public bool P_95Specified { get; set; }
+
+        public decimal P_96 { get; set; }
+
+        [XmlIgnore]
+        public bool P_96Specified { get; set; }
+
+        public decimal P_97 { get; set; }
+
+        [XmlIgnore]
+        public bool P_97Specified { get; set; }
+
+        public decimal P_98 { get; set; }
+
+        [XmlIgnore]
+        public bool P_98Specified { get; set; }
+
+        public string P_99 { get; set; }
+
+        public decimal P_100 { get; set; }
+
+        [XmlIgnore]
+        public bool P_100Specified { get; set; }
+
+        public string P_101 { get; set; }
+
+        public decimal P_102 { get; set; }
+
+        [XmlIgnore]
+        public bool P_102Specified { get; set; }
+
+        public string P_103 { get; set; }
+
+        public decimal P_104 { get; set; }
+
+        [XmlIgnore]
+        public bool P_104Specified { get; set; }
+
+        public decimal P_105 { get; set; }
+
+        [XmlIgnore]
+        public bool P_105Specified { get; set; }
+
+        public decimal P_106 { get; set; }
+
+        [XmlIgnore]
+        public bool P_106Specified { get; set; }
+
+        public decimal P_107 { get; set; }
+
+        [XmlIgnore]
+        public bool P_107Specified { get; set; }
+
+        public decimal P_108 { get; set; }
+
+        [XmlIgnore]
+        public bool P_108Specified { get; set; }
+
+        public decimal P_109 { get; set; }
+
+        [XmlIgnore]
+        public bool P_109Specified { get; set; }
+
+        public decimal P_110 { get; set; }
+
+        [XmlIgnore]
+        public bool P_110Specified { get; set; }
+
+        public decimal P_111 { get; set; }
+
+        [XmlIgnore]
+        public bool P_111Specified { get; set; }
+
+        public decimal P_112 { get; set; }
+
+        [XmlIgnore]
+        public bool P_112Specified { get; set; }
+
+        public decimal P_113 { get; set; }
+
+        [XmlIgnore]
+        public bool P_113Specified { get; set; }
+
+        public decimal P_114 { get; set; }
+
+        [XmlIgnore]
+        public bool P_114Specified { get; set; }
+
+        public decimal P_115 { get; set; }
+
+        [XmlIgnore]
+        public bool P_115Specified { get; set; }
+
+        public decimal P_116 { get; set; }
+
+        [XmlIgnore]
+        public bool P_116Specified { get; set; }
+
+        public decimal P_117 { get; set; }
+
+        [XmlIgnore]
+        public bool P_117Specified { get; set; }
+
+        public sbyte P_118 { get; set; }
+
+        [XmlIgnore]
+        public bool P_118Specified { get; set; }
+
+        public sbyte P_119 { get; set; }
+
+        [XmlIgnore]
+        public bool P_119Specified { get; set; }
+
+        public sbyte P_120 { get; set; }
+
+        [XmlIgnore]
+        public bool P_120Specified { get; set; }
+
+        public sbyte P_121 { get; set; }
+
+        public decimal P_122 { get; set; }
+
+        [XmlIgnore]
+        public bool P_122Specified { get; set; }
+
+        public decimal P_123 { get; set; }
+
+        [XmlIgnore]
+        public bool P_123Specified { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/PIT-11/29/1-1/PITR/")]
+    public class Zalacznik_PITRPozycjeSzczegolowe {
+
+        public decimal P_12 { get; set; }
+
+        [XmlIgnore]
+        public bool P_12Specified { get; set; }
+
+        public decimal P_13 { get; set; }
+
+        [XmlIgnore]
+        public bool P_13Specified { get; set; }
+
+        public decimal P_14 { get; set; }
+
+        [XmlIgnore]
+        public bool P_14Specified { get; set; }
+
+        public decimal P_15 { get; set; }
+
+        [XmlIgnore]
+        public bool P_15Specified { get; set; }
+
+        public decimal P_16 { get; set; }
+
+        [XmlIgnore]
+        public bool P_16Specified { get; set; }
+
+        public decimal P_17 { get; set; }
+
+        [XmlIgnore]
+        public bool P_17Specified { get; set; }
+
+        public decimal P_18 { get; set; }
+
+        [XmlIgnore]
+        public bool P_18Specified { get; set; }
+
+        public decimal P_19 { get; set; }
+
+        [XmlIgnore]
+        public bool P_19Specified { get; set; }
+
+        public decimal P_20 { get; set; }
+
+        [XmlIgnore]
+        public bool P_20Specified { get; set; }
+
+        public decimal P_21 { get; set; }
+
+        [XmlIgnore]
+        public bool P_21Specified { get; set; }
+
+        public decimal P_22 { get; set; }
+
+        [XmlIgnore]
+        public bool P_22Specified { get; set; }
+
+        public decimal P_23 { get; set; }
+
+        [XmlIgnore]
+        public bool P_23Specified { get; set; }
+
+        public decimal P_24 { get; set; }
+
+        [XmlIgnore]
+        public bool P_24Specified { get; set; }
+
+        public decimal P_25 { get; set; }
+
+        [XmlIgnore]
+        public bool P_25Specified { get; set; }
+
+        public decimal P_26 { get; set; }
+
+        [XmlIgnore]
+        public bool P_26Specified { get; set; }
+
+        public decimal P_27 { get; set; }
+
+        [XmlIgnore]
+        public bool P_27Specified { get; set; }
+
+        public decimal P_28 { get; set; }
+
+        [XmlIgnore]
+        public bool P_28Specified { get; set; }
+
+        public decimal P_29 { get; set; }
+
+        [XmlIgnore]
+        public bool P_29Specified { get; set; }
+
+        public decimal P_30 { get; set; }
+
+        [XmlIgnore]
+        public bool P_30Specified { get; set; }
+
+        public decimal P_31 { get; set; }
+
+        [XmlIgnore]
+        public bool P_31Specified { get; set; }
+
+        public decimal P_32 { get; set; }
+
+        [XmlIgnore]
+        public bool P_32Specified { get; set; }
+
+        public decimal P_33 { get; set; }
+
+        [XmlIgnore]
+        public bool P_33Specified { get; set; }
+
+        public decimal P_34 { get; set; }
+
+        [XmlIgnore]
+        public bool P_34Specified { get; set; }
+
+        public decimal P_35 { get; set; }
+
+        [XmlIgnore]
+        public bool P_35Specified { get; set; }
+
+        public decimal P_36 { get; set; }
+
+        [XmlIgnore]
+        public bool P_36Specified { get; set; }
+
+        public decimal P_37 { get; set; }
+
+        [XmlIgnore]
+        public bool P_37Specified { get; set; }
+
+        public decimal P_38 { get; set; }
+
+        [XmlIgnore]
+        public bool P_38Specified { get; set; }
+
+        public decimal P_39 { get; set; }
+
+        [XmlIgnore]
+        public bool P_39Specified { get; set; }
+
+        public decimal P_40 { get; set; }
+
+        [XmlIgnore]
+        public bool P_40Specified { get; set; }
+
+        public decimal P_41 { get; set; }
+
+        [XmlIgnore]
+        public bool P_41Specified { get; set; }
+
+        public decimal P_42 { get; set; }
+
+        [XmlIgnore]
+        public bool P_42Specified { get; set; }
+
+        public decimal P_43 { get; set; }
+
+        [XmlIgnore]
+        public bool P_43Specified { get; set; }
+
+        public decimal P_44 { get; set; }
+
+        [XmlIgnore]
+        public bool P_44Specified { get; set; }
+
+        public decimal P_45 { get; set; }
+
+        [XmlIgnore]
+        public bool P_45Specified { get; set; }
+
+        public decimal P_46 { get; set; }
+
+        [XmlIgnore]
+        public bool P_46Specified { get; set; }
+
+        public decimal P_47 { get; set; }
+
+        [XmlIgnore]
+        public bool P_47Specified { get; set; }
+
+        public decimal P_48 { get; set; }
+
+        [XmlIgnore]
+        public bool P_48Specified { get; set; }
+
+        public decimal P_49 { get; set; }
+
+        [XmlIgnore]
+        public bool P_49Specified { get; set; }
+
+        public decimal P_50 { get; set; }
+
+        [XmlIgnore]
+        public bool P_50Specified { get; set; }
+
+        public decimal P_51 { get; set; }
+
+        [XmlIgnore]
+        public bool P_51Specified { get; set; }
+
+        public decimal P_52 { get; set; }
+
+        [XmlIgnore]
+        public bool P_52Specified { get; set; }
+
+        public decimal P_53 { get; set; }
+
+        [XmlIgnore]
+        public bool P_53Specified { get; set; }
+
+        public decimal P_54 { get; set; }
+
+        [XmlIgnore]
+        public bool P_54Specified { get; set; }
+
+        public decimal P_55 { get; set; }
+
+        [XmlIgnore]
+        public bool P_55Specified { get; set; }
+
+        public decimal P_56 { get; set; }
+
+        [XmlIgnore]
+        public bool P_56Specified { get; set; }
+
+        public decimal P_57 { get; set; }
+
+        [XmlIgnore]
+        public bool P_57Specified { get; set; }
+
+        public decimal P_58 { get; set; }
+
+        [XmlIgnore]
+        public bool P_58Specified { get; set; }
+
+        public decimal P_59 { get; set; }
+
+        [XmlIgnore]
+        public bool P_59Specified { get; set; }
+
+        public decimal P_60 { get; set; }
+    }
+}

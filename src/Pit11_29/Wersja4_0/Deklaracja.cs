@@ -1,0 +1,33 @@
+namespace eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja4_0 {
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/PIT-11/29/4-0/")]
+    [XmlRoot("Deklaracja", Namespace="http://crd.gov.pl/wzor/PIT-11/29/4-0/", IsNullable=false)]
+    public class Deklaracja {
+
+        public TNaglowek Naglowek { get; set; }
+
+        public DeklaracjaPodmiot1 Podmiot1 { get; set; }
+
+        public DeklaracjaPodmiot2 Podmiot2 { get; set; }
+
+        public DeklaracjaPozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
+
+        public sbyte Pouczenie { get; set; }
+
+        public DeklaracjaZalaczniki Zalaczniki { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/PIT-11/29/4-0/")]
+    public class DeklaracjaZalaczniki {
+
+        [XmlElement("Zalacznik_ORD-ZU", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2024/07/08/eD/ORDZU/")]
+        public Zalacznik_ORDZU Zalacznik_ORDZU { get; set; }
+
+        [XmlElement("Zalacznik_PIT-R", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2024/10/08/eD/PITR/")]
+        public Zalacznik_PITR Zalacznik_PITR { get; set; }
+    }
+}
