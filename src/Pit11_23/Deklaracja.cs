@@ -15,8 +15,6 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_23 {
 
         public PozycjeSzczegolowe PozycjeSzczegolowe { get; set; }
 
-        public sbyte Pouczenie { get; set; }
-
         public DeklaracjaZalaczniki Zalaczniki { get; set; }
     }
 
