@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using eDeklaracje.TaxDeclarationFormContracts;
+using eDeklaracje.TaxDeclarationForms.Vat7_10;
+using Xunit;
+
+namespace eDeklaracje.TaxDeclarationForms.Tests
+{
+    /// <summary>
+    /// The rules of the VAT-7 editions 10 to 15: a total that SumUpFields computes, the version
+    /// that VAT-7 (14) picks.
+    /// </summary>
+    public class Vat7Editions10To15Tests
+    {
+        [Fact]
+        public void Vat7_10SumsTheNetAmountsIntoP42()
+        {
+            ITaxDeclarationForm form = new Vat7_10TaxDeclarationFormType().CreateFromDictionary(new Dictionary<string, string>
+            {
+                { "P001", FormTypeTheoryTests.Nip },
+                { "P020", "100" },
+                { "P021", "50" },
+                { "P022", "30" },
+                { "P025", "7" },
+            });
+
+            Assert.Equal("180", form.XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_42").InnerText);
+            Assert.Equal("7", form.XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_43").InnerText);
+        }
+    }
+}
