@@ -26,5 +26,16 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
             Assert.Equal("180", form.XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_42").InnerText);
             Assert.Equal("7", form.XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_43").InnerText);
         }
+
+        [Fact]
+        public void Vat7_14PicksItsVersionFromTheYear()
+        {
+            ITaxDeclarationFormType formType = new Vat7_14.Wersja2015.Vat7_14TaxDeclarationFormType();
+            ITaxDeclarationForm form2014 = new Vat7_14.Wersja2014.Vat7_14TaxDeclarationFormType().CreateFromDictionary(new Dictionary<string, string> { { "P005", "2014" } });
+
+            Assert.Equal(1, formType.SelectVersion(new Dictionary<string, string> { { "P005", "2013" } }));
+            Assert.Equal(2, formType.SelectVersion(form2014.XML));
+            Assert.Equal(3, formType.SelectVersion(new Dictionary<string, string> { { "P005", "2015" } }));
+        }
     }
 }
