@@ -25,8 +25,8 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_29
             {
                 // P_77 and P_79 are choice items; each counts only when the element name selects
                 // that field, otherwise it is null.
-                decimal? P_77 = szczegolowe.Item4ElementName == Item4ChoiceType.P_77 ? (decimal?)szczegolowe.Item4 : null;
-                decimal? P_79 = szczegolowe.Item5ElementName == Item5ChoiceType.P_79 ? (decimal?)szczegolowe.Item5 : null;
+                decimal? P_77 = szczegolowe.Item4ElementName == Item4ChoiceType.P_88 ? (decimal?)szczegolowe.Item4 : null;
+                decimal? P_79 = szczegolowe.Item5ElementName == Item5ChoiceType.P_89 ? (decimal?)szczegolowe.Item5 : null;
                 decimal? P_92 = szczegolowe.P_90Specified ? szczegolowe.P_90 : (decimal?)null;
                 decimal? P_93 = szczegolowe.P_91Specified ? szczegolowe.P_91 : (decimal?)null;
                 decimal? P_95 = szczegolowe.P_92Specified ? szczegolowe.P_92 : (decimal?)null;

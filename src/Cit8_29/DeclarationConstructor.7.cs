@@ -1,10 +1,6 @@
 using System;
-using eDeklaracje.TaxDeclarationFormContracts.Helper;
-using eDeklaracje.TaxDeclarationForms.Cit8_29.Validator;
-using eDeklaracje.TaxDeclarationFormContracts.FormMapper;
 using System.Collections.Generic;
 using eDeklaracje.TaxDeclarationFormContracts;
-using cit8v29;
 using System.Linq;
 
 namespace eDeklaracje.TaxDeclarationForms.Cit8_29
