@@ -61,9 +61,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_29
                     
                     decimal? value175 = p21;
                     
-                    // P_144 is an integer text in this edition; PozycjeSzczegolowe on the main return must
+                    // Read without a null check, so PozycjeSzczegolowe on the main return must
                     // already exist.
-                    decimal limit = decimal.Parse(declaration.PozycjeSzczegolowe.P_144 ?? "0", System.Globalization.CultureInfo.InvariantCulture);
+                    decimal limit = declaration.PozycjeSzczegolowe.P_138;
                    
                     // Each missing item counts as 0; with P_165 = 50, P_175 = 30 and the rest
                     // unspecified, the sum is 80.
@@ -75,7 +75,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_29
                         (value174 ?? 0)) +
                         (value175??0);
                    
-                    // Caps the total at P_144 from the main return; sum 80 with P_144 = 60 gives
+                    // Caps the total at the tax due, P_138 in this edition; sum 80 with P_138 = 60 gives
                     // 60.
                     if (input > limit)
                     {
@@ -83,7 +83,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_29
                     }
                     
                     // Applied after the upper cap, so a negative limit still yields 0 rather than
-                    // the limit; e.g. sum 100 with P_144 of -20 becomes -20, then 0.
+                    // the limit; e.g. sum 100 with P_138 of -20 becomes -20, then 0.
                     input = Math.Max(0, input);
                     items.P_176 = input;
                 }

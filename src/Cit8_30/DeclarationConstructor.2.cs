@@ -7,7 +7,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
     /// Turns typed form values into the declaration object that is serialized for electronic
     /// filing.
     /// </summary>
-    internal class DeclarationConstructor
+    internal partial class DeclarationConstructor
     {
         /// <summary>
         /// Builds the detailed-entries section from the form values, one entry at a time, and

@@ -1,5 +1,4 @@
 using eDeklaracje.TaxDeclarationFormContracts;
-using eDeklaracje.TaxDeclarationFormContracts.Models;
 namespace eDeklaracje.TaxDeclarationForms.Cit8_30
 {
     internal partial class DeclarationConstructor

@@ -1,7 +1,4 @@
 using System;
-using eDeklaracje.Tools;
-using eDeklaracje.TaxDeclarationForms.TestPrintForms;
-using pl.gov.mofnet.eDeklaracje.Test01_01;
 
 namespace eDeklaracje.TaxDeclarationForms.Cit8_30
 {

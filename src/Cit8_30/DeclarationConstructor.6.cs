@@ -45,8 +45,8 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                 // and P113 below overwrite fields that feed p_112 and p_113 through P_108 and
                 // P_109. Each local holds null when its field was not supplied, so an empty field
                 // can be told apart from an entered zero.
-                decimal? p_96 = detail.Item4ElementName == Item4ChoiceType.P_96 ? (decimal?)detail.Item4 : default(decimal?);
-                decimal? p_97 = detail.Item5ElementName == Item5ChoiceType.P_97 ? (decimal?)detail.Item5 : default(decimal?);
+                decimal? p_96 = detail.Item4ElementName == Item4ChoiceType.P_92 ? (decimal?)detail.Item4 : default(decimal?);
+                decimal? p_97 = detail.Item5ElementName == Item5ChoiceType.P_93 ? (decimal?)detail.Item5 : default(decimal?);
                 decimal? p_98 = detail.P_94Specified ? (decimal?)detail.P_94 : default(decimal?);
                 decimal? p_99 = detail.P_95Specified ? (decimal?)detail.P_95 : default(decimal?);
                 decimal? p_100 = detail.P_96Specified ? (decimal?)detail.P_96 : default(decimal?);

@@ -5,7 +5,7 @@ using System.Xml.Schema;
 
 namespace eDeklaracje.TaxDeclarationForms.Cit8_30
 {
-    internal class DeclarationConstructor
+    internal partial class DeclarationConstructor
     {
         /// <summary>
         /// Fills the computed fields of the detailed section in place. Every entered field from

@@ -1,5 +1,4 @@
 using System;
-using eDeklaracje.TaxDeclarationForms.Schema.Cit_8_30;
 
 namespace eDeklaracje.TaxDeclarationForms.Cit8_30
 {
