@@ -94,7 +94,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28 {
 
         private bool p_5FieldSpecified;
 
-        private eDeklaracje.TaxDeclarationForms.Cit8_28.TKodKraju p_6AField;
+        private eDeklaracje.TaxDeclarationForms.TKodKraju p_6AField;
 
         private string p_7Field;
         
@@ -178,7 +178,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28 {
             }
         }
         
-        public eDeklaracje.TaxDeclarationForms.Cit8_28.TKodKraju P_6A {
+        public eDeklaracje.TaxDeclarationForms.TKodKraju P_6A {
             get {
                 return this.p_6AField;
             }

@@ -1,6 +1,5 @@
 namespace eDeklaracje.TaxDeclarationForms.Cit8_28
 {
-    using eDeklaracje.TaxDeclarationForms.Contracts;
 
     internal partial class DeclarationConstructor
     {

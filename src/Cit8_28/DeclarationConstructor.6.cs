@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace eDeklaracje.TaxDeclarationForms.Cit8_28
 {
-    internal class DeclarationConstructor
+    internal partial class DeclarationConstructor
     {
         /// <summary>
         ///     Wylicza pola deklaracji CIT-8 od P_106 do P_126 (dochód, strata, podstawa opodatkowania i podatek).
@@ -14,8 +14,8 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28
             var poz = declaration.PozycjeSzczegolowe;
             if (!(poz is null))
             {
-                decimal? P_84 = poz.Item4ElementName == Item4ChoiceType.P_84 ? poz.Item4 : (decimal?)null;
-                decimal? P_85 = poz.Item5ElementName == Item5ChoiceType.P_85 ? poz.Item5 : (decimal?)null;
+                decimal? P_84 = poz.Item4ElementName == Item4ChoiceType.P_88 ? poz.Item4 : (decimal?)null;
+                decimal? P_85 = poz.Item5ElementName == Item5ChoiceType.P_89 ? poz.Item5 : (decimal?)null;
                 decimal? P_90 = poz.P_90Specified ? poz.P_90 : (decimal?)null;
                 decimal? P_91 = poz.P_91Specified ? poz.P_91 : (decimal?)null;
                 decimal? P_92 = poz.P_92Specified ? poz.P_92 : (decimal?)null;
