@@ -210,15 +210,15 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                     new DateDT(), false));
                 
                 // Attachment counts in section C are optional integers.
-                retList.Add(new TaxDeclarationField("P030", "P030", "Liczba załączników CIT-ST", "C", new IntegerDT(), false ));
-                retList.Add(new TaxDeclarationField("P031", "P031", "Liczba załączników SSE-R", "C", new IntegerDT(), false));
-                retList.Add(new TaxDeclarationField("P032", "P032", "Liczba załączników CIT-8/O", "C", new IntegerDT(), false));
-                retList.Add(new TaxDeclarationField("P033", "P033", "Liczba załączników CIT-BR", "C", new IntegerDT(), false));
+                retList.Add(new TaxDeclarationField("P030", "P030", "Liczba załączników CIT-ST", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false ));
+                retList.Add(new TaxDeclarationField("P031", "P031", "Liczba załączników SSE-R", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false));
+                retList.Add(new TaxDeclarationField("P032", "P032", "Liczba załączników CIT-8/O", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false));
+                retList.Add(new TaxDeclarationField("P033", "P033", "Liczba załączników CIT-BR", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false));
                 retList.Add(new TaxDeclarationField("P034", "P034", "Liczba załączników CIT-D", "C", new IntegerDT(), false));
                 retList.Add(new TaxDeclarationField("P035", "P035", "Liczba załączników Sprawozdanie o realizacji uznanej metody ustalania ceny transakcyjnej", "C", new IntegerDT(), false));
-                retList.Add(new TaxDeclarationField("P036", "P036", "Liczba załączników CIT/MIT", "C", new IntegerDT(), false));
-                retList.Add(new TaxDeclarationField("P037", "P037", "Liczba załączników CIT/8SP", "C", new IntegerDT(), false));
-                retList.Add(new TaxDeclarationField("P038", "P038", "Liczba załączników CIT/8S", "C", new IntegerDT(), false));
+                retList.Add(new TaxDeclarationField("P036", "P036", "Liczba załączników CIT/MIT", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false));
+                retList.Add(new TaxDeclarationField("P037", "P037", "Liczba załączników CIT/8SP", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false));
+                retList.Add(new TaxDeclarationField("P038", "P038", "Liczba załączników CIT/8S", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false));
 
                 // Consecutive fields often share the same label, as P039 and P040 do. Only the id
                 // tells such entries apart.

@@ -3,11 +3,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27 {
     using System.Collections.Generic;
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
-    using eDeklaracje.Security.GeneratedTypes;
-    using eDeklaracje.VatGenerator.Utils;
-    using eDeklaracje.Soap;
     using eDeklaracje.TaxDeclarationForms.Cit8_27;
-    using eDeklaracje.TaxDeclarationForms.Cit8_27.Section2;
     using System.Xml.Schema;
     internal partial class DeclarationConstructor {
         /// <summary>

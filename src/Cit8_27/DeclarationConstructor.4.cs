@@ -2,10 +2,8 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
 {
     using System;
 
-    using eDeklaracje.TaxDeclarationFormContracts.Forms;
     using PDoc = iTextSharp.text.Document;
     using PdfWriter = iTextSharp.text.pdf.PdfWriter;
-    using Contracts = eDeklaracje.TaxDeclarationFormContracts.Forms;
 
     partial class DeclarationConstructor
     {
