@@ -62,7 +62,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_21.Wersja3_2
 
         public string[] Validate()
         {
-            var validator = new Validators.XmlValidator();
+            var validator = new XmlValidator();
             return validator.Validate(this.XML, "CIT-8(21)_v3-2E.xsd");
         }
 

@@ -241,9 +241,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_21.Wersja3_2
 																							{ 1,"tak" }, 
 																							{ 2,"nie" } 
 																						}),true),
-                                     new TaxDeclarationField("P022","P022","Liczba załączników CIT-ST","C",new IntegerDT(),false),
-                                     new TaxDeclarationField("P023","P023","Liczba załączników SSE-R","C",new IntegerDT(),false),
-                                     new TaxDeclarationField("P024","P024","Liczba załączników CIT-8/O","C",new IntegerDT(),false),
+                                     new TaxDeclarationField("P022","P022","Liczba załączników CIT-ST","C",new IntegerDT() { MinValue = 0, MaxValue = 127 },false),
+                                     new TaxDeclarationField("P023","P023","Liczba załączników SSE-R","C",new IntegerDT() { MinValue = 0, MaxValue = 127 },false),
+                                     new TaxDeclarationField("P024","P024","Liczba załączników CIT-8/O","C",new IntegerDT() { MinValue = 0, MaxValue = 127 },false),
                                      new TaxDeclarationField("P025","P025","Liczba załączników CIT-D","C",new IntegerDT(),false),
                                      new TaxDeclarationField("P026","P026","Liczba załączników Sprawozdanie o realizacji uznanej metody ustalania ceny transakcyjnej","C",new IntegerDT(),false),
                                      new TaxDeclarationField("P027","P027","Przychody ze źródeł przychodów położonych na terytorium RP","D",new DecimalDT(),false),
