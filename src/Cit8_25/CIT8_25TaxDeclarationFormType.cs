@@ -272,13 +272,13 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_25
 		        new TaxDeclarationField("P026", "P026", "Podatnik był obowiązany do sporządzenia elementu dokumentacji (...) art. 9a ust. 2b pkt 2 ustawy", "B" , new NumOptionDT(new Dictionary<int, string>{
 			        {1,  "tak"},
 			        {2,  "nie"}}), true),
-		        new TaxDeclarationField("P027", "P027", "Liczba załączników CIT-ST", "C", new IntegerDT(), false),
-		        new TaxDeclarationField("P028", "P028", "Liczba załączników SSE-R", "C", new IntegerDT(), false),
-		        new TaxDeclarationField("P029", "P029", "Liczba załączników CIT-8/O", "C", new IntegerDT(), false),
-		        new TaxDeclarationField("P030", "P030", "Liczba załączników CIT-BR", "C", new IntegerDT(), false),
+		        new TaxDeclarationField("P027", "P027", "Liczba załączników CIT-ST", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false),
+		        new TaxDeclarationField("P028", "P028", "Liczba załączników SSE-R", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false),
+		        new TaxDeclarationField("P029", "P029", "Liczba załączników CIT-8/O", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false),
+		        new TaxDeclarationField("P030", "P030", "Liczba załączników CIT-BR", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false),
 		        new TaxDeclarationField("P031", "P031", "Liczba załączników CIT-D", "C", new IntegerDT(), false),
 		        new TaxDeclarationField("P032", "P032", "Liczba załączników Sprawozdanie o realizacji uznanej metody ustalania ceny transakcyjnej", "C", new IntegerDT(), false),
-		        new TaxDeclarationField("P033", "P033", "Liczba załączników CIT/TP", "C", new IntegerDT(), false),
+		        new TaxDeclarationField("P033", "P033", "Liczba załączników CIT/TP", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false),
 		        new TaxDeclarationField("P034", "P034", "Oświadczenie o sporządzeniu dokumentacji podatkowej, o której mowa w art. 9a ust. 7 ustawy", "C" , new NumOptionDT(new Dictionary<int, string>{
 			        {1,  "tak"},
 			        {2,  "nie"}}), true),
