@@ -1,4 +1,3 @@
-using eDeklaracje.TaxDeclarationFormContracts.Cit8_26;
 using System;
 
 namespace eDeklaracje.TaxDeclarationForms.Cit8_26

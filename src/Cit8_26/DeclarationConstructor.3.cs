@@ -2,9 +2,6 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
 {
     using System;
     using eDeklaracje.TaxDeclarationFormContracts;
-    using eDeklaracje.TaxDeclarationFormContracts.Base;
-    using eDeklaracje.Template.Cit8;
-    using eDeklaracje.Template.Cit8.Cit8_26;
 
     partial class DeclarationConstructor
     {

@@ -10,7 +10,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
     /// <summary>
     /// This class is used to sum up TaxDeclaration. 
     /// </summary>
-    internal class DeclarationConstructor
+    internal partial class DeclarationConstructor
     {
         /// <summary>
         /// This private method sums up Tax Declaration fields from P_108 to P_262.

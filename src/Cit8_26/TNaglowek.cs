@@ -1,0 +1,95 @@
+namespace eDeklaracje.TaxDeclarationForms.Cit8_26 {
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable]
+    [XmlType(Namespace="http://crd.gov.pl/wzor/2018/07/26/5624/")]
+    public class TNaglowek {
+
+        public TNaglowekKodFormularza KodFormularza { get; set; }
+
+        public sbyte WariantFormularza { get; set; }
+
+        public TNaglowekCelZlozenia CelZlozenia { get; set; }
+
+        public TNaglowekOkresOd OkresOd { get; set; }
+
+        public TNaglowekOkresDo OkresDo { get; set; }
+
+        public TKodUS KodUrzedu { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/26/5624/")]
+    public class TNaglowekKodFormularza {
+
+        [XmlAttribute]
+        public string kodSystemowy { get; set; } = "CIT-8 (26)";
+
+        [XmlAttribute]
+        public string wersjaSchemy { get; set; } = "1-0E";
+
+        [XmlText]
+        public TKodFormularza Value { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(Namespace="http://crd.gov.pl/wzor/2018/07/26/5624/")]
+    public enum TKodFormularza {
+
+        [XmlEnum("CIT-8")]
+        CIT8,
+    }
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/26/5624/")]
+    public class TNaglowekCelZlozenia {
+
+        [XmlText]
+        public sbyte Value { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/26/5624/")]
+    public class TNaglowekOkresOd {
+
+        [XmlText(DataType="date")]
+        public DateTime Value { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/26/5624/")]
+    public class TNaglowekOkresDo {
+
+        [XmlText(DataType="date")]
+        public DateTime Value { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(Namespace="http://crd.gov.pl/wzor/2018/07/26/5624/", IncludeInSchema=false)]
+    public enum ItemChoiceType {
+        P_65,
+        P_67,
+    }
+
+    [Serializable]
+    [XmlType(Namespace="http://crd.gov.pl/wzor/2018/07/26/5624/", IncludeInSchema=false)]
+    public enum Item1ChoiceType {
+        P_66,
+        P_68,
+    }
+
+    [Serializable]
+    [XmlType(Namespace="http://crd.gov.pl/wzor/2018/07/26/5624/", IncludeInSchema=false)]
+    public enum Item2ChoiceType {
+        P_208,
+        P_209,
+    }
+
+    [Serializable]
+    [XmlType(Namespace="http://crd.gov.pl/wzor/2018/07/26/5624/", IncludeInSchema=false)]
+    public enum Item3ChoiceType {
+        P_213,
+        P_214,
+    }
+}
