@@ -313,9 +313,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_23
 			// "nie".
 			fields.Add(new TaxDeclarationField("P023", "P023", "Podatnik korzysta ze zwolnienia lub utracił prawo do zwolnienia", "B", new NumOptionDT(new Dictionary<int, string>{{1, "tak"}, {2, "utracił prawo do zwolnienia w związku z ..."}, {3, "nie"}}), true));
 			fields.Add(new TaxDeclarationField("P024", "P024", "Podatnik był obowiązany do sporządzenia dokumentacji...", "B", new NumOptionDT(new Dictionary<int, string>{{1, "tak"}, {2, "nie"}}), true));
-			fields.Add(new TaxDeclarationField("P025", "P025", "Liczba załączników CIT-ST", "C", new IntegerDT(), false));
-			fields.Add(new TaxDeclarationField("P026", "P026", "Liczba załączników SSE-R", "C", new IntegerDT(), false));
-			fields.Add(new TaxDeclarationField("P027", "P027", "Liczba załączników CIT-8/O", "C", new IntegerDT(), false));
+			fields.Add(new TaxDeclarationField("P025", "P025", "Liczba załączników CIT-ST", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false));
+			fields.Add(new TaxDeclarationField("P026", "P026", "Liczba załączników SSE-R", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false));
+			fields.Add(new TaxDeclarationField("P027", "P027", "Liczba załączników CIT-8/O", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false));
 			fields.Add(new TaxDeclarationField("P028", "P028", "Liczba załączników CIT-D", "C", new IntegerDT(), false));
 			fields.Add(new TaxDeclarationField("P029", "P029", "Liczba załączników Sprawozdanie o realizacji uznanej metody ustalania ceny transakcyjnej", "C", new IntegerDT(), false));
 			fields.Add(new TaxDeclarationField("P030", "P030", "Przychody ze źródeł przychodów położonych na terytorium RP", "D", new DecimalDT(), false));
