@@ -324,10 +324,10 @@ new TaxDeclarationField("P021", "P021", "Podatnik uwzględnia odsetki w kosztach
 new TaxDeclarationField("P022", "P022", "Kwota odsetek wyłączonych z kosztów uzyskania przychodów (wypełniane tylko jeżeli pozycja 21 = tak)", "B", new IntegerDT(), false), // 22
 new TaxDeclarationField("P023", "P023", "Podatnik korzysta ze zwolnienia lub utracił prawo do zwolnienia", "B", new NumOptionDT(new Dictionary<int, string>() {{1, "tak"},{2, "utracił prawo do zwolnienia w związku z ..."},{3, "nie"}}), true), // 23
 new TaxDeclarationField("P024", "P024", "Podatnik był obowiązany do sporządzenia dokumentacji...", "B", new NumOptionDT(new Dictionary<int, string>() {{1, "tak"},{2, "nie"}}), true), // 24
-new TaxDeclarationField("P025", "P025", "Liczba załączników CIT-ST", "C", new IntegerDT(), false), // C
-new TaxDeclarationField("P026", "P026", "Liczba załączników SSE-R", "C", new IntegerDT(), false), // C
-new TaxDeclarationField("P027", "P027", "Liczba załączników CIT-8/O", "C", new IntegerDT(), false), // C
-new TaxDeclarationField("P028", "P028", "Liczba załączników CIT-BR", "C", new IntegerDT(), false), // C
+new TaxDeclarationField("P025", "P025", "Liczba załączników CIT-ST", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false), // C
+new TaxDeclarationField("P026", "P026", "Liczba załączników SSE-R", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false), // C
+new TaxDeclarationField("P027", "P027", "Liczba załączników CIT-8/O", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false), // C
+new TaxDeclarationField("P028", "P028", "Liczba załączników CIT-BR", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }, false), // C
 new TaxDeclarationField("P029", "P029", "Liczba załączników CIT-D", "C", new IntegerDT(), false), // C
 new TaxDeclarationField("P030", "P030", "Liczba załączników Sprawozdanie o realizacji uznanej metody ustalania ceny transakcyjnej", "C", new IntegerDT(), false), // C
 new TaxDeclarationField("P031", "P031", "Przychody ze źródeł przychodów położonych na terytorium RP", "D", new DecimalDT(), false), // D

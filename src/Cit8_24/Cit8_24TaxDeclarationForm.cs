@@ -6,10 +6,8 @@ using System.Globalization;
 using System.Resources;
 
 using eDeklaracje.TaxDeclarationFormContracts;
-using eDeklaracje.XmlSchemaManager;
 
 using System.Xml.Schema;
-using eDeklaracje.TaxDeclarationForms.XElementExtensions;
 
 
 

@@ -1,0 +1,88 @@
+namespace eDeklaracje.TaxDeclarationForms.Cit8_24 {
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable]
+    [XmlType(Namespace="http://crd.gov.pl/wzor/2016/05/18/3339/")]
+    public class TNaglowek {
+
+        public TNaglowekKodFormularza KodFormularza { get; set; }
+
+        public sbyte WariantFormularza { get; set; }
+
+        public TNaglowekCelZlozenia CelZlozenia { get; set; }
+
+        public TNaglowekOkresOd OkresOd { get; set; }
+
+        public TNaglowekOkresDo OkresDo { get; set; }
+
+        public TKodUS KodUrzedu { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2016/05/18/3339/")]
+    public class TNaglowekKodFormularza {
+
+        [XmlAttribute]
+        public string kodSystemowy { get; set; } = "CIT-8 (24)";
+
+        [XmlAttribute]
+        public string wersjaSchemy { get; set; } = "2-0E";
+
+        [XmlText]
+        public TKodFormularza Value { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(Namespace="http://crd.gov.pl/wzor/2016/05/18/3339/")]
+    public enum TKodFormularza {
+
+        [XmlEnum("CIT-8")]
+        CIT8,
+    }
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2016/05/18/3339/")]
+    public class TNaglowekCelZlozenia {
+
+        [XmlText]
+        public sbyte Value { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2016/05/18/3339/")]
+    public class TNaglowekOkresOd {
+
+        [XmlText(DataType="date")]
+        public DateTime Value { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2016/05/18/3339/")]
+    public class TNaglowekOkresDo {
+
+        [XmlText(DataType="date")]
+        public DateTime Value { get; set; }
+    }
+
+    [Serializable]
+    [XmlType(Namespace="http://crd.gov.pl/wzor/2016/05/18/3339/", IncludeInSchema=false)]
+    public enum ItemChoiceType {
+        P_42,
+        P_43,
+    }
+
+    [Serializable]
+    [XmlType(Namespace="http://crd.gov.pl/wzor/2016/05/18/3339/", IncludeInSchema=false)]
+    public enum Item1ChoiceType {
+        P_92,
+        P_93,
+    }
+
+    [Serializable]
+    [XmlType(Namespace="http://crd.gov.pl/wzor/2016/05/18/3339/", IncludeInSchema=false)]
+    public enum Item2ChoiceType {
+        P_95,
+        P_96,
+    }
+}
