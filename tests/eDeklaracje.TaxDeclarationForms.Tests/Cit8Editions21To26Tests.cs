@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.Xml;
+using eDeklaracje.TaxDeclarationFormContracts;
+using eDeklaracje.TaxDeclarationForms.Cit8_25;
+using Xunit;
+
+namespace eDeklaracje.TaxDeclarationForms.Tests
+{
+    public class Cit8Editions21To26Tests
+    {
+        [Fact]
+        public void Cit8_25_TotalRevenueAndTotalCostsAreSummedAndIncomeIsTheirDifference()
+        {
+            Dictionary<string, string> values = new Dictionary<string, string>
+            {
+                { "P001", "1234563218" },
+                { "P035", "1000" },
+                { "P036", "200" },
+                { "P040", "300" },
+            };
+
+            ITaxDeclarationForm form = new CIT8_25TaxDeclarationFormType().CreateFromDictionary(values);
+
+            XmlNamespaceManager ns = new XmlNamespaceManager(form.XML.NameTable);
+            ns.AddNamespace("d", "http://crd.gov.pl/wzor/2017/09/12/4401/");
+            // P_39 = 1000 + 200; P_45 = 300; P_46 = P_39 - P_45.
+            Assert.Equal("1200", form.XML.SelectSingleNode("/d:Deklaracja/d:PozycjeSzczegolowe/d:P_39", ns).InnerText);
+            Assert.Equal("900", form.XML.SelectSingleNode("/d:Deklaracja/d:PozycjeSzczegolowe/d:P_46", ns).InnerText);
+        }
+
+        [Fact]
+        public void Cit8_21_SelectVersionPicksTheVersionTheXmlWasWrittenIn()
+        {
+            Dictionary<string, string> values = new Dictionary<string, string> { { "P001", "1234563218" } };
+            Cit8_21.Wersja2_1.CIT8_21TaxDeclarationFormType version1 = new Cit8_21.Wersja2_1.CIT8_21TaxDeclarationFormType();
+            Cit8_21.Wersja3_2.CIT8_21TaxDeclarationFormType version2 = new Cit8_21.Wersja3_2.CIT8_21TaxDeclarationFormType();
+
+            Assert.Equal(version1.Version, version2.SelectVersion(version1.CreateFromDictionary(values).XML));
+            Assert.Equal(version2.Version, version1.SelectVersion(version2.CreateFromDictionary(values).XML));
+        }
+    }
+}
