@@ -220,7 +220,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_8
             }
 
             var identyfikatorPodatnika = new DeklaracjaPodmiot2OsobaNieFizZagrRodzajIdentyfikacji();
-            int typPodatnika = GetValue<int>("P024", 1);
+            int typPodatnika = GetValue<int>("P023", 1);
             try
             {
                 // Convert.ToSByte throws OverflowException for values outside -128..127. The catch
@@ -231,7 +231,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_8
             identyfikator.RodzajIdentyfikacji = identyfikatorPodatnika;
 
             var numerPodatnika = new DeklaracjaPodmiot2OsobaNieFizZagrNumerIdentyfikacyjnyPodatnika();
-            numerPodatnika.Value = GetValue<string>("P025");
+            numerPodatnika.Value = GetValue<string>("P024");
             identyfikator.NumerIdentyfikacyjnyPodatnika = numerPodatnika;
 
             var kodKrajuWydaniaIdentyfikator = new DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania();
