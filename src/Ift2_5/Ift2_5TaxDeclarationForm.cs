@@ -9,7 +9,6 @@ using iTextSharp.text.pdf;
 using System.IO;
 using System.Xml.XPath;
 using eDeklaracje.TaxDeclarationFormContracts.DataTypes;
-using eDeklaracje.TaxDeclarationFormContracts.XmlGenerators;
 
 namespace eDeklaracje.TaxDeclarationForms.Ift2_5
 {
