@@ -202,7 +202,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_10
             }
 
             DeklaracjaPodmiot2OsobaNieFizZagrRodzajIdentyfikacji rodzajIdentyfikacji = new DeklaracjaPodmiot2OsobaNieFizZagrRodzajIdentyfikacji();
-            int rodzaj = GetValue<int>("P023", 1);
+            int rodzaj = GetValue<int>("P022", 1);
 
             try
             {
@@ -216,7 +216,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_10
 
             npozagrField.NumerIdentyfikacyjnyPodatnika = new DeklaracjaPodmiot2OsobaNieFizZagrNumerIdentyfikacyjnyPodatnika()
             {
-                Value = GetValue<string>("P024")
+                Value = GetValue<string>("P023")
             };
 
             DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania kodKrajuWydania = new DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania();
