@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
+using TAdresZagranicznyKodKraju = eDeklaracje.TaxDeclarationForms.TKodKraju;
 
 namespace eDeklaracje.TaxDeclarationForms.Ift2_12
 {
