@@ -1,5 +1,6 @@
 namespace eDeklaracje.TaxDeclarationForms.Ift2_11 {
     using System.Xml.Serialization;
+    using TAdresZagranicznyKodKraju = eDeklaracje.TaxDeclarationForms.TKodKraju;
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
