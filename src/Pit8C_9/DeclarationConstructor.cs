@@ -300,6 +300,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8C_9
                 decimal p34 = (p24.HasValue || p26.HasValue || p28.HasValue || p30.HasValue || p32.HasValue) ? 
                     Math.Max(0, (p24 ?? 0m) + (p26 ?? 0m) + (p28 ?? 0m) + (p30 ?? 0m) + (p32 ?? 0m)) : 0m;
                 p.P_34 = p34;
+                p.P_34Specified = true;
 
                 // P_35 is the sum of P_25, P_27, P_29, P_31 and P_33, floored at zero, but stays
                 // unspecified when none of them is set, so the element is left out instead of
