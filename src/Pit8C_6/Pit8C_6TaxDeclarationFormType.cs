@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using eDeklaracje.TaxDeclarationFormContracts;
 using eDeklaracje.TaxDeclarationFormContracts.DataTypes;
-using eDeklaracje.TaxDeclarationForms.Pit8C_5;
 
 // uwaga:  na komputerze z dzislalacja wygenerowano namespace "eDeklaracje.TaxDeclarationForms.Pit8C_5" zamiast "eDeklaracje.TaxDeclarationForms.Pit8C_6"
 namespace eDeklaracje.TaxDeclarationForms.Pit8C_6
