@@ -397,98 +397,122 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_3
 			decimal? P_69 = this.GetValue<decimal?>("P069", null);
 			if (P_69.HasValue)
 				pozycjeSzczegolowe.P_69 = P_69.Value;
+			pozycjeSzczegolowe.P_69Specified = P_69.HasValue;
 
 			decimal? P_70 = this.GetValue<decimal?>("P070", null);
 			if (P_70.HasValue)
 				pozycjeSzczegolowe.P_70 = P_70.Value;
+			pozycjeSzczegolowe.P_70Specified = P_70.HasValue;
 
 			decimal? P_71 = this.GetValue<decimal?>("P071", null);
 			if (P_71.HasValue)
 				pozycjeSzczegolowe.P_71 = P_71.Value;
+			pozycjeSzczegolowe.P_71Specified = P_71.HasValue;
 
 			decimal? P_72 = this.GetValue<decimal?>("P072", null);
 			if (P_72.HasValue)
 				pozycjeSzczegolowe.P_72 = P_72.Value;
+			pozycjeSzczegolowe.P_72Specified = P_72.HasValue;
 
 			decimal? P_73 = this.GetValue<decimal?>("P073", null);
 			if (P_73.HasValue)
 				pozycjeSzczegolowe.P_73 = P_73.Value;
+			pozycjeSzczegolowe.P_73Specified = P_73.HasValue;
 
 			decimal? P_74 = this.GetValue<decimal?>("P074", null);
 			if (P_74.HasValue)
 				pozycjeSzczegolowe.P_74 = P_74.Value;
+			pozycjeSzczegolowe.P_74Specified = P_74.HasValue;
 
 			decimal? P_75 = this.GetValue<decimal?>("P075", null);
 			if (P_75.HasValue)
 				pozycjeSzczegolowe.P_75 = P_75.Value;
+			pozycjeSzczegolowe.P_75Specified = P_75.HasValue;
 
 			decimal? P_76 = this.GetValue<decimal?>("P076", null);
 			if (P_76.HasValue)
 				pozycjeSzczegolowe.P_76 = P_76.Value;
+			pozycjeSzczegolowe.P_76Specified = P_76.HasValue;
 
 			decimal? P_77 = this.GetValue<decimal?>("P077", null);
 			if (P_77.HasValue)
 				pozycjeSzczegolowe.P_77 = P_77.Value;
+			pozycjeSzczegolowe.P_77Specified = P_77.HasValue;
 
 			decimal? P_78 = this.GetValue<decimal?>("P078", null);
 			if (P_78.HasValue)
 				pozycjeSzczegolowe.P_78 = P_78.Value;
+			pozycjeSzczegolowe.P_78Specified = P_78.HasValue;
 
 			decimal? P_79 = this.GetValue<decimal?>("P079", null);
 			if (P_79.HasValue)
 				pozycjeSzczegolowe.P_79 = P_79.Value;
+			pozycjeSzczegolowe.P_79Specified = P_79.HasValue;
 
 			decimal? P_80 = this.GetValue<decimal?>("P080", null);
 			if (P_80.HasValue)
 				pozycjeSzczegolowe.P_80 = P_80.Value;
+			pozycjeSzczegolowe.P_80Specified = P_80.HasValue;
 
 			decimal? P_81 = this.GetValue<decimal?>("P081", null);
 			if (P_81.HasValue)
 				pozycjeSzczegolowe.P_81 = P_81.Value;
+			pozycjeSzczegolowe.P_81Specified = P_81.HasValue;
 
 			decimal? P_82 = this.GetValue<decimal?>("P082", null);
 			if (P_82.HasValue)
 				pozycjeSzczegolowe.P_82 = P_82.Value;
+			pozycjeSzczegolowe.P_82Specified = P_82.HasValue;
 
 			decimal? P_83 = this.GetValue<decimal?>("P083", null);
 			if (P_83.HasValue)
 				pozycjeSzczegolowe.P_83 = P_83.Value;
+			pozycjeSzczegolowe.P_83Specified = P_83.HasValue;
 
 			decimal? P_84 = this.GetValue<decimal?>("P084", null);
 			if (P_84.HasValue)
 				pozycjeSzczegolowe.P_84 = P_84.Value;
+			pozycjeSzczegolowe.P_84Specified = P_84.HasValue;
 
 			decimal? P_85 = this.GetValue<decimal?>("P085", null);
 			if (P_85.HasValue)
 				pozycjeSzczegolowe.P_85 = P_85.Value;
+			pozycjeSzczegolowe.P_85Specified = P_85.HasValue;
 
 			decimal? P_86 = this.GetValue<decimal?>("P086", null);
 			if (P_86.HasValue)
 				pozycjeSzczegolowe.P_86 = P_86.Value;
+			pozycjeSzczegolowe.P_86Specified = P_86.HasValue;
 
 			decimal? P_87 = this.GetValue<decimal?>("P087", null);
 			if (P_87.HasValue)
 				pozycjeSzczegolowe.P_87 = P_87.Value;
+			pozycjeSzczegolowe.P_87Specified = P_87.HasValue;
 
 			decimal? P_88 = this.GetValue<decimal?>("P088", null);
 			if (P_88.HasValue)
 				pozycjeSzczegolowe.P_88 = P_88.Value;
+			pozycjeSzczegolowe.P_88Specified = P_88.HasValue;
 
 			decimal? P_89 = this.GetValue<decimal?>("P089", null);
 			if (P_89.HasValue)
 				pozycjeSzczegolowe.P_89 = P_89.Value;
+			pozycjeSzczegolowe.P_89Specified = P_89.HasValue;
 
 			decimal? P_90 = this.GetValue<decimal?>("P090", null);
 			if (P_90.HasValue)
 				pozycjeSzczegolowe.P_90 = P_90.Value;
+			pozycjeSzczegolowe.P_90Specified = P_90.HasValue;
 
 			decimal? P_91 = this.GetValue<decimal?>("P091", null);
 			if (P_91.HasValue)
 				pozycjeSzczegolowe.P_91 = P_91.Value;
+			pozycjeSzczegolowe.P_91Specified = P_91.HasValue;
 
 			decimal? P_92 = this.GetValue<decimal?>("P092", null);
 			if (P_92.HasValue)
 				pozycjeSzczegolowe.P_92 = P_92.Value;
+			pozycjeSzczegolowe.P_92Specified = P_92.HasValue;
 
 			decimal? P_93 = this.GetValue<decimal?>("P093", null);
 			if (P_93.HasValue)
