@@ -336,75 +336,99 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_4
             // no rounding.
             if (val.HasValue)
                 pola.P_69 = val.Value;
+            pola.P_69Specified = val.HasValue;
             val = GetValue<decimal?>("P070", null);
             if (val.HasValue)
                 pola.P_70 = val.Value;
+            pola.P_70Specified = val.HasValue;
             val = GetValue<decimal?>("P071", null);
             if (val.HasValue)
                 pola.P_71 = val.Value;
+            pola.P_71Specified = val.HasValue;
             val = GetValue<decimal?>("P072", null);
             if (val.HasValue)
                 pola.P_72 = val.Value;
+            pola.P_72Specified = val.HasValue;
             val = GetValue<decimal?>("P073", null);
             if (val.HasValue)
                 pola.P_73 = val.Value;
+            pola.P_73Specified = val.HasValue;
             val = GetValue<decimal?>("P074", null);
             if (val.HasValue)
                 pola.P_74 = val.Value;
+            pola.P_74Specified = val.HasValue;
             val = GetValue<decimal?>("P075", null);
             if (val.HasValue)
                 pola.P_75 = val.Value;
+            pola.P_75Specified = val.HasValue;
             val = GetValue<decimal?>("P076", null);
             if (val.HasValue)
                 pola.P_76 = val.Value;
+            pola.P_76Specified = val.HasValue;
             val = GetValue<decimal?>("P077", null);
             if (val.HasValue)
                 pola.P_77 = val.Value;
+            pola.P_77Specified = val.HasValue;
             val = GetValue<decimal?>("P078", null);
             if (val.HasValue)
                 pola.P_78 = val.Value;
+            pola.P_78Specified = val.HasValue;
             val = GetValue<decimal?>("P079", null);
             if (val.HasValue)
                 pola.P_79 = val.Value;
+            pola.P_79Specified = val.HasValue;
             val = GetValue<decimal?>("P080", null);
             if (val.HasValue)
                 pola.P_80 = val.Value;
+            pola.P_80Specified = val.HasValue;
             val = GetValue<decimal?>("P081", null);
             if (val.HasValue)
                 pola.P_81 = val.Value;
+            pola.P_81Specified = val.HasValue;
             val = GetValue<decimal?>("P082", null);
             if (val.HasValue)
                 pola.P_82 = val.Value;
+            pola.P_82Specified = val.HasValue;
             val = GetValue<decimal?>("P083", null);
             if (val.HasValue)
                 pola.P_83 = val.Value;
+            pola.P_83Specified = val.HasValue;
             val = GetValue<decimal?>("P084", null);
             if (val.HasValue)
                 pola.P_84 = val.Value;
+            pola.P_84Specified = val.HasValue;
             val = GetValue<decimal?>("P085", null);
             if (val.HasValue)
                 pola.P_85 = val.Value;
+            pola.P_85Specified = val.HasValue;
             val = GetValue<decimal?>("P086", null);
             if (val.HasValue)
                 pola.P_86 = val.Value;
+            pola.P_86Specified = val.HasValue;
             val = GetValue<decimal?>("P087", null);
             if (val.HasValue)
                 pola.P_87 = val.Value;
+            pola.P_87Specified = val.HasValue;
             val = GetValue<decimal?>("P088", null);
             if (val.HasValue)
                 pola.P_88 = val.Value;
+            pola.P_88Specified = val.HasValue;
             val = GetValue<decimal?>("P089", null);
             if (val.HasValue)
                 pola.P_89 = val.Value;
+            pola.P_89Specified = val.HasValue;
             val = GetValue<decimal?>("P090", null);
             if (val.HasValue)
                 pola.P_90 = val.Value;
+            pola.P_90Specified = val.HasValue;
             val = GetValue<decimal?>("P091", null);
             if (val.HasValue)
                 pola.P_91 = val.Value;
+            pola.P_91Specified = val.HasValue;
             val = GetValue<decimal?>("P092", null);
             if (val.HasValue)
                 pola.P_92 = val.Value;
+            pola.P_92Specified = val.HasValue;
             val = GetValue<decimal?>("P093", null);
             // P093 to P164 are string fields again and are truncated to whole numbers in the same
             // way as P009 to P068.
