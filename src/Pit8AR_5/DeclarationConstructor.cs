@@ -242,30 +242,30 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
             wartosc = GetValue<decimal?>("P080", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_80 = ((int)wartosc.Value).ToString(); }
             // Decimal rows keep their fraction, so 1234.99 stays 1234.99. This block covers rows
             // 81 to 104.
-            wartosc = GetValue<decimal?>("P081", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_81 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P082", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_82 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P083", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_83 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P084", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_84 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P085", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_85 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P086", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_86 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P087", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_87 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P088", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_88 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P089", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_89 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P090", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_90 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P091", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_91 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P092", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_92 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P093", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_93 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P094", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_94 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P095", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_95 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P096", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_96 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P097", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_97 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P098", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_98 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P099", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_99 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P100", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_100 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P101", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_101 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P102", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_102 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P103", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_103 = wartosc.Value; }
-            wartosc = GetValue<decimal?>("P104", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_104 = wartosc.Value; }
+            wartosc = GetValue<decimal?>("P081", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_81 = wartosc.Value; pozycjeSzczegolowe.P_81Specified = true; }
+            wartosc = GetValue<decimal?>("P082", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_82 = wartosc.Value; pozycjeSzczegolowe.P_82Specified = true; }
+            wartosc = GetValue<decimal?>("P083", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_83 = wartosc.Value; pozycjeSzczegolowe.P_83Specified = true; }
+            wartosc = GetValue<decimal?>("P084", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_84 = wartosc.Value; pozycjeSzczegolowe.P_84Specified = true; }
+            wartosc = GetValue<decimal?>("P085", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_85 = wartosc.Value; pozycjeSzczegolowe.P_85Specified = true; }
+            wartosc = GetValue<decimal?>("P086", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_86 = wartosc.Value; pozycjeSzczegolowe.P_86Specified = true; }
+            wartosc = GetValue<decimal?>("P087", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_87 = wartosc.Value; pozycjeSzczegolowe.P_87Specified = true; }
+            wartosc = GetValue<decimal?>("P088", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_88 = wartosc.Value; pozycjeSzczegolowe.P_88Specified = true; }
+            wartosc = GetValue<decimal?>("P089", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_89 = wartosc.Value; pozycjeSzczegolowe.P_89Specified = true; }
+            wartosc = GetValue<decimal?>("P090", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_90 = wartosc.Value; pozycjeSzczegolowe.P_90Specified = true; }
+            wartosc = GetValue<decimal?>("P091", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_91 = wartosc.Value; pozycjeSzczegolowe.P_91Specified = true; }
+            wartosc = GetValue<decimal?>("P092", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_92 = wartosc.Value; pozycjeSzczegolowe.P_92Specified = true; }
+            wartosc = GetValue<decimal?>("P093", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_93 = wartosc.Value; pozycjeSzczegolowe.P_93Specified = true; }
+            wartosc = GetValue<decimal?>("P094", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_94 = wartosc.Value; pozycjeSzczegolowe.P_94Specified = true; }
+            wartosc = GetValue<decimal?>("P095", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_95 = wartosc.Value; pozycjeSzczegolowe.P_95Specified = true; }
+            wartosc = GetValue<decimal?>("P096", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_96 = wartosc.Value; pozycjeSzczegolowe.P_96Specified = true; }
+            wartosc = GetValue<decimal?>("P097", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_97 = wartosc.Value; pozycjeSzczegolowe.P_97Specified = true; }
+            wartosc = GetValue<decimal?>("P098", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_98 = wartosc.Value; pozycjeSzczegolowe.P_98Specified = true; }
+            wartosc = GetValue<decimal?>("P099", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_99 = wartosc.Value; pozycjeSzczegolowe.P_99Specified = true; }
+            wartosc = GetValue<decimal?>("P100", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_100 = wartosc.Value; pozycjeSzczegolowe.P_100Specified = true; }
+            wartosc = GetValue<decimal?>("P101", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_101 = wartosc.Value; pozycjeSzczegolowe.P_101Specified = true; }
+            wartosc = GetValue<decimal?>("P102", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_102 = wartosc.Value; pozycjeSzczegolowe.P_102Specified = true; }
+            wartosc = GetValue<decimal?>("P103", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_103 = wartosc.Value; pozycjeSzczegolowe.P_103Specified = true; }
+            wartosc = GetValue<decimal?>("P104", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_104 = wartosc.Value; pozycjeSzczegolowe.P_104Specified = true; }
             // Integer-string rows resume here, rows 105 to 176, with the same truncation toward
             // zero as rows 9–80.
             wartosc = GetValue<decimal?>("P105", null); if (wartosc.HasValue) { pozycjeSzczegolowe.P_105 = ((int)wartosc.Value).ToString(); }
