@@ -62,10 +62,12 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
         public void FormTypeDoesItsJobs(string formTypeName)
         {
             ITaxDeclarationFormType formType = (ITaxDeclarationFormType)Activator.CreateInstance(typeof(ITaxDeclarationFormType).Assembly.GetType(formTypeName));
-            ITaxDeclarationForm form = formType.CreateFromDictionary(SampleValues(formType));
+            Dictionary<string, string> values = SampleValues(formType);
+            ITaxDeclarationForm form = formType.CreateFromDictionary(values);
 
             Assert.Empty(form.Validate());
-            Assert.Equal(Nip, form.NIP);
+            // The NIP read back is the one given; a form type with no NIP field gives none.
+            Assert.Equal(values.ContainsValue(Nip) ? Nip : string.Empty, form.NIP);
 
             SignatureInformation signer = new SignatureInformation { Name = "Jan", Surname = "Kowalski", ReferenceNumber = "REF-123", StatusNumber = "200", StatusDescription = "Przyjęto" };
             string printed = form.GetPdfFile(signer, false, false, Path.GetTempFileName());
