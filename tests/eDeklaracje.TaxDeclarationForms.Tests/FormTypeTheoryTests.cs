@@ -34,7 +34,8 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
             Dictionary<string, string> values = new Dictionary<string, string>();
             foreach (TaxDeclarationField field in formType.Fields)
             {
-                values[field.Id] = SampleValue(field.DataType);
+                // A text field that takes the NIP (or a PESEL in its place) is given the NIP.
+                values[field.Id] = field.DataType is TextDT && field.DisplayName.Contains("NIP") ? Nip : SampleValue(field.DataType);
             }
             return values;
         }
@@ -61,10 +62,12 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
         public void FormTypeDoesItsJobs(string formTypeName)
         {
             ITaxDeclarationFormType formType = (ITaxDeclarationFormType)Activator.CreateInstance(typeof(ITaxDeclarationFormType).Assembly.GetType(formTypeName));
-            ITaxDeclarationForm form = formType.CreateFromDictionary(SampleValues(formType));
+            Dictionary<string, string> values = SampleValues(formType);
+            ITaxDeclarationForm form = formType.CreateFromDictionary(values);
 
             Assert.Empty(form.Validate());
-            Assert.Equal(Nip, form.NIP);
+            // The NIP read back is the one given; a form type with no NIP field gives none.
+            Assert.Equal(values.ContainsValue(Nip) ? Nip : string.Empty, form.NIP);
 
             SignatureInformation signer = new SignatureInformation { Name = "Jan", Surname = "Kowalski", ReferenceNumber = "REF-123", StatusNumber = "200", StatusDescription = "Przyjęto" };
             string printed = form.GetPdfFile(signer, false, false, Path.GetTempFileName());
