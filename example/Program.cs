@@ -121,9 +121,9 @@ namespace eDeklaracje.Example
             form.XML.Save(baseName + ".xml");
             Console.WriteLine("xml: " + baseName + ".xml");
 
-            // The form decides what it prints (PDF or HTML); the temporary file's extension tells which.
+            // The form decides what it prints (PDF or HTML); the file's first bytes tell which.
             string printed = form.GetPdfFile(signer, false, false);
-            string printable = baseName + Path.GetExtension(printed);
+            string printable = baseName + (File.ReadAllText(printed).StartsWith("%PDF") ? ".pdf" : ".html");
             File.Copy(printed, printable, true);
             File.Delete(printed);
             Console.WriteLine("printable: " + printable);
