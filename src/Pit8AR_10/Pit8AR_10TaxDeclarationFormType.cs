@@ -146,9 +146,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_10
         private List<TaxDeclarationField> CreateFieldsList()
         {
             // The capacity of 100 is only a starting size; the list grows past it. It ends up with
-            // 432 numbered fields (P004 to P435) plus PZ1013.
+            // 433 numbered fields (P001, P004 to P435) plus PZ1013.
             var list = new List<TaxDeclarationField>(100)
             {
+                new TaxDeclarationField("P001", "P001", "NIP płatnika", "0", new NipDT(), true),
                 new TaxDeclarationField("P004", "P004", "Rok", "0", new IntegerDT(), true),
                 new TaxDeclarationField("P005", "P005", "Urząd skarbowy", "A", new InlandRevenueDT(), true),
                 new TaxDeclarationField("P006", "P006", "Cel złożenia", "A", new NumOptionDT(new Dictionary<int, string> { {1, "złożenie formularza"}, {2, "korekta formularza"} }), true),
