@@ -1,4 +1,3 @@
-using eDeklaracje.TaxDeclarationContracts;
 
 namespace eDeklaracje.TaxDeclarationForms.Pit8AR_13
 {
