@@ -1,6 +1,4 @@
 using System;
-using eDeklaracje.TaxDeclarationForms.Pit8AR_14.Generated;
-using MapForm;
 
 namespace eDeklaracje.TaxDeclarationForms.Pit8AR_14
 {

@@ -1,6 +1,4 @@
 using eDeklaracje.TaxDeclarationFormContracts;
-using eDeklaracje.TaxDeclarationFormContracts.Pit8AR_14;
-using eDeklaracje.TaxDeclarationFormContracts.TaxDeclarationForms;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +10,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_14
     /// to P_429 is 35 rows of 12 columns. Each column is summed into P_430 to P_441, reduced by
     /// P_442 to P_453 into P_454 to P_465, and reduced again by P_467 to P_478 into P_479 to P_490.
     /// </summary>
-    internal class DeclarationConstructor
+    internal partial class DeclarationConstructor
     {
         #region Helpers
 
