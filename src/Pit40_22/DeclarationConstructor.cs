@@ -4,7 +4,7 @@ using System.Linq;
 using System.Xml;
 
 using eDeklaracje.TaxDeclarationFormContracts;
-using eDeklaracje.Utilities;
+using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
 
 namespace eDeklaracje.TaxDeclarationForms.Pit40_22
 {
