@@ -4,7 +4,8 @@ using System.Linq;
 using System.Xml;
 using System.IO;
 using eDeklaracje.TaxDeclarationFormContracts;
-using Common;
+using TKodUS1 = eDeklaracje.TaxDeclarationForms.TKodUS;
+using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
 
 namespace eDeklaracje.TaxDeclarationForms.PitR_22
 {

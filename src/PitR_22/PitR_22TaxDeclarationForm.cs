@@ -1,5 +1,4 @@
 using eDeklaracje.TaxDeclarationFormContracts;
-using eDeklaracje.TaxDeclarationFormContracts.Exceptions;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System;
