@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using eDeklaracje.TaxDeclarationFormContracts;
 using System.Xml;
 using System;
+using TAdresZagranicznyKodKraju = eDeklaracje.TaxDeclarationForms.TKodKraju;
 
 namespace eDeklaracje.TaxDeclarationForms.Ift2R_11
 {
