@@ -1,3 +1,4 @@
+using TAdresZagranicznyKodKraju = eDeklaracje.TaxDeclarationForms.TKodKraju;
 namespace eDeklaracje.TaxDeclarationForms.Ift2R_12 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
     [System.SerializableAttribute()]
