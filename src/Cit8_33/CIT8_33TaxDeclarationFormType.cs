@@ -356,33 +356,33 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33
                     { 2, "nie" },
                 })),
                 
-                new TaxDeclarationField("P038", "P038", "Liczba załączników CIT-ST", "C", new IntegerDT()),
+                new TaxDeclarationField("P038", "P038", "Liczba załączników CIT-ST", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }),
                 
-                new TaxDeclarationField("P039", "P039", "Liczba załączników SSE-R", "C", new IntegerDT()),
+                new TaxDeclarationField("P039", "P039", "Liczba załączników SSE-R", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }),
                 
-                new TaxDeclarationField("P040", "P040", "Liczba załączników CIT-8/O", "C", new IntegerDT()),
+                new TaxDeclarationField("P040", "P040", "Liczba załączników CIT-8/O", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }),
                 
-                new TaxDeclarationField("P041", "P041", "Liczba załączników CIT-BR", "C", new IntegerDT()),
+                new TaxDeclarationField("P041", "P041", "Liczba załączników CIT-BR", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }),
                 
-                new TaxDeclarationField("P042", "P042", "Liczba załączników CIT-D", "C", new IntegerDT()),
+                new TaxDeclarationField("P042", "P042", "Liczba załączników CIT-D", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }),
                 
-                new TaxDeclarationField("P043", "P043", "Liczba załączników CIT/MIT", "C", new IntegerDT()),
+                new TaxDeclarationField("P043", "P043", "Liczba załączników CIT/MIT", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }),
                 
-                new TaxDeclarationField("P044", "P044", "Liczba załączników CIT/NZI", "C", new IntegerDT()),
+                new TaxDeclarationField("P044", "P044", "Liczba załączników CIT/NZI", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }),
                 
                 new TaxDeclarationField("P045", "P045", "Liczba załączników CIT/8SP", "C", new IntegerDT()),
                 
-                new TaxDeclarationField("P046", "P046", "Liczba załączników CIT/8S", "C", new IntegerDT()),
+                new TaxDeclarationField("P046", "P046", "Liczba załączników CIT/8S", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }),
                 
-                new TaxDeclarationField("P047", "P047", "Liczba załączników CIT/WW", "C", new IntegerDT()),
+                new TaxDeclarationField("P047", "P047", "Liczba załączników CIT/WW", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }),
                 
-                new TaxDeclarationField("P048", "P048", "Liczba załączników CIT/PM", "C", new IntegerDT()),
+                new TaxDeclarationField("P048", "P048", "Liczba załączników CIT/PM", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }),
                 
                 new TaxDeclarationField("P049", "P049", "Liczba załączników CIT/IP", "C", new IntegerDT()),
                 
-                new TaxDeclarationField("P050", "P050", "Liczba załączników CIT/KW", "C", new IntegerDT()),
+                new TaxDeclarationField("P050", "P050", "Liczba załączników CIT/KW", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }),
                 
-                new TaxDeclarationField("P051", "P051", "Liczba załączników CIT/F", "C", new IntegerDT()),
+                new TaxDeclarationField("P051", "P051", "Liczba załączników CIT/F", "C", new IntegerDT() { MinValue = 0, MaxValue = 127 }),
                 
                 new TaxDeclarationField("P052", "P052", "Przychody ze źródeł przychodów położonych na terytorium RP", "D", new DecimalDT()),
                 

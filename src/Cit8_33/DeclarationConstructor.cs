@@ -1685,11 +1685,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33
         private TAdresZagraniczny AdresZagraniczny()
         {
             TAdresZagraniczny ze = new TAdresZagraniczny();
-            // The raw P010 text must match a TAdresZagranicznyKodKraju member name exactly.
+            // The raw P010 text must match a TKodKraju member name exactly.
             string kodKraju = this.GetValue<string>("P010");
             // Enum.Parse throws on null or an unknown code. The catch leaves KodKraju at its
             // default member rather than failing the whole declaration.
-            try { ze.KodKraju = (TAdresZagranicznyKodKraju)Enum.Parse(typeof(TAdresZagranicznyKodKraju), kodKraju); }
+            try { ze.KodKraju = (TKodKraju)Enum.Parse(typeof(TKodKraju), kodKraju); }
             catch { }
             ze.Ulica = this.GetValue<string>("P014");
             ze.NrDomu = GetValue<string>("P015");

@@ -558,7 +558,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33 {
         
         private string p_C23Field;
         
-        private TAdresZagranicznyKodKraju p_C24AField;
+        private TKodKraju p_C24AField;
         
         private string p_C25Field;
         
@@ -601,7 +601,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33 {
             }
         }
         
-        public TAdresZagranicznyKodKraju P_C24A {
+        public TKodKraju P_C24A {
             get {
                 return this.p_C24AField;
             }
@@ -714,11 +714,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33 {
         
         private string p_E53Field;
         
-        private TAdresZagranicznyKodKraju p_E54Field;
+        private TKodKraju p_E54Field;
         
         private string p_E55Field;
         
-        private TAdresZagranicznyKodKraju p_E56AField;
+        private TKodKraju p_E56AField;
         
         private string p_E57Field;
         
@@ -769,7 +769,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33 {
             }
         }
         
-        public TAdresZagranicznyKodKraju P_E54 {
+        public TKodKraju P_E54 {
             get {
                 return this.p_E54Field;
             }
@@ -788,7 +788,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33 {
             }
         }
         
-        public TAdresZagranicznyKodKraju P_E56A {
+        public TKodKraju P_E56A {
             get {
                 return this.p_E56AField;
             }

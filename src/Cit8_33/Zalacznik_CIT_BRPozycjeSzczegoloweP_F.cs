@@ -11,7 +11,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33 {
         
         private string p_F94Field;
         
-        private TAdresZagranicznyKodKraju p_F95AField;
+        private TKodKraju p_F95AField;
         
         private string p_F96Field;
         
@@ -45,7 +45,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33 {
             }
         }
         
-        public TAdresZagranicznyKodKraju P_F95A {
+        public TKodKraju P_F95A {
             get {
                 return this.p_F95AField;
             }

@@ -12,7 +12,7 @@ public partial class Zalacznik_CIT_PMPozycjeSzczegolowe {
     
     private string p_6Field;
     
-    private TAdresZagranicznyKodKraju p_8Field;
+    private TKodKraju p_8Field;
     
     private Zalacznik_CIT_PMPozycjeSzczegoloweP_C[] p_CField;
     
@@ -28,7 +28,7 @@ public partial class Zalacznik_CIT_PMPozycjeSzczegolowe {
     }
     
     /// <remarks/>
-    public TAdresZagranicznyKodKraju P_8 {
+    public TKodKraju P_8 {
         get {
             return this.p_8Field;
         }
