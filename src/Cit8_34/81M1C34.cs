@@ -177,7 +177,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_34 {
         
         private string p_6Field;
         
-        private TAdresZagranicznyKodKraju p_8Field;
+        private TKodKraju p_8Field;
         
         private Zalacznik_CIT_PMPozycjeSzczegoloweP_C[] p_CField;
         
@@ -193,7 +193,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_34 {
         }
         
         /// <remarks/>
-        public TAdresZagranicznyKodKraju P_8 {
+        public TKodKraju P_8 {
             get {
                 return this.p_8Field;
             }

@@ -1493,7 +1493,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_34
 
             // Enum.Parse is case-sensitive and throws on null or unknown codes. The catch leaves
             // KodKraju at its default enum value.
-            try { adresZagr.KodKraju = (TAdresZagranicznyKodKraju)Enum.Parse(typeof(TAdresZagranicznyKodKraju), krajStr); }
+            try { adresZagr.KodKraju = (TKodKraju)Enum.Parse(typeof(TKodKraju), krajStr); }
             catch { }
 
             adresZagr.Ulica = this.GetValue<string>("P014");

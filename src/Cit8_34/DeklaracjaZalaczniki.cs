@@ -851,13 +851,13 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_34 {
         
         private bool p_D22FieldSpecified;
         
-        private TAdresZagranicznyKodKraju p_D23Field;
+        private TKodKraju p_D23Field;
         
         private bool p_D23FieldSpecified;
         
         private string p_D24Field;
         
-        private TAdresZagranicznyKodKraju p_D25AField;
+        private TKodKraju p_D25AField;
         
         private string p_D26Field;
         
@@ -933,7 +933,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_34 {
         }
         
         /// <remarks/>
-        public TAdresZagranicznyKodKraju P_D23 {
+        public TKodKraju P_D23 {
             get {
                 return this.p_D23Field;
             }
@@ -965,7 +965,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_34 {
         }
         
         /// <remarks/>
-        public TAdresZagranicznyKodKraju P_D25A {
+        public TKodKraju P_D25A {
             get {
                 return this.p_D25AField;
             }

@@ -1,4 +1,4 @@
-namespace quabeRia.TaxDeclarationForms.Cit8_34 {
+namespace eDeklaracje.TaxDeclarationForms.Cit8_34 {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -13,7 +13,7 @@ namespace quabeRia.TaxDeclarationForms.Cit8_34 {
         
         private string p_C23Field;
         
-        private TAdresZagranicznyKodKraju p_C24AField;
+        private TKodKraju p_C24AField;
         
         private string p_C25Field;
         
@@ -60,7 +60,7 @@ namespace quabeRia.TaxDeclarationForms.Cit8_34 {
         }
         
         /// <remarks/>
-        public TAdresZagranicznyKodKraju P_C24A {
+        public TKodKraju P_C24A {
             get {
                 return this.p_C24AField;
             }

@@ -1,4 +1,4 @@
-namespace quabeRia.TaxDeclarationForms.Cit8_34 {
+namespace eDeklaracje.TaxDeclarationForms.Cit8_34 {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -15,11 +15,11 @@ namespace quabeRia.TaxDeclarationForms.Cit8_34 {
         
         private string p_E53Field;
         
-        private TAdresZagranicznyKodKraju p_E54Field;
+        private TKodKraju p_E54Field;
         
         private string p_E55Field;
         
-        private TAdresZagranicznyKodKraju p_E56AField;
+        private TKodKraju p_E56AField;
         
         private string p_E57Field;
         
@@ -75,7 +75,7 @@ namespace quabeRia.TaxDeclarationForms.Cit8_34 {
         }
         
         /// <remarks/>
-        public TAdresZagranicznyKodKraju P_E54 {
+        public TKodKraju P_E54 {
             get {
                 return this.p_E54Field;
             }
@@ -96,7 +96,7 @@ namespace quabeRia.TaxDeclarationForms.Cit8_34 {
         }
         
         /// <remarks/>
-        public TAdresZagranicznyKodKraju P_E56A {
+        public TKodKraju P_E56A {
             get {
                 return this.p_E56AField;
             }

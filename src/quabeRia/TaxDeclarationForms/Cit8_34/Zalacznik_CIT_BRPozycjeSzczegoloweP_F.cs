@@ -1,4 +1,4 @@
-namespace quabeRia.TaxDeclarationForms.Cit8_34 {
+namespace eDeklaracje.TaxDeclarationForms.Cit8_34 {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -11,7 +11,7 @@ namespace quabeRia.TaxDeclarationForms.Cit8_34 {
         
         private string p_F94Field;
         
-        private TAdresZagranicznyKodKraju p_F95AField;
+        private TKodKraju p_F95AField;
         
         private string p_F96Field;
         
@@ -48,7 +48,7 @@ namespace quabeRia.TaxDeclarationForms.Cit8_34 {
         }
         
         /// <remarks/>
-        public TAdresZagranicznyKodKraju P_F95A {
+        public TKodKraju P_F95A {
             get {
                 return this.p_F95AField;
             }

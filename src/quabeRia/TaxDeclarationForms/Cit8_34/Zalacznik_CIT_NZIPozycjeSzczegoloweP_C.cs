@@ -1,4 +1,4 @@
-namespace quabeRia.TaxDeclarationForms.Cit8_34 {
+namespace eDeklaracje.TaxDeclarationForms.Cit8_34 {
     using System.Xml.Serialization;
 
     /// <remarks/>
