@@ -1,5 +1,4 @@
 using eDeklaracje.TaxDeclarationFormContracts;
-using eDeklaracje.TaxDeclarationFormContracts.Xml;
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
