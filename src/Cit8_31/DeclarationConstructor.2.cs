@@ -542,15 +542,15 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31
         pozycjeSzczegolowe.P_140 = p140;
       pozycjeSzczegolowe.P_140Specified = GetValue<int?>("P140") is not null;
 
-      // P_141_1 and P_141_2 are filled from the form keys P123_1 and P123_2. Renaming either side
+      // P_141_1 and P_141_2 are filled from the form keys P141_1 and P141_2. Renaming either side
       // must keep this pairing.
-      if (GetValue<int?>("P123_1") is { } p1231)
+      if (GetValue<int?>("P141_1") is { } p1231)
         pozycjeSzczegolowe.P_141_1 = Convert.ToSByte(p1231);
-      pozycjeSzczegolowe.P_141_1Specified = GetValue<int?>("P123_1") is not null;
+      pozycjeSzczegolowe.P_141_1Specified = GetValue<int?>("P141_1") is not null;
 
-      if (GetValue<int?>("P123_2") is { } p1232)
+      if (GetValue<int?>("P141_2") is { } p1232)
         pozycjeSzczegolowe.P_141_2 = Convert.ToSByte(p1232);
-      pozycjeSzczegolowe.P_141_2Specified = GetValue<int?>("P123_2") is not null;
+      pozycjeSzczegolowe.P_141_2Specified = GetValue<int?>("P141_2") is not null;
 
       if (GetValue<decimal?>("P142") is { } p142)
         pozycjeSzczegolowe.P_142 = p142;

@@ -5,7 +5,6 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31
     using System.Xml.Serialization;
     using iTextSharp.text;
     using iTextSharp.text.pdf;
-    using TaxDeclarationFormContracts.CIT_8_31;
 
     internal partial class DeclarationConstructor
     {

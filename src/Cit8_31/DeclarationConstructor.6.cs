@@ -1,5 +1,4 @@
 using System;
-using eDeklaracje.TaxDeclarationForms.Cit8_31.Schema_31;
 using eDeklaracje.TaxDeclarationFormContracts;
 
 namespace eDeklaracje.TaxDeclarationForms.Cit8_31

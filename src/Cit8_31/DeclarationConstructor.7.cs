@@ -2,11 +2,9 @@ using System;
 using System.Xml.Serialization;
 
 using eDeklaracje.TaxDeclarationFormContracts;
-using eDeklaracje.TaxDeclarationFormContracts.Common;
 
 namespace eDeklaracje.TaxDeclarationForms.Cit8_31
 {
-    using eDeklaracje.TaxDeclarationForms.Common;
 
     internal partial class DeclarationConstructor
     {

@@ -481,7 +481,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_32 {
     }
 
     [Serializable]
-    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2022/09/13/eD/DefinicjeTypy/")]
+    [XmlType(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2022/09/13/eD/DefinicjeTypy/")]
     public partial class TPodmiotDowolnyBezAdresu {
         [XmlElement("OsobaNiefizyczna", typeof(TIdentyfikatorOsobyNiefizycznej1))]
         public object Item { get; set; }
