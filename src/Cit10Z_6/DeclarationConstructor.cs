@@ -118,6 +118,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit10Z_6
 
             var innaOznaczenia = new DeklaracjaPodmiot1InneNiezbedneOznaczenia();
             innaOznaczenia.Value = GetValue<string>("P022"); 
+            podmiot1.InneNiezbedneOznaczenia = innaOznaczenia;
 
             return podmiot1;
         }
@@ -145,7 +146,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit10Z_6
             string kraj = GetValue<string>("P013");
             // If the code is unknown or null, the parse throws and KodKraju keeps its default
             // value.
-            try { adres.KodKraju = (TAdresZagranicznyKodKraju)System.Enum.Parse(typeof(TAdresZagranicznyKodKraju), kraj); }
+            try { adres.KodKraju = (TKodKraju)System.Enum.Parse(typeof(TKodKraju), kraj); }
             catch { ;}
             
             adres.Ulica = GetValue<string>("P017");

@@ -1,0 +1,12 @@
+namespace eDeklaracje.TaxDeclarationForms.Cit10Z_6 {
+    using System;
+    using System.Xml.Serialization;
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2024/11/25/13586/")]
+    public class TNaglowekCelZlozenia {
+
+        [XmlText]
+        public sbyte Value { get; set; }
+    }
+}
