@@ -1,5 +1,7 @@
 namespace eDeklaracje.TaxDeclarationForms.Nip8_3 {
 using System.Xml.Serialization;
+using ZgloszenieNIPPodmiot1NrIdWInnychKrajachKrajWydaniaNrId = eDeklaracje.TaxDeclarationForms.TKodKraju;
+using TKodNaczUS = eDeklaracje.TaxDeclarationForms.TKodUS;
 
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
