@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml;
 using System.Xml.Serialization;
+using TIdentyfikatorOsobyFizycznejKodKrajuWydaniaDokumentuTozsamosci = eDeklaracje.TaxDeclarationForms.TKodKraju;
 
 namespace eDeklaracje.TaxDeclarationForms.OrdW1_4
 {
@@ -460,7 +461,7 @@ namespace eDeklaracje.TaxDeclarationForms.OrdW1_4
 
         public TAdresPolski()
         {
-            this.kodKrajuField = global::eDeklaracje.TaxDeclarationForms.OrdW1_4.TKodKraju.PL;
+            this.kodKrajuField = global::eDeklaracje.TaxDeclarationForms.TKodKraju.PL;
         }
 
         public TKodKraju KodKraju

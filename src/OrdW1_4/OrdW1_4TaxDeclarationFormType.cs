@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using eDeklaracje.TaxDeclarationFormContracts;
 using eDeklaracje.TaxDeclarationFormContracts.DataTypes;
-using eDeklaracje.TaxDeclarationFormContracts.NumberValidators;
 using System.Xml;
 
 namespace eDeklaracje.TaxDeclarationForms.OrdW1_4 {
