@@ -5,6 +5,7 @@ namespace eDeklaracje.TaxDeclarationForms.TprC_6
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Xml.Serialization;
+    using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
     
     
     [GeneratedCodeAttribute("xsd", "4.7.3081.0")]

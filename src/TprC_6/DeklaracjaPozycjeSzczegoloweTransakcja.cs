@@ -1,5 +1,6 @@
 namespace eDeklaracje.TaxDeclarationForms.TprC_6 {
     using System.Xml.Serialization;
+    using TKodKrajuWydania = eDeklaracje.TaxDeclarationForms.TKodKraju;
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
