@@ -207,7 +207,7 @@ namespace eDeklaracje.TaxDeclarationForms.OrdW1_4 {
                 new TaxDeclarationField("P014", "P014", "Kraj", "B", new CountryDT() , true),
                 new TaxDeclarationField("P015", "P015", "Województwo", "B", new TextDT() , true),
                 new TaxDeclarationField("P016", "P016", "Powiat", "B", new TextDT() , true),
-                new TaxDeclarationField("P017", "P016", "Gmina", "B", new TextDT() , true),
+                new TaxDeclarationField("P017", "P017", "Gmina", "B", new TextDT() , true),
                 new TaxDeclarationField("P018", "P018", "Ulica", "B", new TextDT() , true),
                 new TaxDeclarationField("P019", "P019", "Nr domu", "B", new TextDT() , true),
                 new TaxDeclarationField("P020", "P020", "Nr lokalu", "B", new TextDT() , true),
