@@ -79,7 +79,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31 {
         public decimal GetAmount() {
             decimal result = 0m;
 
-            XmlNode node = XML.SelectSingleNode("/*[local-name()='Deklaracja']/*[local-name()='PozycjeSzczegolowe']/*[local-name()='P_145']");
+            XmlNode node = XML.SelectSingleNode("/*[local-name()='Deklaracja']/*[local-name()='PozycjeSzczegolowe']/*[local-name()='P_144']");
 
             string resultStr = string.Empty;
 

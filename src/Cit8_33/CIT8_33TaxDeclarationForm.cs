@@ -155,14 +155,14 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33
         public decimal GetAmount()
         {
 
-            // Zero is returned when P_145 is absent, empty or unparsable, so a zero amount does
+            // Zero is returned when P_146 is absent, empty or unparsable, so a zero amount does
             // not prove the return declares no tax due.
             decimal decAmount = 0;
 
-            // Matched by local-name only, so the path finds P_145 whatever namespace prefix or
+            // Matched by local-name only, so the path finds P_146 whatever namespace prefix or
             // namespace version the document carries.
             XmlNode taxToTransferNode = this.XML.SelectSingleNode(
-                "/*[local-name()='Deklaracja']/*[local-name()='PozycjeSzczegolowe']/*[local-name()='P_145']");
+                "/*[local-name()='Deklaracja']/*[local-name()='PozycjeSzczegolowe']/*[local-name()='P_146']");
 
             string txtAmount = string.Empty;
             if (taxToTransferNode != null)

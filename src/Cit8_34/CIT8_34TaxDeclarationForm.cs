@@ -89,14 +89,14 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_34
         }
 
         /// <summary>
-        /// Zwraca kwotę z pozycji szczegółowych (P_145).
+        /// Zwraca kwotę z pozycji szczegółowych (P_146).
         /// </summary>
         public decimal GetAmount()
         {
             decimal amount = 0;
-            // Reads P_145 directly under PozycjeSzczegolowe by local name, so any namespace
+            // Reads P_146 directly under PozycjeSzczegolowe by local name, so any namespace
             // version matches; when the element is missing or empty the amount stays 0.
-            var node = XML.SelectSingleNode("/*[local-name()='Deklaracja']/*[local-name()='PozycjeSzczegolowe']/*[local-name()='P_145']");
+            var node = XML.SelectSingleNode("/*[local-name()='Deklaracja']/*[local-name()='PozycjeSzczegolowe']/*[local-name()='P_146']");
             string val = string.Empty;
             if (node != null) val = node.InnerText;
             if (!string.IsNullOrEmpty(val))

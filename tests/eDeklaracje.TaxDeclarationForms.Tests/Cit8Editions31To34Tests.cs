@@ -21,5 +21,14 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
 
             Assert.Equal("550", form.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_60", ns).InnerText);
         }
+
+        [Fact]
+        public void Cit8_33AmountIsTheTaxDueSumP146()
+        {
+            ITaxDeclarationForm form = new Cit8_33.CIT8_33TaxDeclarationFormType().CreateFromDictionary(
+                new Dictionary<string, string> { { "P001", FormTypeTheoryTests.Nip }, { "P146", "66500" } });
+
+            Assert.Equal(66500m, form.Amount);
+        }
     }
 }
