@@ -225,11 +225,11 @@ namespace eDeklaracje.TaxDeclarationForms.CitST_8
                                 break;
                             case 'f':
                                 // Column 'f' has two sub-fields. Other 'f' names are ignored.
-                                if (pdeField.FieldNameUnindexed == "PDE_f_1")
+                                if (pdeField.FieldNameUnindexed == "PDD_f_1")
                                 {
                                     pozycjaE.P_F1 = GetValueIndexed<string>(pdeField.Field, pdeField.FieldNameUnindexed);
                                 }
-                                else if (pdeField.FieldNameUnindexed == "PDE_f_2")
+                                else if (pdeField.FieldNameUnindexed == "PDD_f_2")
                                 {
                                     pozycjaE.P_F2 = GetValueIndexed<string>(pdeField.Field, pdeField.FieldNameUnindexed);
                                 }

@@ -18,6 +18,7 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
                 { "P020", "30" },
                 { "PDD_e_2", "Oddział B" },
                 { "PDD_g_2", "20" },
+                { "PDD_f_1_2", "234567891" },
                 { "PDD_e_1", "Oddział A" },
                 { "PDD_g_1", "10" },
                 { "PDZ1_B_01_1", "Oddział A" },
@@ -32,6 +33,7 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
             Assert.Equal(2, rows.Count);
             Assert.Equal("Oddział A", rows[0].SelectSingleNode("d:P_E1", ns).InnerText);
             Assert.Equal("20", rows[1].SelectSingleNode("d:P_G", ns).InnerText);
+            Assert.Equal("234567891", rows[1].SelectSingleNode("d:P_F1", ns).InnerText);
             Assert.Equal("Oddział A", form.XML.SelectSingleNode("//a:P_B1/a:P_1", ns).InnerText);
             Assert.Empty(form.Validate());
         }
