@@ -69,6 +69,19 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_11
 			TNaglowekOkresDo okresDo = new TNaglowekOkresDo();
 			okresDo.Value = GetValue<DateTime>("P005", new DateTime(DateTime.Now.Year - 1, 12, 31));
 			naglowek.OkresDo = okresDo;
+			string kodUrzedu = GetValue<string>("P006", "");
+			try
+			{
+				// Enum.Parse needs the "Item" prefix added to codes that lack it. Any failure
+				// leaves the enum's default value.
+				if (!kodUrzedu.StartsWith("Item"))
+				{
+					kodUrzedu = "Item" + kodUrzedu;
+				}
+				naglowek.KodUrzedu = (TKodUS)Enum.Parse(typeof(TKodUS), kodUrzedu);
+			}
+			catch
+			{}
 			naglowek.CelZlozenia = CelZlozenia();
 			return naglowek;
 		}

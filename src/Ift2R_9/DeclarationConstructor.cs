@@ -79,6 +79,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_9
                 WariantFormularza = 9,
                 OkresOd = new TNaglowekOkresOd { Value = GetValue<DateTime>("P004", new DateTime(DateTime.Now.Year - 1, 1, 1)) },
                 OkresDo = new TNaglowekOkresDo { Value = (GetValue<DateTime>("P005", new DateTime(DateTime.Now.Year - 1, 12, 31))) },
+                KodUrzedu = KodUrzedu(),
                 CelZlozenia = CelZlozenia(),
             };
         }
@@ -283,6 +284,23 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_9
             {
             }
             return cel;
+        }
+
+        TKodUS KodUrzedu()
+        {
+            string kodUrzedu = GetValue<string>("P006", "");
+            try
+            {
+                // Enum.Parse needs the "Item" prefix added to codes that lack it. Any failure
+                // leaves the enum's default value.
+                if (!kodUrzedu.StartsWith("Item"))
+                {
+                    kodUrzedu = "Item" + kodUrzedu;
+                }
+                return (TKodUS)Enum.Parse(typeof(TKodUS), kodUrzedu);
+            }
+            catch { }
+            return default(TKodUS);
         }
 
         TNaglowekKodFormularza KodFormularza()

@@ -23,5 +23,19 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
             Assert.Equal("DE", form.XML.SelectSingleNode("//*[local-name()='AdresZamieszkaniaSiedziby']/*[local-name()='AdresZagr']/*[local-name()='KodKraju']").InnerText);
             Assert.Empty(form.Validate());
         }
+
+        [Fact]
+        public void Ift2R_12_KodUrzeduComesFromP006()
+        {
+            Dictionary<string, string> values = new Dictionary<string, string>
+            {
+                { "P001", "1234563218" },
+                { "P006", "1471" },
+            };
+
+            ITaxDeclarationForm form = new Ift2R_12.Ift2R_12TaxDeclarationFormType().CreateFromDictionary(values);
+
+            Assert.Equal("1471", form.XML.SelectSingleNode("//*[local-name()='Naglowek']/*[local-name()='KodUrzedu']").InnerText);
+        }
     }
 }
