@@ -218,9 +218,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_12
             };
 
             var kod = new DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania();
-            // The country of issue is taken from P010, the same field that chooses the payer's
-            // address layout.
-            var kodKraju = GetValue<string>("P010");
+            var kodKraju = GetValue<string>("P025");
             try { kod.Value = (TAdresZagranicznyKodKraju) Enum.Parse(typeof(TAdresZagranicznyKodKraju), kodKraju); }
             catch { }
             identyfikatorOsobyNieFizycznej.KodKrajuWydania = kod;

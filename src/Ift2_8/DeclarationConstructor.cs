@@ -235,7 +235,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_8
             identyfikator.NumerIdentyfikacyjnyPodatnika = numerPodatnika;
 
             var kodKrajuWydaniaIdentyfikator = new DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania();
-            string kodKraju = GetValue<string>("P010");
+            string kodKraju = GetValue<string>("P025");
             try
             {
                 kodKrajuWydaniaIdentyfikator.Value = (TKodKraju)Enum.Parse(typeof(TKodKraju), kodKraju);

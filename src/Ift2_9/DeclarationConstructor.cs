@@ -220,7 +220,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_9
             };
 
             DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania kodKrajuWydania = new DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania();
-            string kraj = GetValue<string>("P010");
+            string kraj = GetValue<string>("P024");
 
             try
             {

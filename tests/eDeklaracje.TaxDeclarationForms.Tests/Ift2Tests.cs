@@ -32,5 +32,22 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
             Assert.Equal("2", taxpayer.SelectSingleNode("d:RodzajIdentyfikacji", ns).InnerText);
             Assert.Equal("DE123456789", taxpayer.SelectSingleNode("d:NumerIdentyfikacyjnyPodatnika", ns).InnerText);
         }
+
+        [Fact]
+        public void Ift2_10_KodKrajuWydaniaComesFromP024()
+        {
+            Dictionary<string, string> values = new Dictionary<string, string>
+            {
+                { "P001", "1234563218" },
+                { "P010", "PL" },
+                { "P024", "DE" },
+            };
+
+            ITaxDeclarationForm form = new Ift2_10TaxDeclarationFormType().CreateFromDictionary(values);
+
+            XmlNamespaceManager ns = new XmlNamespaceManager(form.XML.NameTable);
+            ns.AddNamespace("d", "http://crd.gov.pl/wzor/2022/06/24/11589/");
+            Assert.Equal("DE", form.XML.SelectSingleNode("/d:Deklaracja/d:Podmiot2/d:OsobaNieFizZagr/d:KodKrajuWydania", ns).InnerText);
+        }
     }
 }
