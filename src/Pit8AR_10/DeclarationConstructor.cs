@@ -597,111 +597,147 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_10
             // P142 to P177 are stored as decimal without truncation, so grosze are kept. The sums
             // below read them only through their Specified flags.
             if (p_142.HasValue) { pozycjeSzczegolowe.P_142 = p_142.Value; }
+            pozycjeSzczegolowe.P_142Specified = p_142.HasValue;
 
             decimal? p_143 = GetValue<decimal?>("P143", default(decimal?));
             if (p_143.HasValue) { pozycjeSzczegolowe.P_143 = p_143.Value; }
+            pozycjeSzczegolowe.P_143Specified = p_143.HasValue;
 
             decimal? p_144 = GetValue<decimal?>("P144", default(decimal?));
             if (p_144.HasValue) { pozycjeSzczegolowe.P_144 = p_144.Value; }
+            pozycjeSzczegolowe.P_144Specified = p_144.HasValue;
 
             decimal? p_145 = GetValue<decimal?>("P145", default(decimal?));
             if (p_145.HasValue) { pozycjeSzczegolowe.P_145 = p_145.Value; }
+            pozycjeSzczegolowe.P_145Specified = p_145.HasValue;
 
             decimal? p_146 = GetValue<decimal?>("P146", default(decimal?));
             if (p_146.HasValue) { pozycjeSzczegolowe.P_146 = p_146.Value; }
+            pozycjeSzczegolowe.P_146Specified = p_146.HasValue;
 
             decimal? p_147 = GetValue<decimal?>("P147", default(decimal?));
             if (p_147.HasValue) { pozycjeSzczegolowe.P_147 = p_147.Value; }
+            pozycjeSzczegolowe.P_147Specified = p_147.HasValue;
 
             decimal? p_148 = GetValue<decimal?>("P148", default(decimal?));
             if (p_148.HasValue) { pozycjeSzczegolowe.P_148 = p_148.Value; }
+            pozycjeSzczegolowe.P_148Specified = p_148.HasValue;
 
             decimal? p_149 = GetValue<decimal?>("P149", default(decimal?));
             if (p_149.HasValue) { pozycjeSzczegolowe.P_149 = p_149.Value; }
+            pozycjeSzczegolowe.P_149Specified = p_149.HasValue;
 
             decimal? p_150 = GetValue<decimal?>("P150", default(decimal?));
             if (p_150.HasValue) { pozycjeSzczegolowe.P_150 = p_150.Value; }
+            pozycjeSzczegolowe.P_150Specified = p_150.HasValue;
 
             decimal? p_151 = GetValue<decimal?>("P151", default(decimal?));
             if (p_151.HasValue) { pozycjeSzczegolowe.P_151 = p_151.Value; }
+            pozycjeSzczegolowe.P_151Specified = p_151.HasValue;
 
             decimal? p_152 = GetValue<decimal?>("P152", default(decimal?));
             if (p_152.HasValue) { pozycjeSzczegolowe.P_152 = p_152.Value; }
+            pozycjeSzczegolowe.P_152Specified = p_152.HasValue;
 
             decimal? p_153 = GetValue<decimal?>("P153", default(decimal?));
             if (p_153.HasValue) { pozycjeSzczegolowe.P_153 = p_153.Value; }
+            pozycjeSzczegolowe.P_153Specified = p_153.HasValue;
 
             decimal? p_154 = GetValue<decimal?>("P154", default(decimal?));
             if (p_154.HasValue) { pozycjeSzczegolowe.P_154 = p_154.Value; }
+            pozycjeSzczegolowe.P_154Specified = p_154.HasValue;
 
             decimal? p_155 = GetValue<decimal?>("P155", default(decimal?));
             if (p_155.HasValue) { pozycjeSzczegolowe.P_155 = p_155.Value; }
+            pozycjeSzczegolowe.P_155Specified = p_155.HasValue;
 
             decimal? p_156 = GetValue<decimal?>("P156", default(decimal?));
             if (p_156.HasValue) { pozycjeSzczegolowe.P_156 = p_156.Value; }
+            pozycjeSzczegolowe.P_156Specified = p_156.HasValue;
 
             decimal? p_157 = GetValue<decimal?>("P157", default(decimal?));
             if (p_157.HasValue) { pozycjeSzczegolowe.P_157 = p_157.Value; }
+            pozycjeSzczegolowe.P_157Specified = p_157.HasValue;
 
             decimal? p_158 = GetValue<decimal?>("P158", default(decimal?));
             if (p_158.HasValue) { pozycjeSzczegolowe.P_158 = p_158.Value; }
+            pozycjeSzczegolowe.P_158Specified = p_158.HasValue;
 
             decimal? p_159 = GetValue<decimal?>("P159", default(decimal?));
             if (p_159.HasValue) { pozycjeSzczegolowe.P_159 = p_159.Value; }
+            pozycjeSzczegolowe.P_159Specified = p_159.HasValue;
 
             decimal? p_160 = GetValue<decimal?>("P160", default(decimal?));
             if (p_160.HasValue) { pozycjeSzczegolowe.P_160 = p_160.Value; }
+            pozycjeSzczegolowe.P_160Specified = p_160.HasValue;
 
             decimal? p_161 = GetValue<decimal?>("P161", default(decimal?));
             if (p_161.HasValue) { pozycjeSzczegolowe.P_161 = p_161.Value; }
+            pozycjeSzczegolowe.P_161Specified = p_161.HasValue;
 
             decimal? p_162 = GetValue<decimal?>("P162", default(decimal?));
             if (p_162.HasValue) { pozycjeSzczegolowe.P_162 = p_162.Value; }
+            pozycjeSzczegolowe.P_162Specified = p_162.HasValue;
 
             decimal? p_163 = GetValue<decimal?>("P163", default(decimal?));
             if (p_163.HasValue) { pozycjeSzczegolowe.P_163 = p_163.Value; }
+            pozycjeSzczegolowe.P_163Specified = p_163.HasValue;
 
             decimal? p_164 = GetValue<decimal?>("P164", default(decimal?));
             if (p_164.HasValue) { pozycjeSzczegolowe.P_164 = p_164.Value; }
+            pozycjeSzczegolowe.P_164Specified = p_164.HasValue;
 
             decimal? p_165 = GetValue<decimal?>("P165", default(decimal?));
             if (p_165.HasValue) { pozycjeSzczegolowe.P_165 = p_165.Value; }
+            pozycjeSzczegolowe.P_165Specified = p_165.HasValue;
 
             decimal? p_166 = GetValue<decimal?>("P166", default(decimal?));
             if (p_166.HasValue) { pozycjeSzczegolowe.P_166 = p_166.Value; }
+            pozycjeSzczegolowe.P_166Specified = p_166.HasValue;
 
             decimal? p_167 = GetValue<decimal?>("P167", default(decimal?));
             if (p_167.HasValue) { pozycjeSzczegolowe.P_167 = p_167.Value; }
+            pozycjeSzczegolowe.P_167Specified = p_167.HasValue;
 
             decimal? p_168 = GetValue<decimal?>("P168", default(decimal?));
             if (p_168.HasValue) { pozycjeSzczegolowe.P_168 = p_168.Value; }
+            pozycjeSzczegolowe.P_168Specified = p_168.HasValue;
 
             decimal? p_169 = GetValue<decimal?>("P169", default(decimal?));
             if (p_169.HasValue) { pozycjeSzczegolowe.P_169 = p_169.Value; }
+            pozycjeSzczegolowe.P_169Specified = p_169.HasValue;
 
             decimal? p_170 = GetValue<decimal?>("P170", default(decimal?));
             if (p_170.HasValue) { pozycjeSzczegolowe.P_170 = p_170.Value; }
+            pozycjeSzczegolowe.P_170Specified = p_170.HasValue;
 
             decimal? p_171 = GetValue<decimal?>("P171", default(decimal?));
             if (p_171.HasValue) { pozycjeSzczegolowe.P_171 = p_171.Value; }
+            pozycjeSzczegolowe.P_171Specified = p_171.HasValue;
 
             decimal? p_172 = GetValue<decimal?>("P172", default(decimal?));
             if (p_172.HasValue) { pozycjeSzczegolowe.P_172 = p_172.Value; }
+            pozycjeSzczegolowe.P_172Specified = p_172.HasValue;
 
             decimal? p_173 = GetValue<decimal?>("P173", default(decimal?));
             if (p_173.HasValue) { pozycjeSzczegolowe.P_173 = p_173.Value; }
+            pozycjeSzczegolowe.P_173Specified = p_173.HasValue;
 
             decimal? p_174 = GetValue<decimal?>("P174", default(decimal?));
             if (p_174.HasValue) { pozycjeSzczegolowe.P_174 = p_174.Value; }
+            pozycjeSzczegolowe.P_174Specified = p_174.HasValue;
 
             decimal? p_175 = GetValue<decimal?>("P175", default(decimal?));
             if (p_175.HasValue) { pozycjeSzczegolowe.P_175 = p_175.Value; }
+            pozycjeSzczegolowe.P_175Specified = p_175.HasValue;
 
             decimal? p_176 = GetValue<decimal?>("P176", default(decimal?));
             if (p_176.HasValue) { pozycjeSzczegolowe.P_176 = p_176.Value; }
+            pozycjeSzczegolowe.P_176Specified = p_176.HasValue;
 
             decimal? p_177 = GetValue<decimal?>("P177", default(decimal?));
             if (p_177.HasValue) { pozycjeSzczegolowe.P_177 = p_177.Value; }
+            pozycjeSzczegolowe.P_177Specified = p_177.HasValue;
 
             decimal? p_178 = GetValue<decimal?>("P178", default(decimal?));
             // From P178 onward the whole-number pattern resumes, truncating to int as for P10 to

@@ -727,146 +727,182 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_11
             value = GetValue<decimal?>("P142", null);
             if (value.HasValue)
                 szczegolowe.P_142 = (decimal)value.Value;
+            szczegolowe.P_142Specified = value.HasValue;
 
             value = GetValue<decimal?>("P143", null);
             if (value.HasValue)
                 szczegolowe.P_143 = (decimal)value.Value;
+            szczegolowe.P_143Specified = value.HasValue;
 
             value = GetValue<decimal?>("P144", null);
             if (value.HasValue)
                 szczegolowe.P_144 = (decimal)value.Value;
+            szczegolowe.P_144Specified = value.HasValue;
 
             value = GetValue<decimal?>("P145", null);
             if (value.HasValue)
                 szczegolowe.P_145 = (decimal)value.Value;
+            szczegolowe.P_145Specified = value.HasValue;
 
             value = GetValue<decimal?>("P146", null);
             if (value.HasValue)
                 szczegolowe.P_146 = (decimal)value.Value;
+            szczegolowe.P_146Specified = value.HasValue;
 
             value = GetValue<decimal?>("P147", null);
             if (value.HasValue)
                 szczegolowe.P_147 = (decimal)value.Value;
+            szczegolowe.P_147Specified = value.HasValue;
 
             value = GetValue<decimal?>("P148", null);
             if (value.HasValue)
                 szczegolowe.P_148 = (decimal)value.Value;
+            szczegolowe.P_148Specified = value.HasValue;
 
             value = GetValue<decimal?>("P149", null);
             if (value.HasValue)
                 szczegolowe.P_149 = (decimal)value.Value;
+            szczegolowe.P_149Specified = value.HasValue;
 
             value = GetValue<decimal?>("P150", null);
             if (value.HasValue)
                 szczegolowe.P_150 = (decimal)value.Value;
+            szczegolowe.P_150Specified = value.HasValue;
 
             value = GetValue<decimal?>("P151", null);
             if (value.HasValue)
                 szczegolowe.P_151 = (decimal)value.Value;
+            szczegolowe.P_151Specified = value.HasValue;
 
             value = GetValue<decimal?>("P152", null);
             if (value.HasValue)
                 szczegolowe.P_152 = (decimal)value.Value;
+            szczegolowe.P_152Specified = value.HasValue;
 
             value = GetValue<decimal?>("P153", null);
             if (value.HasValue)
                 szczegolowe.P_153 = (decimal)value.Value;
+            szczegolowe.P_153Specified = value.HasValue;
 
             value = GetValue<decimal?>("P154", null);
             if (value.HasValue)
                 szczegolowe.P_154 = (decimal)value.Value;
+            szczegolowe.P_154Specified = value.HasValue;
 
             value = GetValue<decimal?>("P155", null);
             if (value.HasValue)
                 szczegolowe.P_155 = (decimal)value.Value;
+            szczegolowe.P_155Specified = value.HasValue;
 
             value = GetValue<decimal?>("P156", null);
             if (value.HasValue)
                 szczegolowe.P_156 = (decimal)value.Value;
+            szczegolowe.P_156Specified = value.HasValue;
 
             value = GetValue<decimal?>("P157", null);
             if (value.HasValue)
                 szczegolowe.P_157 = (decimal)value.Value;
+            szczegolowe.P_157Specified = value.HasValue;
 
             value = GetValue<decimal?>("P158", null);
             if (value.HasValue)
                 szczegolowe.P_158 = (decimal)value.Value;
+            szczegolowe.P_158Specified = value.HasValue;
 
             value = GetValue<decimal?>("P159", null);
             if (value.HasValue)
                 szczegolowe.P_159 = (decimal)value.Value;
+            szczegolowe.P_159Specified = value.HasValue;
 
             value = GetValue<decimal?>("P160", null);
             if (value.HasValue)
                 szczegolowe.P_160 = (decimal)value.Value;
+            szczegolowe.P_160Specified = value.HasValue;
 
             value = GetValue<decimal?>("P161", null);
             if (value.HasValue)
                 szczegolowe.P_161 = (decimal)value.Value;
+            szczegolowe.P_161Specified = value.HasValue;
 
             value = GetValue<decimal?>("P162", null);
             if (value.HasValue)
                 szczegolowe.P_162 = (decimal)value.Value;
+            szczegolowe.P_162Specified = value.HasValue;
 
             value = GetValue<decimal?>("P163", null);
             if (value.HasValue)
                 szczegolowe.P_163 = (decimal)value.Value;
+            szczegolowe.P_163Specified = value.HasValue;
 
             value = GetValue<decimal?>("P164", null);
             if (value.HasValue)
                 szczegolowe.P_164 = (decimal)value.Value;
+            szczegolowe.P_164Specified = value.HasValue;
 
             value = GetValue<decimal?>("P165", null);
             if (value.HasValue)
                 szczegolowe.P_165 = (decimal)value.Value;
+            szczegolowe.P_165Specified = value.HasValue;
 
             value = GetValue<decimal?>("P166", null);
             if (value.HasValue)
                 szczegolowe.P_166 = (decimal)value.Value;
+            szczegolowe.P_166Specified = value.HasValue;
 
             value = GetValue<decimal?>("P167", null);
             if (value.HasValue)
                 szczegolowe.P_167 = (decimal)value.Value;
+            szczegolowe.P_167Specified = value.HasValue;
 
             value = GetValue<decimal?>("P168", null);
             if (value.HasValue)
                 szczegolowe.P_168 = (decimal)value.Value;
+            szczegolowe.P_168Specified = value.HasValue;
 
             value = GetValue<decimal?>("P169", null);
             if (value.HasValue)
                 szczegolowe.P_169 = (decimal)value.Value;
+            szczegolowe.P_169Specified = value.HasValue;
 
             value = GetValue<decimal?>("P170", null);
             if (value.HasValue)
                 szczegolowe.P_170 = (decimal)value.Value;
+            szczegolowe.P_170Specified = value.HasValue;
 
             value = GetValue<decimal?>("P171", null);
             if (value.HasValue)
                 szczegolowe.P_171 = (decimal)value.Value;
+            szczegolowe.P_171Specified = value.HasValue;
 
             value = GetValue<decimal?>("P172", null);
             if (value.HasValue)
                 szczegolowe.P_172 = (decimal)value.Value;
+            szczegolowe.P_172Specified = value.HasValue;
 
             value = GetValue<decimal?>("P173", null);
             if (value.HasValue)
                 szczegolowe.P_173 = (decimal)value.Value;
+            szczegolowe.P_173Specified = value.HasValue;
 
             value = GetValue<decimal?>("P174", null);
             if (value.HasValue)
                 szczegolowe.P_174 = (decimal)value.Value;
+            szczegolowe.P_174Specified = value.HasValue;
 
             value = GetValue<decimal?>("P175", null);
             if (value.HasValue)
                 szczegolowe.P_175 = (decimal)value.Value;
+            szczegolowe.P_175Specified = value.HasValue;
 
             value = GetValue<decimal?>("P176", null);
             if (value.HasValue)
                 szczegolowe.P_176 = (decimal)value.Value;
+            szczegolowe.P_176Specified = value.HasValue;
 
             value = GetValue<decimal?>("P177", null);
             if (value.HasValue)
                 szczegolowe.P_177 = (decimal)value.Value;
+            szczegolowe.P_177Specified = value.HasValue;
 
             // From P178 the fields are string whole numbers again, truncated the same way as
             // P010..P141. They continue the twelve-per-item monthly layout that SumUpFields adds

@@ -731,146 +731,182 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_12
             temp = GetValue<decimal?>("P142", default(decimal?));
             if (temp != null)
                 detailsType.P_142 = temp.Value;
+            detailsType.P_142Specified = temp != null;
 
             temp = GetValue<decimal?>("P143", default(decimal?));
             if (temp != null)
                 detailsType.P_143 = temp.Value;
+            detailsType.P_143Specified = temp != null;
 
             temp = GetValue<decimal?>("P144", default(decimal?));
             if (temp != null)
                 detailsType.P_144 = temp.Value;
+            detailsType.P_144Specified = temp != null;
 
             temp = GetValue<decimal?>("P145", default(decimal?));
             if (temp != null)
                 detailsType.P_145 = temp.Value;
+            detailsType.P_145Specified = temp != null;
 
             temp = GetValue<decimal?>("P146", default(decimal?));
             if (temp != null)
                 detailsType.P_146 = temp.Value;
+            detailsType.P_146Specified = temp != null;
 
             temp = GetValue<decimal?>("P147", default(decimal?));
             if (temp != null)
                 detailsType.P_147 = temp.Value;
+            detailsType.P_147Specified = temp != null;
 
             temp = GetValue<decimal?>("P148", default(decimal?));
             if (temp != null)
                 detailsType.P_148 = temp.Value;
+            detailsType.P_148Specified = temp != null;
 
             temp = GetValue<decimal?>("P149", default(decimal?));
             if (temp != null)
                 detailsType.P_149 = temp.Value;
+            detailsType.P_149Specified = temp != null;
 
             temp = GetValue<decimal?>("P150", default(decimal?));
             if (temp != null)
                 detailsType.P_150 = temp.Value;
+            detailsType.P_150Specified = temp != null;
 
             temp = GetValue<decimal?>("P151", default(decimal?));
             if (temp != null)
                 detailsType.P_151 = temp.Value;
+            detailsType.P_151Specified = temp != null;
 
             temp = GetValue<decimal?>("P152", default(decimal?));
             if (temp != null)
                 detailsType.P_152 = temp.Value;
+            detailsType.P_152Specified = temp != null;
 
             temp = GetValue<decimal?>("P153", default(decimal?));
             if (temp != null)
                 detailsType.P_153 = temp.Value;
+            detailsType.P_153Specified = temp != null;
 
             temp = GetValue<decimal?>("P154", default(decimal?));
             if (temp != null)
                 detailsType.P_154 = temp.Value;
+            detailsType.P_154Specified = temp != null;
 
             temp = GetValue<decimal?>("P155", default(decimal?));
             if (temp != null)
                 detailsType.P_155 = temp.Value;
+            detailsType.P_155Specified = temp != null;
 
             temp = GetValue<decimal?>("P156", default(decimal?));
             if (temp != null)
                 detailsType.P_156 = temp.Value;
+            detailsType.P_156Specified = temp != null;
 
             temp = GetValue<decimal?>("P157", default(decimal?));
             if (temp != null)
                 detailsType.P_157 = temp.Value;
+            detailsType.P_157Specified = temp != null;
 
             temp = GetValue<decimal?>("P158", default(decimal?));
             if (temp != null)
                 detailsType.P_158 = temp.Value;
+            detailsType.P_158Specified = temp != null;
 
             temp = GetValue<decimal?>("P159", default(decimal?));
             if (temp != null)
                 detailsType.P_159 = temp.Value;
+            detailsType.P_159Specified = temp != null;
 
             temp = GetValue<decimal?>("P160", default(decimal?));
             if (temp != null)
                 detailsType.P_160 = temp.Value;
+            detailsType.P_160Specified = temp != null;
 
             temp = GetValue<decimal?>("P161", default(decimal?));
             if (temp != null)
                 detailsType.P_161 = temp.Value;
+            detailsType.P_161Specified = temp != null;
 
             temp = GetValue<decimal?>("P162", default(decimal?));
             if (temp != null)
                 detailsType.P_162 = temp.Value;
+            detailsType.P_162Specified = temp != null;
 
             temp = GetValue<decimal?>("P163", default(decimal?));
             if (temp != null)
                 detailsType.P_163 = temp.Value;
+            detailsType.P_163Specified = temp != null;
 
             temp = GetValue<decimal?>("P164", default(decimal?));
             if (temp != null)
                 detailsType.P_164 = temp.Value;
+            detailsType.P_164Specified = temp != null;
 
             temp = GetValue<decimal?>("P165", default(decimal?));
             if (temp != null)
                 detailsType.P_165 = temp.Value;
+            detailsType.P_165Specified = temp != null;
 
             temp = GetValue<decimal?>("P166", default(decimal?));
             if (temp != null)
                 detailsType.P_166 = temp.Value;
+            detailsType.P_166Specified = temp != null;
 
             temp = GetValue<decimal?>("P167", default(decimal?));
             if (temp != null)
                 detailsType.P_167 = temp.Value;
+            detailsType.P_167Specified = temp != null;
 
             temp = GetValue<decimal?>("P168", default(decimal?));
             if (temp != null)
                 detailsType.P_168 = temp.Value;
+            detailsType.P_168Specified = temp != null;
 
             temp = GetValue<decimal?>("P169", default(decimal?));
             if (temp != null)
                 detailsType.P_169 = temp.Value;
+            detailsType.P_169Specified = temp != null;
 
             temp = GetValue<decimal?>("P170", default(decimal?));
             if (temp != null)
                 detailsType.P_170 = temp.Value;
+            detailsType.P_170Specified = temp != null;
 
             temp = GetValue<decimal?>("P171", default(decimal?));
             if (temp != null)
                 detailsType.P_171 = temp.Value;
+            detailsType.P_171Specified = temp != null;
 
             temp = GetValue<decimal?>("P172", default(decimal?));
             if (temp != null)
                 detailsType.P_172 = temp.Value;
+            detailsType.P_172Specified = temp != null;
 
             temp = GetValue<decimal?>("P173", default(decimal?));
             if (temp != null)
                 detailsType.P_173 = temp.Value;
+            detailsType.P_173Specified = temp != null;
 
             temp = GetValue<decimal?>("P174", default(decimal?));
             if (temp != null)
                 detailsType.P_174 = temp.Value;
+            detailsType.P_174Specified = temp != null;
 
             temp = GetValue<decimal?>("P175", default(decimal?));
             if (temp != null)
                 detailsType.P_175 = temp.Value;
+            detailsType.P_175Specified = temp != null;
 
             temp = GetValue<decimal?>("P176", default(decimal?));
             if (temp != null)
                 detailsType.P_176 = temp.Value;
+            detailsType.P_176Specified = temp != null;
 
             temp = GetValue<decimal?>("P177", default(decimal?));
             if (temp != null)
                 detailsType.P_177 = temp.Value;
+            detailsType.P_177Specified = temp != null;
 
             // P178 to P405 return to the integer-string form, truncated toward zero in the same
             // way as P010 to P141.

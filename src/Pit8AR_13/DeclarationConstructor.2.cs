@@ -6,8 +6,8 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_13
         /// <summary>
         /// Builds the detailed-positions section. Each numbered field is read once, in key order,
         /// and stored in one of three shapes set by the property types. Whole numbers as text: P_10
-        /// to P_165, P_202 to P_429, P_442 to P_453 and P_491 to P_502. Decimal amounts: P_166 to
-        /// P_201, P_430 to P_441, P_454 to P_465, and P_467 to P_490 with a presence flag. Option
+        /// to P_165, P_202 to P_429, P_442 to P_453 and P_491 to P_502. Decimal amounts: P_430 to
+        /// P_441, P_454 to P_465, and P_166 to P_201 and P_467 to P_490 with a presence flag. Option
         /// codes as sbyte: P_7, P_466 and P_503 to P_514. Changing a field's shape means changing
         /// both the read type and the assignment. An amount beyond the int range in any text field
         /// throws, and then no section is returned.
@@ -519,115 +519,150 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_13
 
             val = GetValue<decimal?>("P166", null);
             // From P166 the amount is stored as the decimal itself, with no truncation or rounding
-            // here: 1234.567 stays 1234.567 and -0.5 stays -0.5. No Specified flag is written for
-            // P_166 to P_201. A missing entry leaves the property as the new object holds it, and
-            // this method does not mark it as absent.
+            // here: 1234.567 stays 1234.567 and -0.5 stays -0.5. Each of P_166 to P_201 has its
+            // Specified flag set after it, so a missing entry is marked as absent.
             if (val != null) p.P_166 = val.Value;
+            p.P_166Specified = val != null;
 
             val = GetValue<decimal?>("P167", null);
             if (val != null) p.P_167 = val.Value;
+            p.P_167Specified = val != null;
 
             val = GetValue<decimal?>("P168", null);
             if (val != null) p.P_168 = val.Value;
+            p.P_168Specified = val != null;
 
             val = GetValue<decimal?>("P169", null);
             if (val != null) p.P_169 = val.Value;
+            p.P_169Specified = val != null;
 
             val = GetValue<decimal?>("P170", null);
             if (val != null) p.P_170 = val.Value;
+            p.P_170Specified = val != null;
 
             val = GetValue<decimal?>("P171", null);
             if (val != null) p.P_171 = val.Value;
+            p.P_171Specified = val != null;
 
             val = GetValue<decimal?>("P172", null);
             if (val != null) p.P_172 = val.Value;
+            p.P_172Specified = val != null;
 
             val = GetValue<decimal?>("P173", null);
             if (val != null) p.P_173 = val.Value;
+            p.P_173Specified = val != null;
 
             val = GetValue<decimal?>("P174", null);
             if (val != null) p.P_174 = val.Value;
+            p.P_174Specified = val != null;
 
             val = GetValue<decimal?>("P175", null);
             if (val != null) p.P_175 = val.Value;
+            p.P_175Specified = val != null;
 
             val = GetValue<decimal?>("P176", null);
             if (val != null) p.P_176 = val.Value;
+            p.P_176Specified = val != null;
 
             val = GetValue<decimal?>("P177", null);
             if (val != null) p.P_177 = val.Value;
+            p.P_177Specified = val != null;
 
             val = GetValue<decimal?>("P178", null);
             if (val != null) p.P_178 = val.Value;
+            p.P_178Specified = val != null;
 
             val = GetValue<decimal?>("P179", null);
             if (val != null) p.P_179 = val.Value;
+            p.P_179Specified = val != null;
 
             val = GetValue<decimal?>("P180", null);
             if (val != null) p.P_180 = val.Value;
+            p.P_180Specified = val != null;
 
             val = GetValue<decimal?>("P181", null);
             if (val != null) p.P_181 = val.Value;
+            p.P_181Specified = val != null;
 
             val = GetValue<decimal?>("P182", null);
             if (val != null) p.P_182 = val.Value;
+            p.P_182Specified = val != null;
 
             val = GetValue<decimal?>("P183", null);
             if (val != null) p.P_183 = val.Value;
+            p.P_183Specified = val != null;
 
             val = GetValue<decimal?>("P184", null);
             if (val != null) p.P_184 = val.Value;
+            p.P_184Specified = val != null;
 
             val = GetValue<decimal?>("P185", null);
             if (val != null) p.P_185 = val.Value;
+            p.P_185Specified = val != null;
 
             val = GetValue<decimal?>("P186", null);
             if (val != null) p.P_186 = val.Value;
+            p.P_186Specified = val != null;
 
             val = GetValue<decimal?>("P187", null);
             if (val != null) p.P_187 = val.Value;
+            p.P_187Specified = val != null;
 
             val = GetValue<decimal?>("P188", null);
             if (val != null) p.P_188 = val.Value;
+            p.P_188Specified = val != null;
 
             val = GetValue<decimal?>("P189", null);
             if (val != null) p.P_189 = val.Value;
+            p.P_189Specified = val != null;
 
             val = GetValue<decimal?>("P190", null);
             if (val != null) p.P_190 = val.Value;
+            p.P_190Specified = val != null;
 
             val = GetValue<decimal?>("P191", null);
             if (val != null) p.P_191 = val.Value;
+            p.P_191Specified = val != null;
 
             val = GetValue<decimal?>("P192", null);
             if (val != null) p.P_192 = val.Value;
+            p.P_192Specified = val != null;
 
             val = GetValue<decimal?>("P193", null);
             if (val != null) p.P_193 = val.Value;
+            p.P_193Specified = val != null;
 
             val = GetValue<decimal?>("P194", null);
             if (val != null) p.P_194 = val.Value;
+            p.P_194Specified = val != null;
 
             val = GetValue<decimal?>("P195", null);
             if (val != null) p.P_195 = val.Value;
+            p.P_195Specified = val != null;
 
             val = GetValue<decimal?>("P196", null);
             if (val != null) p.P_196 = val.Value;
+            p.P_196Specified = val != null;
 
             val = GetValue<decimal?>("P197", null);
             if (val != null) p.P_197 = val.Value;
+            p.P_197Specified = val != null;
 
             val = GetValue<decimal?>("P198", null);
             if (val != null) p.P_198 = val.Value;
+            p.P_198Specified = val != null;
 
             val = GetValue<decimal?>("P199", null);
             if (val != null) p.P_199 = val.Value;
+            p.P_199Specified = val != null;
 
             val = GetValue<decimal?>("P200", null);
             if (val != null) p.P_200 = val.Value;
+            p.P_200Specified = val != null;
 
             val = GetValue<decimal?>("P201", null);
             if (val != null) p.P_201 = val.Value;
+            p.P_201Specified = val != null;
             val = GetValue<decimal?>("P202", null);
             // P_202 returns to whole-number text, with the same truncation toward zero as P_10 to
             // P_165. A value beyond the int range throws OverflowException here too. This block

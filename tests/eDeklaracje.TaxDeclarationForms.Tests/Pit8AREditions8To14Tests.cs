@@ -22,5 +22,17 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
             Assert.Equal("150", form.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_430", ns).InnerText);
             Assert.Equal("100", form.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_479", ns).InnerText);
         }
+
+        [Fact]
+        public void Pit8AR13DecimalGridRowReachesTheColumnTotal()
+        {
+            ITaxDeclarationForm form = new Pit8AR_13.Pit8AR_13TaxDeclarationFormType().CreateFromDictionary(
+                new Dictionary<string, string> { { "P001", FormTypeTheoryTests.Nip }, { "P010", "1295" }, { "P166", "300" } });
+            XmlNamespaceManager ns = new XmlNamespaceManager(form.XML.NameTable);
+            ns.AddNamespace("dek", form.XML.DocumentElement.NamespaceURI);
+
+            Assert.Equal("300", form.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_166", ns).InnerText);
+            Assert.Equal("1595", form.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_430", ns).InnerText);
+        }
     }
 }
