@@ -472,12 +472,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_15
                 pozycjeSzczegolowe.P_66Specified = false;
 
 
-            // Entered field P068 goes to P_71 and P069 goes to P_72. The field numbers are
-            // deliberately not the same.
-            pozycjeSzczegolowe.P_71 = GetValue<string>("P068", null);
+            pozycjeSzczegolowe.P_71 = GetValue<string>("P071", null);
 
             // When no date is entered, today's date without the time part is used.
-            pozycjeSzczegolowe.P_72 = GetValue<DateTime>("P069", DateTime.Now.Date);
+            pozycjeSzczegolowe.P_72 = GetValue<DateTime>("P072", DateTime.Now.Date);
+            pozycjeSzczegolowe.P_72Specified = true;
 
             return pozycjeSzczegolowe;
         }

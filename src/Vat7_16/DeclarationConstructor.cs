@@ -500,6 +500,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_16
             // When P073 is absent, the filing date defaults to today's date with the time part
             // removed.
             ps.P_73 = GetValue<DateTime>("P073", DateTime.Now.Date);
+            ps.P_73Specified = true;
 
             return ps;
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Xml;
 using eDeklaracje.TaxDeclarationFormContracts;
 using eDeklaracje.TaxDeclarationForms.Vat7_10;
 using Xunit;
@@ -36,6 +37,23 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
             Assert.Equal(1, formType.SelectVersion(new Dictionary<string, string> { { "P005", "2013" } }));
             Assert.Equal(2, formType.SelectVersion(form2014.XML));
             Assert.Equal(3, formType.SelectVersion(new Dictionary<string, string> { { "P005", "2015" } }));
+        }
+
+        [Fact]
+        public void Vat7_15WritesThePhoneAndFilingDate()
+        {
+            ITaxDeclarationForm form = new Vat7_15.Vat7_15TaxDeclarationFormType().CreateFromDictionary(new Dictionary<string, string>
+            {
+                { "P001", FormTypeTheoryTests.Nip },
+                { "P068", "Jan" },
+                { "P071", "585551234" },
+                { "P072", "2015-10-20" },
+            });
+
+            XmlNamespaceManager ns = new XmlNamespaceManager(form.XML.NameTable);
+            ns.AddNamespace("d", "http://crd.gov.pl/wzor/2015/09/04/2567/");
+            Assert.Equal("585551234", form.XML.SelectSingleNode("/d:Deklaracja/d:PozycjeSzczegolowe/d:P_71", ns).InnerText);
+            Assert.Equal("2015-10-20", form.XML.SelectSingleNode("/d:Deklaracja/d:PozycjeSzczegolowe/d:P_72", ns).InnerText);
         }
     }
 }
