@@ -247,10 +247,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2015 {
 				new TaxDeclarationField("P045", "P045", "Razem kwota VAT do odliczenia", "D", new DecimalDT(), false),
 
 				//Sekcja E
-				new TaxDeclarationField("P046", "P046", "Kwota wydatkowana na zakup kas rejestrujących, do odliczenia w danym okresie rozliczeniowym", "E", new DateDT(), false),
+				new TaxDeclarationField("P046", "P046", "Kwota wydatkowana na zakup kas rejestrujących, do odliczenia w danym okresie rozliczeniowym", "E", new DecimalDT(), false),
 				new TaxDeclarationField("P047", "P047", "Kwota podatku objęta zaniechaniem poboru", "E", new DecimalDT(), false),
 				new TaxDeclarationField("P048", "P048", "Kwota podatku podlegająca wpłacie do US", "E", new DecimalDT(), false),
-				new TaxDeclarationField("P049", "P049", "Kwota wydatkowana na zakup kas rejestrujących, przysługująca do zwrotu w danym okresie rozliczeniowym", "E", new DateDT(), false),
+				new TaxDeclarationField("P049", "P049", "Kwota wydatkowana na zakup kas rejestrujących, przysługująca do zwrotu w danym okresie rozliczeniowym", "E", new DecimalDT(), false),
 				new TaxDeclarationField("P050", "P050", "Nadwyżka podatku naliczonego do odliczenia", "E", new DecimalDT(), false),
 				new TaxDeclarationField("P051", "P051", "Kwota do zwrotu na rachunek bankowy wskazany przez podatnika", "E", new DecimalDT(), false),
 				new TaxDeclarationField("P052", "P052", "w tym kwota do zwrotu w terminie 25 dni", "E", new DecimalDT(), false),
