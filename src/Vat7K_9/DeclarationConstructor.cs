@@ -361,12 +361,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_9
             else
                 poz.P_66Specified = false;
 
-            // Form fields P068 and P069 feed schema fields P_71 and P_72; the numbering differs on
-            // purpose to match the schema.
-            poz.P_71 = this.GetValue<string>("P068", null);
+            poz.P_71 = this.GetValue<string>("P071", null);
 
             // A missing or empty date defaults to today, with the time part removed.
-            poz.P_72 = this.GetValue<DateTime>("P069", DateTime.Now.Date);
+            poz.P_72 = this.GetValue<DateTime>("P072", DateTime.Now.Date);
+            poz.P_72Specified = true;
 
             return poz;
         }

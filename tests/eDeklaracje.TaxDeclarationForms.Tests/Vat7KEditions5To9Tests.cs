@@ -23,6 +23,18 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
         }
 
         [Fact]
+        public void Vat7K9WritesThePhoneAndTheFilingDate()
+        {
+            ITaxDeclarationForm form = new Vat7K_9.Vat7K_9TaxDeclarationFormType().CreateFromDictionary(
+                new Dictionary<string, string> { { "P001", FormTypeTheoryTests.Nip }, { "P068", "Jan" }, { "P069", "Kłos" }, { "P071", "585551234" }, { "P072", "2015-10-20" } });
+            XmlNamespaceManager ns = new XmlNamespaceManager(form.XML.NameTable);
+            ns.AddNamespace("dek", form.XML.DocumentElement.NamespaceURI);
+
+            Assert.Equal("585551234", form.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_71", ns).InnerText);
+            Assert.Equal("2015-10-20", form.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_72", ns).InnerText);
+        }
+
+        [Fact]
         public void Vat7K8DeclarationOf2014IsGivenTheVersionOf2014()
         {
             Vat7K_8.Wersja2014.Vat7K_8TaxDeclarationFormType version2014 = new Vat7K_8.Wersja2014.Vat7K_8TaxDeclarationFormType();
