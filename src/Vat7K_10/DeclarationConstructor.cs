@@ -390,6 +390,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_10
             // P073.
             tPozycjeSzczegolowe.P_72 = GetValue<string>("P072", null);
             tPozycjeSzczegolowe.P_73 = GetValue<DateTime>("P073", DateTime.Now.Date);
+            tPozycjeSzczegolowe.P_73Specified = true;
 
             return tPozycjeSzczegolowe;
         }
