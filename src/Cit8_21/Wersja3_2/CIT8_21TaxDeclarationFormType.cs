@@ -348,7 +348,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_21.Wersja3_2
                                      new TaxDeclarationField("PZ2033","PZ2033","Rok poniesienia straty - 4","Z2 B",new IntegerDT(),false),
                                      new TaxDeclarationField("PZ2034","PZ2034","Kwota poniesionej straty - 4","Z2 B",new DecimalDT(),false),
                                      new TaxDeclarationField("PZ2035","PZ2035","Kwota straty odliczona w latach poprzednich - 4","Z2 B",new DecimalDT(),false),
-                                     new TaxDeclarationField("PZ2036","PZ2035","Kwota straty do odliczenia w roku bieżącym - 4","Z2 B",new DecimalDT(),false),
+                                     new TaxDeclarationField("PZ2036","PZ2036","Kwota straty do odliczenia w roku bieżącym - 4","Z2 B",new DecimalDT(),false),
                                      new TaxDeclarationField("PZ2037","PZ2037","Rok poniesienia straty - 5","Z2 B",new IntegerDT(),false),
                                      new TaxDeclarationField("PZ2038","PZ2038","Kwota poniesionej straty - 5","Z2 B",new DecimalDT(),false),
                                      new TaxDeclarationField("PZ2039","PZ2039","Kwota straty odliczona w latach poprzednich - 5","Z2 B",new DecimalDT(),false),
