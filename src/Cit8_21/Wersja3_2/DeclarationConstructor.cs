@@ -1260,7 +1260,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_21.Wersja3_2
                 // results outside the int range.
                 if (r44 > 0)
                 {
-                    r51 = System.Convert.ToInt32(System.Math.Round(r44 - r46.GetValueOrDefault(0) + r50, MidpointRounding.AwayFromZero));
+                    r51 = System.Convert.ToInt32(System.Math.Round(System.Math.Max(0, r44 - r46.GetValueOrDefault(0) + r50), MidpointRounding.AwayFromZero));
                 }
                 else if (r44 == 0 && r50 > r45.GetValueOrDefault(0))
                 {
