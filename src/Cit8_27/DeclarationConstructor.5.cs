@@ -315,7 +315,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                 // P_94 is floored at zero, and it is zero whenever P_73 plus P_74 is not positive.
                 if (d73_74 > decimal.Zero)
                 {
-                    p_94 = ((p_73 ?? 0) == 0) ? ((d74_92_72 > 0) ? d73_74 : 0) : ((p_74 ?? 0) == 0) ? ((d73_91_71 > 0) ? d73_91_71 : 0) : (d73_74_91_92_71_72 > 0) ? (decimal?)d73_74_91_92_71_72 : 0;
+                    p_94 = ((p_73 ?? 0) == 0) ? ((d74_92_72 > 0) ? d74_92_72 : 0) : ((p_74 ?? 0) == 0) ? ((d73_91_71 > 0) ? d73_91_71 : 0) : (d73_74_91_92_71_72 > 0) ? (decimal?)d73_74_91_92_71_72 : 0;
                 }
                 else
                 {
@@ -335,13 +335,13 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                 sd5.P_103Specified = true;
 
                 int p_104;
-                // When P_93 is positive, P_104 is P_93 minus P_97 plus P_103, rounded to a whole
-                // number with halves going away from zero. For example, 10000 - 500 + 120.5 gives
+                // When P_93 is positive, P_104 is P_93 minus P_97 plus P_103, floored at zero and
+                // rounded to a whole number with halves going away from zero. For example, 10000 - 500 + 120.5 gives
                 // 9621. Convert.ToInt32 throws an OverflowException outside the int range. The
                 // result is stored as text.
                 if (p_93 > 0)
                 {
-                    p_104 = Convert.ToInt32(Math.Round(p_93 - p_97 + p_103, MidpointRounding.AwayFromZero));
+                    p_104 = Convert.ToInt32(Math.Round(Math.Max(0, p_93 - p_97 + p_103), MidpointRounding.AwayFromZero));
                 }
                 else if (p_93 == 0 && p_103 > (p_94 ?? 0))
                 {
