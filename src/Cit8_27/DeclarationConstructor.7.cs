@@ -236,6 +236,14 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                         poz.P_75 = P_75.Value;
                     }
                     
+                    // P_154 as stored by an earlier run of this method, read before the totals
+                    // below are overwritten.
+                    decimal prevP_96, prevP_117;
+                    var prevP_154Computed = poz.P_96 != null
+                        && decimal.TryParse(poz.P_96, out prevP_96)
+                        && decimal.TryParse(poz.P_117, out prevP_117)
+                        && poz.P_154 == prevP_96 + prevP_117 + poz.P_152;
+
                     //P_96 = P_79 - suma
                     var P_96 = Math.Max(0m,(pos_79 ?? 0m) + (pos_83 ?? 0m) + (pos_87 ?? 0m) + (pos_91 ?? 0m) +
                                            (pos_95 ?? 0m));
@@ -308,9 +316,10 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                     poz.P_153 = P_153;
                     
                     // A non-zero value already stored in either P_154 or P_155 is taken as a
-                    // figure the user entered. A stored zero in both counts as nothing entered, so
+                    // figure the user entered, unless P_154 still equals the total this method
+                    // stored on an earlier run. A stored zero in both counts as nothing entered, so
                     // a deliberate zero is not told apart from an empty field.
-                    var poz_37_39 = poz.P_154 != 0m || poz.P_155 != 0m;
+                    var poz_37_39 = (poz.P_154 != 0m || poz.P_155 != 0m) && !prevP_154Computed;
 
                     var P_154 = P_96 + P_117 + P_152;
                     // The computed P_96 + P_117 + P_152 replaces the stored P_154 only when
