@@ -119,7 +119,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_29
                     if (P_77.GetValueOrDefault() == 0 || !P_77.HasValue)
                     {
                         if (P_92.GetValueOrDefault() < P_94.GetValueOrDefault())
-                            P_98 = P_79.GetValueOrDefault() + P_94.GetValueOrDefault() - P_92.GetValueOrDefault();
+                            P_98 = P_79.GetValueOrDefault() + P_94.GetValueOrDefault() + P_101.GetValueOrDefault() - P_92.GetValueOrDefault();
                         else
                             P_98 = P_79.GetValueOrDefault() + P_101.GetValueOrDefault();
                     }
