@@ -349,7 +349,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                 new TaxDeclarationField ("P128A", "P128A", "Wartość zobowiązań zmniejszających podstaę opodatkowania, pozostała do rozliczenia w kolejnych latach podatkowych, nie dłużej niż przez okres 3 lat, zgodnie z art. 18f ust. 8 ustawy", "E", new DecimalDT(), false),
                 new TaxDeclarationField ("P129", "P129", "Wartość zobowiązań zwiększających stratę, o których mowa w art. 18f ust. 8 ustawy", "E", new DecimalDT(), false),
                 new TaxDeclarationField ("P130", "P130", "Podstawa opodatkowania", "E", new DecimalDT(), false),
-                new TaxDeclarationField ("P131", "P121", "Strata", "E", new DecimalDT(), false),
+                new TaxDeclarationField ("P131", "P131", "Strata", "E", new DecimalDT(), false),
                 new TaxDeclarationField ("P132", "P132", "Kwota odliczonych w poprzednich latach wydatków inwestycyjnych - w związku z utratą prawa do odliczeń", "E", new DecimalDT(), false),
                 new TaxDeclarationField ("P133", "P133", "Kwota odliczonych wydatków z tytułu nabycia nowych technologii - w związku z utratą prawa do odliczeń", "E", new DecimalDT(), false),
                 new TaxDeclarationField ("P134", "P134", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new TextDT(), true),
