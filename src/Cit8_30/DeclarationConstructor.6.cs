@@ -297,10 +297,10 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
 
                 if (p_119value > decimal.Zero)
                 {
-                    // When there is income after deductions, the base is P_119 plus P_136, rounded
+                    // When there is income after deductions, the base is P_130 plus P_136, rounded
                     // to whole units. A midpoint rounds away from zero, so 100.5 becomes 101.
                     // Convert.ToInt32 throws if the rounded value is outside the int range.
-                    p_137value = (Convert.ToInt32(Math.Round(p_119value + p_136value, MidpointRounding.AwayFromZero)));
+                    p_137value = (Convert.ToInt32(Math.Round(p_130value + p_136value, MidpointRounding.AwayFromZero)));
                 }
                 else
                     if (p_119value == decimal.Zero && p131.GetValueOrDefault(decimal.Zero) < p_136value)
