@@ -16,7 +16,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
         
         private TNaglowek_CIT_WZKodFormularza kodFormularzaField;
         
-        private sbyte wariantFormularzaField;
+        private sbyte wariantFormularzaField = ((sbyte)(2));
         
         private TNaglowek_CIT_WZOkresOd okresOdField;
         
