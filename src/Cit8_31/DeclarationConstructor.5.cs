@@ -309,6 +309,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31
                     p131_ = ((p115_ ?? 0) + (p116 ?? 0) + (p123 ?? 0)) - ((p118 ?? 0) + (p120 ?? 0));
                 }
 
+                detail.P_131 = p131_ ?? 0;
+                detail.P_131Specified = p131_ != null;
+
                 //OBLICZANIE P_136
                 decimal P132 = (p132 ?? 0);
                 decimal P133 = (p133 ?? 0);
@@ -323,7 +326,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31
                 {
                     // This whole-number base is rounded half away from zero. Example: 1234.50
                     // becomes 1235. Convert.ToInt32 throws if the value is outside the int range.
-                    p137_ = Convert.ToInt32(Math.Round(p119_ + p136_, MidpointRounding.AwayFromZero));
+                    p137_ = Convert.ToInt32(Math.Round(p130_ + p136_, MidpointRounding.AwayFromZero));
                 }
                 else
                 {
