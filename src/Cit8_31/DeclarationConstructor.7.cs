@@ -168,6 +168,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31
                         p_75 = null;
                         details.P_75Specified = false;
                     }
+                    // P_156 as stored by an earlier run of this method, read before the totals
+                    // below are overwritten.
+                    var prevP_156Computed = details.P_96Specified
+                        && details.P_156 == details.P_96 + details.P_117 + details.P_154;
+
                     // The sum is clamped at zero before rounding. P_96 is always marked Specified,
                     // so it shows 0 even when no input is given.
                     decimal p_96 = Math.Max(0,
@@ -330,10 +335,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31
                     if (p_155 < 0) p_155 = 0;
                     details.P_155 = p_155;
 
-                    // A nonzero P_156 or P_157 counts as entered by the user; zero counts as not
+                    // A nonzero P_156 or P_157 counts as entered by the user, unless P_156 still
+                    // equals the total this method stored on an earlier run; zero counts as not
                     // entered. So an entered 0 in both is treated as untouched and gets
                     // recalculated.
-                    bool wasP156OrP157ModifiedByUser = (details.P_156 != 0 || details.P_157 != 0);
+                    bool wasP156OrP157ModifiedByUser = (details.P_156 != 0 || details.P_157 != 0) && !prevP_156Computed;
 
                     decimal p_156_logic = p_96 + p_117 + p_154;
                     // When the user changed either field, their P_156 is kept. The calculated
