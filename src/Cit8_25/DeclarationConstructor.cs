@@ -1804,11 +1804,12 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_25
                 pozycjeSzczegolowe.P_65Specified = true;
 
                 int P_66;
-                // P_66 is rounded half away from zero. For example, P_55 = 1000.5 with P_59 = P_65
-                // = 0 gives 1001. When P_55 is 0, P_66 is nonzero only if P_65 exceeds P_56.
+                // P_66 is floored at zero and rounded half away from zero. For example, P_55 =
+                // 1000.5 with P_59 = P_65 = 0 gives 1001. When P_55 is 0, P_66 is nonzero only if
+                // P_65 exceeds P_56.
                 if (P_55 > 0)
                 {
-                    P_66 = Convert.ToInt32(Math.Round((P_55 - P_59 + P_65), MidpointRounding.AwayFromZero));
+                    P_66 = Convert.ToInt32(Math.Round(Math.Max(0, P_55 - P_59 + P_65), MidpointRounding.AwayFromZero));
                 }
                 else if (P_55 == 0 && P_65 > (P_56 ?? 0))
                 {

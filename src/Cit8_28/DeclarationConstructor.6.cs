@@ -173,10 +173,10 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28
                 int num;
                 if (P_108 > 0m)
                 {
-                    // Positive income: base = P_108 - P_112 + P_118, rounded half away from zero,
-                    // e.g. 1000.50 - 200 + 0 gives 801. Convert.ToInt32 throws if the result is
-                    // outside the int range.
-                    num = Convert.ToInt32(Math.Round(P_108 - m3 + m4, MidpointRounding.AwayFromZero));
+                    // Positive income: base = P_108 - P_112 + P_118, floored at zero and rounded
+                    // half away from zero, e.g. 1000.50 - 200 + 0 gives 801. Convert.ToInt32 throws
+                    // if the result is outside the int range.
+                    num = Convert.ToInt32(Math.Round(Math.Max(0m, P_108 - m3 + m4), MidpointRounding.AwayFromZero));
                 }
                 else if (P_108 == 0m && m4 > val3.GetValueOrDefault())
                 {
@@ -196,8 +196,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28
                     poz.P_120 = P_120.ToString();
                 }
 
-                // A negative P_120, also one capped to a negative base, is cleared so that no 19%
-                // tax is computed from it.
+                // A negative P_120 is cleared so that no 19% tax is computed from it.
                 if (P_120.GetValueOrDefault(0) < 0)
                 {
                     P_120 = new int?();
