@@ -288,6 +288,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                 else
                     p131 = p115.GetValueOrDefault(decimal.Zero) + p_126.GetValueOrDefault(decimal.Zero) + p_133.GetValueOrDefault(decimal.Zero) - p_128.GetValueOrDefault(decimal.Zero) - p_130.GetValueOrDefault(decimal.Zero);
 
+                detail.P_131 = p131.GetValueOrDefault(decimal.Zero);
+                detail.P_131Specified = p131.HasValue;
+
                 // P_136 is always written out as specified, with missing parts counted as zero.
                 decimal p_136value = p_136.GetValueOrDefault(decimal.Zero) + p_137.GetValueOrDefault(decimal.Zero) + p_139.GetValueOrDefault(decimal.Zero);
                 detail.P_136 = p_136value;
