@@ -140,6 +140,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28 {
                         position_.P_75 = p75.Value;
                     }
 
+                    // P_156 as stored by an earlier run of this method, read before the totals
+                    // below are overwritten.
+                    bool prevP156Computed = position_.P_96Specified
+                        && position_.P_156 == position_.P_96 + position_.P_117 + position_.P_154;
+
                     // The total is clamped at zero before rounding. Halves round away from zero,
                     // so 12.5 becomes 13, and P_96 is always marked specified, even when it is 0.
                     decimal p96 = Math.Max(new decimal(0), p79.GetValueOrDefault() + p83.GetValueOrDefault() + p87.GetValueOrDefault() + p91.GetValueOrDefault() + p95.GetValueOrDefault());
@@ -262,8 +267,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28 {
 
                     // Read before P_156 and P_157 are written below, so this sees the amounts
                     // already on the form. A nonzero value in either field marks them as
-                    // previously entered.
-                    bool hasEnteredAmounts = position_.P_156 != new decimal(0) || position_.P_157 != new decimal(0);
+                    // previously entered, unless P_156 still equals the total this method stored
+                    // on an earlier run.
+                    bool hasEnteredAmounts = (position_.P_156 != new decimal(0) || position_.P_157 != new decimal(0)) && !prevP156Computed;
                     decimal calculatedP156 = p96 + p117 + p154;
                     decimal p156;
                     // An entered P_156 that differs from the calculated one is kept as it is;

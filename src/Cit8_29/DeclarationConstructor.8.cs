@@ -149,6 +149,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_29
         pozycjeSzczegolowe.P_75Specified = false;
       }
 
+      // P_156 as stored by an earlier run of this method, read before the totals below are
+      // overwritten.
+      bool prevP156Computed = pozycjeSzczegolowe.P_96Specified
+        && pozycjeSzczegolowe.P_156 == pozycjeSzczegolowe.P_96 + pozycjeSzczegolowe.P_117 + pozycjeSzczegolowe.P_154;
+
       // P_96 is always written, even when every input is missing, and is floored at zero before
       // rounding. Halves round away from zero, e.g. 12.5 becomes 13.
       decimal przychodyP96 = Math.Max(0, (p79 ?? 0) + (p83 ?? 0) + (p87 ?? 0) + (p91 ?? 0) + (p95 ?? 0));
@@ -294,10 +299,10 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_29
       if (totalCostsCol < 0) totalCostsCol = 0;
       pozycjeSzczegolowe.P_155 = totalCostsCol;
 
-      // A non-zero P_156 or P_157 counts as a value already on the form. A P_156 that differs from
-      // the computed sum is kept as entered, and the computed sum is used only when there is none
-      // or they match.
-      bool already156Assigned = pozycjeSzczegolowe.P_156 != 0 || pozycjeSzczegolowe.P_157 != 0;
+      // A non-zero P_156 or P_157 counts as a value already on the form, unless P_156 still equals
+      // the total this method stored on an earlier run. A P_156 that differs from the computed sum
+      // is kept as entered, and the computed sum is used only when there is none or they match.
+      bool already156Assigned = (pozycjeSzczegolowe.P_156 != 0 || pozycjeSzczegolowe.P_157 != 0) && !prevP156Computed;
 
       decimal un156Res1 = przychodyP96 + skladnikiP117 + totalCostsRow;
       decimal assignP156;

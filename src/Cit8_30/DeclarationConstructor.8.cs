@@ -162,6 +162,10 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                         cit8op.P_75Specified = true;
                         cit8op.P_75 = p75.Value;
                     }
+                    // P_156 as stored by an earlier run of this method, read before the totals
+                    // below are overwritten.
+                    bool prevP156Computed = cit8op.P_96Specified
+                        && cit8op.P_156 == cit8op.P_96 + cit8op.P_117 + cit8op.P_154;
                     //Suma P_79-95
                     decimal p96 = Math.Max(0, (p79 ?? 0) + (p83 ?? 0) + (p87 ?? 0) + (p91 ?? 0) + (p95 ?? 0));
                     p96 = Math.Round(p96, 0, MidpointRounding.AwayFromZero);
@@ -292,7 +296,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                     cit8op.P_155 = p155;
 
                     //(156)=(96)+(117)+(154)
-                    bool custompaymentdiff = cit8op.P_156 != 0 || cit8op.P_157 != 0;
+                    // A nonzero P_156 or P_157 counts as entered, unless P_156 still equals the
+                    // total this method stored on an earlier run.
+                    bool custompaymentdiff = (cit8op.P_156 != 0 || cit8op.P_157 != 0) && !prevP156Computed;
                     decimal p156value = p96 + p117 + p154;
                     decimal p156;
                     // If no custom value was entered, or the entered one equals the sum, P_156 is
