@@ -160,10 +160,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28 {
 
                     // Same clamp and rounding over P_121 to P_137 in steps of four.
                     decimal p138 = Math.Max(new decimal(0), p121.GetValueOrDefault() + p125.GetValueOrDefault() + p129.GetValueOrDefault() + p133.GetValueOrDefault() + p137.GetValueOrDefault());
-                    // The cast to int truncates nothing after rounding to zero places. It does
-                    // throw OverflowException for a value outside the int range, which the rows at
-                    // lines 135 and 140 do not do.
-                    p138 = (int) Math.Round(p138, 0, MidpointRounding.AwayFromZero);
+                    p138 = Math.Round(p138, 0, MidpointRounding.AwayFromZero);
                     position_.P_138 = p138;
                     position_.P_138Specified = true;
 

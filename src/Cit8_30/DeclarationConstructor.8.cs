@@ -178,8 +178,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                     cit8op.P_117Specified = true;
                     //Suma P_121-137
                     decimal p138 = Math.Max(0, (p121 ?? 0) + (p125 ?? 0) + (p129 ?? 0) + (p133 ?? 0) + (p137 ?? 0));
-                    // The cast to int throws OverflowException if the total exceeds int.MaxValue.
-                    p138 = (int)Math.Round(p138, 0, MidpointRounding.AwayFromZero);
+                    p138 = Math.Round(p138, 0, MidpointRounding.AwayFromZero);
                     cit8op.P_138 = p138;
                     cit8op.P_138Specified = true;
 

@@ -202,9 +202,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31
                         p_129.GetValueOrDefault(0) +
                         p_133.GetValueOrDefault(0) +
                         p_137.GetValueOrDefault(0));
-                    // The cast to int throws OverflowException for totals outside the int range;
-                    // the other rounded totals have no such cast.
-                    p_138 = (int)Math.Round(p_138, 0, MidpointRounding.AwayFromZero);
+                    p_138 = Math.Round(p_138, 0, MidpointRounding.AwayFromZero);
                     details.P_138 = p_138;
                     details.P_138Specified = true;
 
