@@ -38,5 +38,27 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
             Assert.Equal(version1.Version, version2.SelectVersion(version1.CreateFromDictionary(values).XML));
             Assert.Equal(version2.Version, version1.SelectVersion(version2.CreateFromDictionary(values).XML));
         }
+
+        [Fact]
+        public void Cit8_21_DeductionsAboveTheIncomeLeaveATaxBaseOfZero()
+        {
+            ITaxDeclarationForm form = new Cit8_21.Wersja3_2.CIT8_21TaxDeclarationFormType().CreateFromDictionary(
+                new Dictionary<string, string> { { "P001", "1234563218" }, { "P027", "1000" }, { "P046", "5000" }, { "P053", "19" } });
+
+            // P_44 = 1000 less P_46 = 5000: the 4000 goes to the loss P_52, the base P_51 stays 0.
+            Assert.Equal("0", form.XML.SelectSingleNode("//*[local-name()='P_51']").InnerText);
+            Assert.Equal(0m, form.Amount);
+        }
+
+        [Fact]
+        public void Cit8_25_DeductionsAboveTheIncomeLeaveATaxBaseOfZero()
+        {
+            ITaxDeclarationForm form = new CIT8_25TaxDeclarationFormType().CreateFromDictionary(
+                new Dictionary<string, string> { { "P001", "1234563218" }, { "P035", "1000" }, { "P057", "5000" } });
+
+            Assert.Equal("0", form.XML.SelectSingleNode("//*[local-name()='P_66']").InnerText);
+            Assert.Equal("4000", form.XML.SelectSingleNode("//*[local-name()='P_67']").InnerText);
+            Assert.Equal(0m, form.Amount);
+        }
     }
 }
