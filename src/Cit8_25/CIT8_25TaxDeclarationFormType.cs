@@ -310,7 +310,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_25
 		        new TaxDeclarationField("P060", "P060", "Kwota odliczonych w poprzednich latach wydatków inwestycyjnych - w związku z utratą prawa do odliczeń", "E", new DecimalDT(), false),
 		        new TaxDeclarationField("P061", "P061", "Kwota zwolnionych od podatków dochodów uzyskanych z działalności gospodarczej prowadzonej na terenie specjalnej strefy ekonomicznej - w związku z utratą prawa do zwolnienia", "E", new DecimalDT(), false),
 		        new TaxDeclarationField("P062", "P062", "Kwota odliczonych wydatków z tytułu nabycia nowych technologii - w związku z utratą prawa do odliczeń", "E", new DecimalDT(), false),
-		        new TaxDeclarationField("P063", "P063", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new TextDT(), true),
+		        new TaxDeclarationField("P063", "P063", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new TextDT(), false),
 		        new TaxDeclarationField("P064", "P064", "Inne doliczenia do podstawy - kwota", "E", new DecimalDT(), false),
 		        new TaxDeclarationField("P065", "P065", "Razem kwota zwiększająca podstawę opodatkowania / zmniejszająca stratę", "E", new DecimalDT(), false),
 		        new TaxDeclarationField("P066", "P066", "Podstawa opodatkowania", "E", new IntegerDT(), false),
