@@ -286,8 +286,8 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                 retList.Add(new TaxDeclarationField("P098", "P098", "Kwota odliczonych w poprzednich latach wydatków inwestycyjnych - w związku z utratą prawa do odliczeń", "E", new DecimalDT(), false));
                 retList.Add(new TaxDeclarationField("P099", "P099", "Kwota zwolnionych od podatków dochodów uzyskanych z działalności gospodarczej prowadzonej na terenie specjalnej strefy ekonomicznej - w związku z utratą prawa do zwolnienia", "E", new DecimalDT(), false));
                 retList.Add(new TaxDeclarationField("P100", "P100", "Kwota odliczonych wydatków z tytułu nabycia nowych technologii - w związku z utratą prawa do odliczeń", "E", new DecimalDT(), false));
-                // This text field is required, while the amount that follows it is optional.
-                retList.Add(new TaxDeclarationField("P101", "P101", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new TextDT(), true));
+                // This text field is optional, like the amount that follows it.
+                retList.Add(new TaxDeclarationField("P101", "P101", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new TextDT(), false));
                 retList.Add(new TaxDeclarationField("P102", "P102", "Inne doliczenia do podstawy - kwota", "E", new DecimalDT(), false));
                 retList.Add(new TaxDeclarationField("P103", "P103", "Razem kwota zwiększająca podstawę opodatkowania / zmniejszająca stratę", "E", new DecimalDT(), false));
                 // P104 and P105 are integers, while the amounts before them are decimals.
