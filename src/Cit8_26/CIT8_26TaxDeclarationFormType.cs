@@ -328,7 +328,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
             new TaxDeclarationField("P098", "P098", "Kwota odliczonych w poprzednich latach wydatków inwestycyjnych - w związku z utratą prawa do odliczeń", "E", new DataTypes.DecimalDT(), false),
             new TaxDeclarationField("P099", "P099", "Kwota zwolnionych od podatków dochodów uzyskanych z działalności gospodarczej prowadzonej na terenie specjalnej strefy ekonomicznej - w związku z utratą prawa do zwolnienia", "E", new DataTypes.DecimalDT(), false),
             new TaxDeclarationField("P100", "P100", "Kwota odliczonych wydatków z tytułu nabycia nowych technologii - w związku z utratą prawa do odliczeń", "E", new DataTypes.DecimalDT(), false),
-            new TaxDeclarationField("P101", "P101", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new DataTypes.TextDT(), true),
+            new TaxDeclarationField("P101", "P101", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new DataTypes.TextDT(), false),
             new TaxDeclarationField("P102", "P102", "Inne doliczenia do podstawy - kwota", "E", new DataTypes.DecimalDT(), false),
             new TaxDeclarationField("P103", "P103", "Razem kwota zwiększająca podstawę opodatkowania / zmniejszająca stratę", "E", new DataTypes.DecimalDT(), false),
             new TaxDeclarationField("P104", "P104", "Podstawa opodatkowania", "E", new DataTypes.IntegerDT(), false),

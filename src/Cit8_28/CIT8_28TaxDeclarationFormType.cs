@@ -284,7 +284,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28
                 new TaxDeclarationField("P113","P113","Kwota odliczonych w poprzednich latach wydatków inwestycyjnych - w związku z utratą prawa do odliczeń","E",new DecimalDT(), false),
                 new TaxDeclarationField("P114","P114","Kwota zwolnionych od podatków dochodów uzyskanych z działalności gospodarczej prowadzonej na terenie specjalnej strefy ekonomicznej - w związku z utratą prawa do zwolnienia","E",new DecimalDT(), false),
                 new TaxDeclarationField("P115","P115","Kwota odliczonych wydatków z tytułu nabycia nowych technologii - w związku z utratą prawa do odliczeń","E",new DecimalDT(), false),
-                new TaxDeclarationField("P116","P116","Inne doliczenia do podstawy - tytuł (wymienić)","E",new TextDT(), true),
+                new TaxDeclarationField("P116","P116","Inne doliczenia do podstawy - tytuł (wymienić)","E",new TextDT(), false),
                 new TaxDeclarationField("P117","P117","Inne doliczenia do podstawy - kwota","E",new DecimalDT(), false),
                 new TaxDeclarationField("P118","P118","Razem kwota zwiększająca podstawę opodatkowania / zmniejszająca stratę","E",new DecimalDT(), false),
                 new TaxDeclarationField("P119","P119","Podstawa opodatkowania","E",new IntegerDT(), false),

@@ -356,7 +356,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_29
 				new TaxDeclarationField("P123", "P123", "Wartość zobowiązań zwiększających stratę, o których mowa w art. 18f ust. 8 ustawy", "E", new DecimalDT(), false),
 				new TaxDeclarationField("P124", "P124", "Kwota odliczonych w poprzednich latach wydatków inwestycyjnych - w związku z utratą prawa do odliczeń", "E", new DecimalDT(), false),
 				new TaxDeclarationField("P125", "P125", "Kwota odliczonych wydatków z tytułu nabycia nowych technologii - w związku z utratą prawa do odliczeń", "E", new DecimalDT(), false),
-				new TaxDeclarationField("P126", "P126", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new TextDT(), true),
+				new TaxDeclarationField("P126", "P126", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new TextDT(), false),
 				new TaxDeclarationField("P127", "P127", "Inne doliczenia do podstawy - kwota", "E", new DecimalDT(), false),
 				new TaxDeclarationField("P128", "P128", "Razem kwota zwiększająca podstawę opodatkowania / zmniejszająca stratę", "E", new DecimalDT(), false),
 				new TaxDeclarationField("P129", "P129", "Razem zmniejszenie podstawy opodatkowania/zwiększenie straty", "E", new DecimalDT(), false),

@@ -352,7 +352,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                 new TaxDeclarationField ("P131", "P131", "Strata", "E", new DecimalDT(), false),
                 new TaxDeclarationField ("P132", "P132", "Kwota odliczonych w poprzednich latach wydatków inwestycyjnych - w związku z utratą prawa do odliczeń", "E", new DecimalDT(), false),
                 new TaxDeclarationField ("P133", "P133", "Kwota odliczonych wydatków z tytułu nabycia nowych technologii - w związku z utratą prawa do odliczeń", "E", new DecimalDT(), false),
-                new TaxDeclarationField ("P134", "P134", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new TextDT(), true),
+                new TaxDeclarationField ("P134", "P134", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new TextDT(), false),
                 new TaxDeclarationField ("P135", "P135", "Inne doliczenia do podstawy - kwota", "E", new DecimalDT(), false),
                 new TaxDeclarationField ("P136", "P136", "Razem kwota zwiększająca podstawę opodatkowania / zmniejszająca stratę", "E", new DecimalDT(), false),
                 new TaxDeclarationField ("P137", "P137", "Podstawa opodatkowania", "E", new IntegerDT(), false),

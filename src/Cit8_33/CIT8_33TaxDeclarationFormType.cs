@@ -550,7 +550,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33
                 
                 new TaxDeclarationField("P134", "P134", "Kwota odliczonych wydatków z tytułu nabycia nowych technologii - w związku z utratą prawa do odliczeń", "E", new DecimalDT()),
                 
-                new TaxDeclarationField("P135", "P135", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new TextDT(), true),
+                new TaxDeclarationField("P135", "P135", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new TextDT(), false),
                 
                 new TaxDeclarationField("P136", "P136", "Inne doliczenia do podstawy - kwota", "E", new DecimalDT()),
                 

@@ -315,7 +315,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_34
                 new TaxDeclarationField("P132", "P132", "Strata", "E", new eDeklaracje.TaxDeclarationFormContracts.DataTypes.DecimalDT(), false),
                 new TaxDeclarationField("P133", "P133", "Kwota odliczonych w poprzednich latach wydatków inwestycyjnych - w związku z utratą prawa do odliczeń", "E", new eDeklaracje.TaxDeclarationFormContracts.DataTypes.DecimalDT(), false),
                 new TaxDeclarationField("P134", "P134", "Kwota odliczonych wydatków z tytułu nabycia nowych technologii - w związku z utratą prawa do odliczeń", "E", new eDeklaracje.TaxDeclarationFormContracts.DataTypes.DecimalDT(), false),
-                new TaxDeclarationField("P135", "P135", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new eDeklaracje.TaxDeclarationFormContracts.DataTypes.TextDT(), true),
+                new TaxDeclarationField("P135", "P135", "Inne doliczenia do podstawy - tytuł (wymienić)", "E", new eDeklaracje.TaxDeclarationFormContracts.DataTypes.TextDT(), false),
                 new TaxDeclarationField("P136", "P136", "Inne doliczenia do podstawy - kwota", "E", new eDeklaracje.TaxDeclarationFormContracts.DataTypes.DecimalDT(), false),
                 new TaxDeclarationField("P137", "P137", "Razem kwota zwiększająca podstawę opodatkowania / zmniejszająca stratę", "E", new eDeklaracje.TaxDeclarationFormContracts.DataTypes.DecimalDT(), false),
                 new TaxDeclarationField("P138", "P138", "Podstawa opodatkowania", "E", new eDeklaracje.TaxDeclarationFormContracts.DataTypes.IntegerDT(), false),
