@@ -646,6 +646,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_18
     {
         TNaglowek_ORDZU structure = new TNaglowek_ORDZU();
         structure.KodFormularza = new TNaglowek_ORDZUKodFormularza();
+        structure.KodFormularza.Value = "ORD-ZU";
         structure.WariantFormularza = 2;
         return structure;
     }
