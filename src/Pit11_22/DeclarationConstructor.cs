@@ -756,9 +756,9 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_22
     {
       TNaglowekCelZlozenia celZlozenia = new TNaglowekCelZlozenia();
 
-      // A missing P006 defaults to 2, which is the corrected-filing value that adds ORD-ZU. A
+      // A missing P006 defaults to 1, the ordinary filing value, so ORD-ZU is not added. A
       // value outside the sbyte range leaves Value at its type default.
-      int intValue = GetValue<int>("P006", 2);
+      int intValue = GetValue<int>("P006", 1);
       try
       {
         celZlozenia.Value = Convert.ToSByte(intValue);
