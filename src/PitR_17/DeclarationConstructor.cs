@@ -30,7 +30,7 @@ namespace eDeklaracje.TaxDeclarationForms.PitR_17
             declaration.PozycjeSzczegolowe = PozycjeSzczegolowe();
 
             // The justification attachment is added only for purpose value 2. CelZlozenia defaults
-            // to 2 when P006 is missing, so a form without P006 always gets the attachment.
+            // to 1 when P006 is missing, so a form without P006 gets no attachment.
             if (declaration.Naglowek.CelZlozenia.Value == 2) //CelZlozenia = korekta
             {
                 declaration.Zalaczniki = new DeklaracjaZalaczniki();
@@ -374,9 +374,9 @@ namespace eDeklaracje.TaxDeclarationForms.PitR_17
         private TNaglowekCelZlozenia CelZlozenia()
         {
             TNaglowekCelZlozenia celZlozenia = new TNaglowekCelZlozenia();
-            // With no P006 the default is 2. If the value does not fit in an sbyte, the exception
+            // With no P006 the default is 1. If the value does not fit in an sbyte, the exception
             // is swallowed and Value stays at its type default.
-            int value = GetValue<int>("P006", 2);
+            int value = GetValue<int>("P006", 1);
             try
             {
                 celZlozenia.Value = Convert.ToSByte(value);
