@@ -83,7 +83,7 @@ namespace eDeklaracje.TaxDeclarationForms.PitR_17 {
         private TKodFormularza valueField;
 
         public TNaglowekKodFormularza() {
-            this.kodSystemowyField = "PIT-R1 (17)";
+            this.kodSystemowyField = "PIT-R (17)";
             this.kodPodatkuField = "PIT";
             this.rodzajZobowiazaniaField = "Z";
             this.wersjaSchemyField = "1-0E";
