@@ -57,7 +57,7 @@ namespace eDeklaracje.TaxDeclarationForms.PitR_18
             declaration.Podmiot2 = Podmiot2();
             declaration.PozycjeSzczegolowe = PozycjeSzczegolowe();
             // A CelZlozenia value of 2 adds the ORDZU justification attachment. CelZlozenia falls
-            // back to 2 when P006 is missing, so an empty P006 also adds the attachment.
+            // back to 1 when P006 is missing, so an empty P006 adds no attachment.
             if (declaration.Naglowek.CelZlozenia.Value == (sbyte)2)
             {
                 declaration.Zalaczniki = new DeklaracjaZalaczniki();
@@ -407,7 +407,7 @@ namespace eDeklaracje.TaxDeclarationForms.PitR_18
         private TNaglowekCelZlozenia CelZlozenia()
         {
             TNaglowekCelZlozenia celZlozenia = new TNaglowekCelZlozenia();
-            int cel = GetValue<int>("P006", 2);
+            int cel = GetValue<int>("P006", 1);
             try
             {
                 // Convert.ToSByte throws for values outside -128 to 127. The empty catch then
