@@ -89,7 +89,7 @@ namespace eDeklaracje.TaxDeclarationForms.PitR_18 {
         private TKodFormularza valueField;
 
         public TNaglowekKodFormularza() {
-            this.kodSystemowyField = "PIT-R1 (18)";
+            this.kodSystemowyField = "PIT-R (18)";
             this.kodPodatkuField = "PIT";
             this.rodzajZobowiazaniaField = "Z";
             this.wersjaSchemyField = "1-0E";
