@@ -48,8 +48,8 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_17
             deklaracja.PozycjeSzczegolowe = PozycjeSzczegolowe();
 
             // A correction (purpose code 2) is the only case that gets the ORD-ZU attachment
-            // explaining its reasons. CelZlozenia() falls back to 2 when P007 is absent, so a form
-            // without P007 is treated as a correction and always gets the attachment.
+            // explaining its reasons. CelZlozenia() falls back to 1 when P007 is absent, so a form
+            // without P007 is a first filing and gets no attachment.
             if (deklaracja.Naglowek.CelZlozenia.Value == 2)
             {
                 deklaracja.Zalaczniki = new DeklaracjaZalaczniki();
@@ -617,8 +617,8 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_17
         {
             TNaglowekCelZlozenia item = new TNaglowekCelZlozenia();
 
-            const int defaultValue = 2;
-            // A missing P007 falls back to 2, which marks the declaration as a correction.
+            const int defaultValue = 1;
+            // A missing P007 falls back to 1, which marks the declaration as a first filing.
             int intValue = GetValue<int>("P007", defaultValue);
             try
             {

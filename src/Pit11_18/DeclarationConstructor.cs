@@ -615,7 +615,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_18
     private TNaglowekCelZlozenia CelZlozenia()
     {
         TNaglowekCelZlozenia structure = new TNaglowekCelZlozenia();
-        Int32 i = GetValue<Int32>("P006", 2);
+        Int32 i = GetValue<Int32>("P006", 1);
         try
         {
             structure.Value = Convert.ToSByte(i);

@@ -40,8 +40,8 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_19
             deklaracja.PozycjeSzczegolowe = PozycjeSzczegolowe();
 
             // Purpose 2 marks a filing that amends an earlier one, and only then is the ORD-ZU
-            // justification attached. CelZlozenia defaults to 2 when P006 is absent, so a missing
-            // purpose also produces the attachment. If the conversion to sbyte fails, the value
+            // justification attached. CelZlozenia defaults to 1 when P006 is absent, so a missing
+            // purpose produces no attachment. If the conversion to sbyte fails, the value
             // stays 0 and nothing is attached.
             if (deklaracja.Naglowek.CelZlozenia.Value == 2)
             {
@@ -547,7 +547,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_19
         private TNaglowekCelZlozenia CelZlozenia()
         {
             TNaglowekCelZlozenia celZlozenia = new TNaglowekCelZlozenia();
-            int val= GetValue<int>("P006",2);
+            int val= GetValue<int>("P006",1);
             try
             {
                 // Values outside the sbyte range make Convert.ToSByte throw. The exception is

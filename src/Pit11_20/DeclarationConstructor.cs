@@ -41,7 +41,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_20
             declaration.PozycjeSzczegolowe = this.PozycjeSzczegolowe();
 
             // The attachment is added only when the purpose of filing is 2. CelZlozenia defaults
-            // to 2 when P006 is absent, so a missing P006 also produces the attachment.
+            // to 1 when P006 is absent, so a missing P006 produces no attachment.
             if (declaration.Naglowek.CelZlozenia.Value == 2)
             {
                 declaration.Zalaczniki = new DeklaracjaZalaczniki();
@@ -630,10 +630,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_20
         private TNaglowekCelZlozenia CelZlozenia()
         {
             TNaglowekCelZlozenia celZlozenia = new TNaglowekCelZlozenia();
-            // Defaults to 2 when P006 is absent. A value outside the sbyte range makes the
+            // Defaults to 1 when P006 is absent. A value outside the sbyte range makes the
             // conversion throw, which is swallowed and leaves Value at 0. That means no attachment
             // is added.
-            int val = this.GetValue<int>("P006", 2);
+            int val = this.GetValue<int>("P006", 1);
             try
             {
                 celZlozenia.Value = Convert.ToSByte(val);

@@ -37,7 +37,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_21
             declaration.PozycjeSzczegolowe = PozycjeSzczegolowe();
 
             // The correction attachment is added only when the purpose of filing equals 2; P006
-            // defaults to 2, so a missing P006 also adds it.
+            // defaults to 1, so a missing P006 does not add it.
             if (declaration.Naglowek.CelZlozenia.Value == 2)
             {
                 declaration.Zalaczniki = new DeklaracjaZalaczniki();
@@ -647,7 +647,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_21
         private TNaglowekCelZlozenia CelZlozenia()
         {
             var celZlozenia = new TNaglowekCelZlozenia();
-            var value = this.GetValue<int>("P006", 2);
+            var value = this.GetValue<int>("P006", 1);
             try
             {
                 // A failed conversion is swallowed and leaves Value at its default, which does not

@@ -727,9 +727,9 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_23
         private TNaglowekCelZlozenia CelZlozenia()
         {
             var tnczl = new TNaglowekCelZlozenia();
-            // A missing P006 defaults to 2, the correction case that triggers the ORD-ZU
-            // attachment in Construct.
-            int celZlozenia = GetValue<int>("P006", 2);
+            // A missing P006 defaults to 1, the first filing, which adds no ORD-ZU attachment in
+            // Construct.
+            int celZlozenia = GetValue<int>("P006", 1);
             try
             {
                 // A value outside sbyte range is swallowed, and Value keeps its default.

@@ -516,9 +516,9 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_24
         {
             TNaglowekCelZlozenia celZlozenia = new TNaglowekCelZlozenia();
 
-            // Purpose defaults to 2 when P006 is missing. Because of that default, a missing value
-            // together with PZ1013 still triggers the ORD-ZU attachment in Construct.
-            var intValue = GetValue<int>("P006", 2);            
+            // Purpose defaults to 1 when P006 is missing, so a missing value never triggers the
+            // ORD-ZU attachment in Construct.
+            var intValue = GetValue<int>("P006", 1);            
             try
             {   
                 // Out-of-range values are swallowed, leaving the default 0. That value never

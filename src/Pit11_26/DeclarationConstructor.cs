@@ -537,10 +537,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_26
         TNaglowekCelZlozenia CelZlozenia()
         {
             TNaglowekCelZlozenia TCelZl = new TNaglowekCelZlozenia();
-            // The purpose code defaults to 2. Construct compares this value with 2 to decide on
+            // The purpose code defaults to 1. Construct compares this value with 2 to decide on
             // the ORDZU attachment, so changing the default changes when that attachment can
             // appear.
-            int P007 = GetValue<int>("P007", 2);
+            int P007 = GetValue<int>("P007", 1);
             try
             {
                 // A value outside the sbyte range is swallowed, and the purpose keeps its default

@@ -562,9 +562,9 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_27
         private TNaglowekCelZlozenia CelZlozenia()
         {
             TNaglowekCelZlozenia celZlozenia = new TNaglowekCelZlozenia();
-            // The filing purpose defaults to 2 when P007 is missing. A value that does not fit in
+            // The filing purpose defaults to 1 when P007 is missing. A value that does not fit in
             // an sbyte is swallowed and leaves Value at its default.
-            int cel = this.GetValue<int>("P007", 2);
+            int cel = this.GetValue<int>("P007", 1);
             try
             {
                 celZlozenia.Value = Convert.ToSByte(cel);

@@ -31,7 +31,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8C_4
             deklaracja.Podmiot2 = Podmiot2();
             deklaracja.PozycjeSzczegolowe = PozycjeSzczegolowe();
             // The ORD-ZU attachment is added only when the purpose is 2 (correction). A missing
-            // P006 also defaults to 2.
+            // P006 defaults to 1.
             if (deklaracja.Naglowek.CelZlozenia.Value == 2){
                 deklaracja.Zalaczniki = new DeklaracjaZalaczniki();
                 deklaracja.Zalaczniki.Zalacznik_ORDZU = WypelnijOrdZu();
@@ -282,7 +282,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8C_4
 
             // Convert.ToSByte throws outside -128..127. The value then stays 0, and no attachment
             // is added.
-            int intValue = GetValue<int>("P006", 2);
+            int intValue = GetValue<int>("P006", 1);
             try
             {
                 celZlozenia.Value = Convert.ToSByte(intValue);

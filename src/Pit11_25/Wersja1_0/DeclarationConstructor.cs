@@ -49,8 +49,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_25.Wersja1_0
             declaration.Pouczenie = 1;
 
             // The ORD-ZU attachment is added only when P007 gives purpose code 2 and the PZ1013
-            // text is not empty. P007 defaults to 2, so a filled PZ1013 alone is enough to attach
-            // it.
+            // text is not empty. P007 defaults to 1, so a filled PZ1013 alone does not attach it.
             if (declaration.Naglowek.CelZlozenia.Value == 2 && !string.IsNullOrEmpty(this.GetValue<string>("PZ1013")))
             {
                 declaration.Zalaczniki = new DeklaracjaZalaczniki();
@@ -704,8 +703,8 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_25.Wersja1_0
         {
             TNaglowekCelZlozenia celZlozenia = new TNaglowekCelZlozenia();
             //P7 - Cel złożenia
-            int propValue = this.GetValue<int>("P007",2);
-            // P007 defaults to 2. A value that does not fit in an sbyte is ignored and leaves the
+            int propValue = this.GetValue<int>("P007",1);
+            // P007 defaults to 1. A value that does not fit in an sbyte is ignored and leaves the
             // default value.
             try { celZlozenia.Value = Convert.ToSByte(propValue); }
             catch { }

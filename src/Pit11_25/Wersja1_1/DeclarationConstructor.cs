@@ -886,8 +886,8 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_25.Wersja1_1
         {
             TNaglowekCelZlozenia deklaracjaCelZlozenia = new TNaglowekCelZlozenia();
 
-            // When P007 is missing, it defaults to 2, which Construct treats as a correction.
-            int przyczynaKorekty = GetValue<int>("P007", 2);
+            // When P007 is missing, it defaults to 1, which Construct treats as a first filing.
+            int przyczynaKorekty = GetValue<int>("P007", 1);
 
             try
             {

@@ -690,9 +690,9 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja1_1
 		private TNaglowekCelZlozenia CelZlozenia()
 		{
 			TNaglowekCelZlozenia celZlozenia = new TNaglowekCelZlozenia();
-			// When P007 is missing it is treated as 2. The same value decides whether the ORDZU
+			// When P007 is missing it is treated as 1. The same value decides whether the ORDZU
 			// attachment is added.
-			int value = GetValue<int>("P007", 2);
+			int value = GetValue<int>("P007", 1);
 			try
 			{ 
 				celZlozenia.Value = Convert.ToSByte(value);

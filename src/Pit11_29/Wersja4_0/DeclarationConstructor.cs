@@ -451,9 +451,9 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja4_0
         private TNaglowekCelZlozenia CelZlozenia()
         {
             TNaglowekCelZlozenia result = new TNaglowekCelZlozenia();
-            // When P007 is missing, the purpose defaults to 2. A value outside the signed byte
+            // When P007 is missing, the purpose defaults to 1. A value outside the signed byte
             // range is swallowed and leaves the default value.
-            int purposeValue = GetValue<int>("P007", 2);
+            int purposeValue = GetValue<int>("P007", 1);
             try { result.Value = Convert.ToSByte(purposeValue); } catch { }
             return result;
         }
