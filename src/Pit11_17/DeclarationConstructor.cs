@@ -689,6 +689,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_17
         {
             TNaglowek_ORDZU item = new TNaglowek_ORDZU();
             item.KodFormularza = new TNaglowek_ORDZUKodFormularza();
+            item.KodFormularza.Value = "ORD-ZU";
             // This matches the value the TNaglowek_ORDZU constructor already sets. It is stated
             // again so the variant is visible where the attachment is built.
             item.WariantFormularza = 2;

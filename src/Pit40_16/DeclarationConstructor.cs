@@ -631,7 +631,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_16
             // This matches the variant the TNaglowek_ORDZU constructor already sets.
             return new TNaglowek_ORDZU()
             {
-                KodFormularza = new TNaglowek_ORDZUKodFormularza(),
+                KodFormularza = new TNaglowek_ORDZUKodFormularza() { Value = "ORD-ZU" },
                 WariantFormularza = 2
             };
         }
