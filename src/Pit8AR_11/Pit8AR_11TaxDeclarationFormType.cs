@@ -584,7 +584,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_11
                 new TaxDeclarationField("P305", "P305", "25. Dochód uczestnika PPK... art. 98 ustawy o PPK (8)", "C", new DecimalDT(), false), 
                 new TaxDeclarationField("P306", "P306", "25. Dochód uczestnika PPK... art. 98 ustawy o PPK (9)", "C", new DecimalDT(), false),
                 new TaxDeclarationField("P307", "P307", "25. Dochód uczestnika PPK... art. 98 ustawy o PPK (10)", "C", new DecimalDT(), false),
-                new TaxDeclarationField("P308", "P307", "25. Dochód uczestnika PPK... art. 98 ustawy o PPK (11)", "C", new DecimalDT(), false),
+                new TaxDeclarationField("P308", "P308", "25. Dochód uczestnika PPK... art. 98 ustawy o PPK (11)", "C", new DecimalDT(), false),
                 new TaxDeclarationField("P309", "P309", "25. Dochód uczestnika PPK... art. 98 ustawy o PPK (12)", "C", new DecimalDT(), false),
                 //
                 // Dochody PPK uczestnika i /współsubiektów (małżonka lub byłego małżonka uczestnika PPK)
