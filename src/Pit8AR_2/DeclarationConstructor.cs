@@ -544,144 +544,168 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_2
                 // P_79..P_102 keep the full decimal value with no truncation, unlike the string
                 // positions around them.
                 fields.P_79 = declarationFieldValue.Value;
+                fields.P_79Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P080", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_80 = declarationFieldValue.Value;
+                fields.P_80Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P081", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_81 = declarationFieldValue.Value;
+                fields.P_81Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P082", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_82 = declarationFieldValue.Value;
+                fields.P_82Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P083", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_83 = declarationFieldValue.Value;
+                fields.P_83Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P084", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_84 = declarationFieldValue.Value;
+                fields.P_84Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P085", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_85 = declarationFieldValue.Value;
+                fields.P_85Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P086", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_86 = declarationFieldValue.Value;
+                fields.P_86Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P087", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_87 = declarationFieldValue.Value;
+                fields.P_87Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P088", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_88 = declarationFieldValue.Value;
+                fields.P_88Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P089", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_89 = declarationFieldValue.Value;
+                fields.P_89Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P090", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_90 = declarationFieldValue.Value;
+                fields.P_90Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P091", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_91 = declarationFieldValue.Value;
+                fields.P_91Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P092", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_92 = declarationFieldValue.Value;
+                fields.P_92Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P093", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_93 = declarationFieldValue.Value;
+                fields.P_93Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P094", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_94 = declarationFieldValue.Value;
+                fields.P_94Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P095", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_95 = declarationFieldValue.Value;
+                fields.P_95Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P096", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_96 = declarationFieldValue.Value;
+                fields.P_96Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P097", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_97 = declarationFieldValue.Value;
+                fields.P_97Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P098", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_98 = declarationFieldValue.Value;
+                fields.P_98Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P099", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_99 = declarationFieldValue.Value;
+                fields.P_99Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P100", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_100 = declarationFieldValue.Value;
+                fields.P_100Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P101", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_101 = declarationFieldValue.Value;
+                fields.P_101Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P102", null);
             if (declarationFieldValue.HasValue)
             {
                 fields.P_102 = declarationFieldValue.Value;
+                fields.P_102Specified = true;
             }
 
             declarationFieldValue = GetValue<decimal?>("P103", null);
