@@ -92,7 +92,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7CZ_17
 
         /// <summary>
         /// When P004 is absent, the month defaults to the previous calendar month, and January
-        /// wraps to 12. The year defaults to the current year from P005. The office code defaults
+        /// wraps to 12. The year in P005 defaults to the year of that previous month. The office code defaults
         /// to an empty string.
         /// </summary>
         private TNaglowek Naglowek()
@@ -103,7 +103,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7CZ_17
                 WariantFormularza = 17,
                 CelZlozenia = CelZlozenia(),
                 Miesiac = Convert.ToSByte(GetValue<int>("P004", (DateTime.Now.Month == 1) ? 12 : DateTime.Now.Month - 1)),
-                Rok = GetValue<int>("P005", DateTime.Now.Year).ToString(),
+                Rok = GetValue<int>("P005", (DateTime.Now.Month == 1) ? DateTime.Now.Year - 1 : DateTime.Now.Year).ToString(),
                 KodUrzedu = GetValue<String>("P006", "")
             };
         }
