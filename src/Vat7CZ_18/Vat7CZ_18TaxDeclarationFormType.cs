@@ -205,8 +205,8 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7CZ_18
         /// </summary>
         private List<TaxDeclarationField> CreateFieldsList()
         {
-            // P004 accepts only months 1 to 12. Options in section F offer only 1 ("tak"), yet
-            // P063 to P067 are marked required, so a declaration must carry 1 in each of them. In
+            // P004 accepts only months 1 to 12. Options in section F offer only 1 ("tak") and are
+            // not required, so a box that is not ticked is simply left empty. In
             // section G only P071 is required.
             return new List<TaxDeclarationField>(100)
             {
@@ -277,15 +277,15 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7CZ_18
                 new TaxDeclarationField("P061", "P061", "w tym kwota do zwrotu w terminie 180 dni", "E", new DecimalDT(), false),
                 new TaxDeclarationField("P062", "P062", "Kwota podatku do przeniesienia", "E", new DecimalDT(), false),
                 new TaxDeclarationField("P063", "P063", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{
-                    { 1, "tak" } }), true),
+                    { 1, "tak" } }), false),
                 new TaxDeclarationField("P064", "P064", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{
-                    { 1, "tak" } }), true),
+                    { 1, "tak" } }), false),
                 new TaxDeclarationField("P065", "P065", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{
-                    { 1, "tak" } }), true),
+                    { 1, "tak" } }), false),
                 new TaxDeclarationField("P066", "P066", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{
-                    { 1, "tak" } }), true),
+                    { 1, "tak" } }), false),
                 new TaxDeclarationField("P067", "P067", "Podatnik korzysta z obniżenia zobowiązania podatkowego, o którym mowa w art. 108d ustawy", "F", new NumOptionDT(new Dictionary<int, string>{
-                    { 1, "tak" } }), true),
+                    { 1, "tak" } }), false),
                 new TaxDeclarationField("P068", "P068", "Podatnik wnioskuje o zwrot podatku na rachunek VAT", "F", new NumOptionDT(new Dictionary<int, string>{
                     { 1, "tak" } }), false),
                 new TaxDeclarationField("P069", "P069", "Wniosek o zwrot podatku", "G", new NumOptionDT(new Dictionary<int, string>{
