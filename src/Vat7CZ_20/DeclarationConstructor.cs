@@ -93,9 +93,9 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7CZ_20
                 CelZlozenia = this.CelZlozenia(),
             };
             // When P004 is absent, the month defaults to the previous calendar month, so January
-            // gives 12. The year on the next line defaults separately to the current year.
+            // gives 12. The year on the next line defaults to the year of that previous month.
             naglowek.Miesiac = Convert.ToSByte(this.GetValue<int>("P004", DateTime.Now.Month == 1 ? 12 : DateTime.Now.Month - 1));
-            naglowek.Rok = this.GetValue<int>("P005", DateTime.Now.Year).ToString();
+            naglowek.Rok = this.GetValue<int>("P005", DateTime.Now.Month == 1 ? DateTime.Now.Year - 1 : DateTime.Now.Year).ToString();
             this.GetValue<string>("P006", "");
             return naglowek;
         }
