@@ -147,192 +147,192 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_13
         {
             PozycjeSzczegolowe detailedItems = new PozycjeSzczegolowe();
             
-            // Each amount is cast to int, which truncates toward zero, so 12.99 becomes "12" and
-            // -3.7 becomes "-3". A missing or empty field leaves the property null, so the element
-            // is omitted.
+            // Each amount is rounded to whole units with halves away from zero, so 12.99 becomes
+            // "13" and -3.7 becomes "-4". A missing or empty field leaves the property null, so the
+            // element is omitted.
             decimal? value = GetValue<decimal?>("P020", null);
             if (value.HasValue)
-                detailedItems.P_20 = ((int)value.Value).ToString();
+                detailedItems.P_20 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P021", null);
             if (value.HasValue)
-                detailedItems.P_21 = ((int)value.Value).ToString();
+                detailedItems.P_21 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P022", null);
             if (value.HasValue)
-                detailedItems.P_22 = ((int)value.Value).ToString();
+                detailedItems.P_22 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P023", null);
             if (value.HasValue)
-                detailedItems.P_23 = ((int)value.Value).ToString();
+                detailedItems.P_23 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P024", null);
             if (value.HasValue)
-                detailedItems.P_24 = ((int)value.Value).ToString();
+                detailedItems.P_24 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P025", null);
             if (value.HasValue)
-                detailedItems.P_25 = ((int)value.Value).ToString();
+                detailedItems.P_25 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P026", null);
             if (value.HasValue)
-                detailedItems.P_26 = ((int)value.Value).ToString();
+                detailedItems.P_26 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P027", null);
             if (value.HasValue)
-                detailedItems.P_27 = ((int)value.Value).ToString();
+                detailedItems.P_27 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P028", null);
             if (value.HasValue)
-                detailedItems.P_28 = ((int)value.Value).ToString();
+                detailedItems.P_28 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P029", null);
             if (value.HasValue)
-                detailedItems.P_29 = ((int)value.Value).ToString();
+                detailedItems.P_29 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P030", null);
             if (value.HasValue)
-                detailedItems.P_30 = ((int)value.Value).ToString();
+                detailedItems.P_30 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P031", null);
             if (value.HasValue)
-                detailedItems.P_31 = ((int)value.Value).ToString();
+                detailedItems.P_31 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P032", null);
             if (value.HasValue)
-                detailedItems.P_32 = ((int)value.Value).ToString();
+                detailedItems.P_32 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P033", null);
             if (value.HasValue)
-                detailedItems.P_33 = ((int)value.Value).ToString();
+                detailedItems.P_33 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P034", null);
             if (value.HasValue)
-                detailedItems.P_34 = ((int)value.Value).ToString();
+                detailedItems.P_34 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P035", null);
             if (value.HasValue)
-                detailedItems.P_35 = ((int)value.Value).ToString();
+                detailedItems.P_35 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P036", null);
             if (value.HasValue)
-                detailedItems.P_36 = ((int)value.Value).ToString();
+                detailedItems.P_36 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P037", null);
             if (value.HasValue)
-                detailedItems.P_37 = ((int)value.Value).ToString();
+                detailedItems.P_37 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P038", null);
             if (value.HasValue)
-                detailedItems.P_38 = ((int)value.Value).ToString();
+                detailedItems.P_38 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P039", null);
             if (value.HasValue)
-                detailedItems.P_39 = ((int)value.Value).ToString();
+                detailedItems.P_39 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P040", null);
             if (value.HasValue)
-                detailedItems.P_40 = ((int)value.Value).ToString();
+                detailedItems.P_40 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P041", null);
             if (value.HasValue)
-                detailedItems.P_41 = ((int)value.Value).ToString();
+                detailedItems.P_41 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P042", null);
             if (value.HasValue)
-                detailedItems.P_42 = ((int)value.Value).ToString();
+                detailedItems.P_42 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P043", null);
             if (value.HasValue)
-                detailedItems.P_43 = ((int)value.Value).ToString();
+                detailedItems.P_43 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P044", null);
             if (value.HasValue)
-                detailedItems.P_44 = ((int)value.Value).ToString();
+                detailedItems.P_44 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P045", null);
             if (value.HasValue)
-                detailedItems.P_45 = ((int)value.Value).ToString();
+                detailedItems.P_45 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P046", null);
             if (value.HasValue)
-                detailedItems.P_46 = ((int)value.Value).ToString();
+                detailedItems.P_46 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P047", null);
             if (value.HasValue)
-                detailedItems.P_47 = ((int)value.Value).ToString();
+                detailedItems.P_47 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P048", null);
             if (value.HasValue)
-                detailedItems.P_48 = ((int)value.Value).ToString();
+                detailedItems.P_48 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P049", null);
             if (value.HasValue)
-                detailedItems.P_49 = ((int)value.Value).ToString();
+                detailedItems.P_49 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P050", null);
             if (value.HasValue)
-                detailedItems.P_50 = ((int)value.Value).ToString();
+                detailedItems.P_50 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P051", null);
             if (value.HasValue)
-                detailedItems.P_51 = ((int)value.Value).ToString();
+                detailedItems.P_51 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P052", null);
             if (value.HasValue)
-                detailedItems.P_52 = ((int)value.Value).ToString();
+                detailedItems.P_52 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P053", null);
             if (value.HasValue)
-                detailedItems.P_53 = ((int)value.Value).ToString();
+                detailedItems.P_53 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P054", null);
             if (value.HasValue)
-                detailedItems.P_54 = ((int)value.Value).ToString();
+                detailedItems.P_54 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P055", null);
             if (value.HasValue)
-                detailedItems.P_55 = ((int)value.Value).ToString();
+                detailedItems.P_55 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P056", null);
             if (value.HasValue)
-                detailedItems.P_56 = ((int)value.Value).ToString();
+                detailedItems.P_56 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P057", null);
             if (value.HasValue)
-                detailedItems.P_57 = ((int)value.Value).ToString();
+                detailedItems.P_57 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P058", null);
             if (value.HasValue)
-                detailedItems.P_58 = ((int)value.Value).ToString();
+                detailedItems.P_58 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P059", null);
             if (value.HasValue)
-                detailedItems.P_59 = ((int)value.Value).ToString();
+                detailedItems.P_59 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P060", null);
             if (value.HasValue)
-                detailedItems.P_60 = ((int)value.Value).ToString();
+                detailedItems.P_60 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P061", null);
             if (value.HasValue)
-                detailedItems.P_61 = ((int)value.Value).ToString();
+                detailedItems.P_61 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P062", null);
             if (value.HasValue)
-                detailedItems.P_62 = ((int)value.Value).ToString();
+                detailedItems.P_62 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P063", null);
             if (value.HasValue)
-                detailedItems.P_63 = ((int)value.Value).ToString();
+                detailedItems.P_63 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P064", null);
             if (value.HasValue)
-                detailedItems.P_64 = ((int)value.Value).ToString();
+                detailedItems.P_64 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             value = GetValue<decimal?>("P065", null);
             if (value.HasValue)
-                detailedItems.P_65 = ((int)value.Value).ToString();
+                detailedItems.P_65 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
 
             
             // P_66 to P_69 accept only the value 1. A null or any other value clears the Specified
