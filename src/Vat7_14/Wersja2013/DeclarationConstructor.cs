@@ -80,10 +80,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2013
             naglowek.WariantFormularza = 14;
 
             naglowek.CelZlozenia = CelZlozenia();
-            // The default is the previous month. In January, Max(1, 0) gives month 1, while the
-            // default year still comes from the current year in P005.
-            naglowek.Miesiac = Convert.ToSByte(GetValue("P004", System.Math.Max(1, DateTime.Now.Month - 1)));
-            naglowek.Rok = GetValue("P005", DateTime.Now.Year).ToString();
+            // The default is the previous month together with its year, so in January the
+            // defaults are December of the previous year.
+            DateTime poprzedniMiesiac = DateTime.Now.AddMonths(-1);
+            naglowek.Miesiac = Convert.ToSByte(GetValue("P004", poprzedniMiesiac.Month));
+            naglowek.Rok = GetValue("P005", poprzedniMiesiac.Year).ToString();
 
             string kodUrzedustr = GetValue("P006", "");
             try
