@@ -266,11 +266,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_15
             fieldList.Add(new TaxDeclarationField("P057", "P057", "w tym kwota do zwrotu w terminie 180 dni", "E", new DecimalDT(), false));
             fieldList.Add(new TaxDeclarationField("P058", "P058", "Kwota podatku do przeniesienia", "E", new DecimalDT(), false));
             // These checkboxes offer only the value 1, so a set box is 1 and a cleared one has no
-            // allowed value. They are still flagged as required.
-            fieldList.Add(new TaxDeclarationField("P059", "P059", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
-            fieldList.Add(new TaxDeclarationField("P060", "P060", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
-            fieldList.Add(new TaxDeclarationField("P061", "P061", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
-            fieldList.Add(new TaxDeclarationField("P062", "P062", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
+            // allowed value. They are therefore flagged as optional.
+            fieldList.Add(new TaxDeclarationField("P059", "P059", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
+            fieldList.Add(new TaxDeclarationField("P060", "P060", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
+            fieldList.Add(new TaxDeclarationField("P061", "P061", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
+            fieldList.Add(new TaxDeclarationField("P062", "P062", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
             fieldList.Add(new TaxDeclarationField("P063", "P063", "Podatnik w okresie rozliczeniowym dokonał zwiększenia podatku naliczonego na podstawie art. 89b ust. 4 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" }, { 2, "nie" } }), true));
             fieldList.Add(new TaxDeclarationField("P064", "P064", "Wniosek o zwrot podatku", "G", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" }, { 2, "nie" } }), true));
             fieldList.Add(new TaxDeclarationField("P065", "P065", "Wniosek o przyspieszenie terminu zwrotu podatku", "G", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" }, { 2, "nie" } }), true));
