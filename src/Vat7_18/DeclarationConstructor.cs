@@ -91,9 +91,9 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_18
             naglowek.WariantFormularza = 18;
             naglowek.CelZlozenia = CelZlozenia();
             // The default is the previous month, so January defaults to 12. The year default below
-            // stays the current year.
+            // is the year of that previous month.
             naglowek.Miesiac = Convert.ToSByte(GetValue<int>("P004", DateTime.Now.Month == 1 ? 12 : (DateTime.Now.Month - 1)));
-            naglowek.Rok = GetValue<int>("P005", DateTime.Now.Year).ToString();
+            naglowek.Rok = GetValue<int>("P005", DateTime.Now.AddMonths(-1).Year).ToString();
             string P006_KodUrzedu = GetValue<string>("P006", "");
             try
             {
