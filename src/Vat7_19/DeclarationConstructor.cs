@@ -82,7 +82,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_19
             naglowek.CelZlozenia = CelZlozenia();
             // The month defaults to the previous calendar month, so in January it defaults to 12.
             naglowek.Miesiac = Convert.ToSByte(GetValue<int>("P004", (DateTime.Now.Month == 1) ? 12 : (DateTime.Now.Month - 1)));
-            string rok = GetValue<int>("P005", DateTime.Now.Year).ToString();
+            string rok = GetValue<int>("P005", (DateTime.Now.Month == 1) ? (DateTime.Now.Year - 1) : DateTime.Now.Year).ToString();
             naglowek.Rok = rok;
             string kodUrzedu = GetValue<string>("P006", "");
 
