@@ -105,8 +105,9 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7CZ_18
             // January mapping to 12. Convert.ToSByte needs a value in the sbyte range.
             naglowek.Miesiac = Convert.ToSByte(GetValue<int>("P004",
                 DateTime.Now.Month == 1 ? 12 : DateTime.Now.Month - 1));
-            // Rok is serialised as gYear, so the number is written as a plain year string.
-            naglowek.Rok = GetValue<int>("P005", DateTime.Now.Year).ToString();
+            // The year defaults to the year of that previous month. Rok is serialised as gYear, so
+            // the number is written as a plain year string.
+            naglowek.Rok = GetValue<int>("P005", DateTime.Now.AddMonths(-1).Year).ToString();
             GetValue<string>("P006", "");
             return naglowek;
         }

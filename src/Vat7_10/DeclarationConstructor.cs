@@ -64,8 +64,8 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_10
             naglowek.KodFormularza = this.KodFormularza();
             naglowek.WariantFormularza = 10;
             naglowek.CelZlozenia = this.CelZlozenia();
-            naglowek.Miesiac = Convert.ToSByte(this.GetValue<int>("P004", Math.Max(1, DateTime.Now.Month - 1)));
-            naglowek.Rok = this.GetValue<int>("P005", DateTime.Now.Year).ToString();
+            naglowek.Miesiac = Convert.ToSByte(this.GetValue<int>("P004", DateTime.Now.AddMonths(-1).Month));
+            naglowek.Rok = this.GetValue<int>("P005", DateTime.Now.AddMonths(-1).Year).ToString();
             string s_kodUsStr = this.GetValue<string>("P006", "");
 
             try

@@ -105,10 +105,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_11
             // Kept in step with the "VAT-7 (11)" system code set in TNaglowekKodFormularza.
             header.WariantFormularza = 11;
             header.CelZlozenia = CelZlozenia();
-            // Defaults to the previous month, but never below 1: March gives 2, and January gives
-            // 1, not 12. The year default is still the current year.
-            header.Miesiac = Convert.ToSByte(GetValue<int>("P004", Math.Max(1, DateTime.Now.Month - 1)));
-            header.Rok = GetValue<int>("P005", DateTime.Now.Year).ToString();
+            // Defaults to the previous month and its year: March gives 2, and January gives 12 of
+            // the previous year.
+            header.Miesiac = Convert.ToSByte(GetValue<int>("P004", DateTime.Now.AddMonths(-1).Month));
+            header.Rok = GetValue<int>("P005", DateTime.Now.AddMonths(-1).Year).ToString();
             string officeCode = GetValue<string>("P006", "");
             try
             {

@@ -85,10 +85,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_12
             naglowek.KodFormularza = KodFormularza();
             naglowek.WariantFormularza = 12;
             naglowek.CelZlozenia = CelZlozenia();
-            // By default the month is the previous one. In January, 1 - 1 = 0, which Math.Max
-            // raises to 1, so the default is month 1 of the current year.
-            naglowek.Miesiac = Convert.ToSByte(GetValue<int>("P004", Math.Max(1, DateTime.Now.Month - 1)));
-            naglowek.Rok = GetValue<int>("P005", DateTime.Now.Year).ToString();
+            // By default the month is the previous one, with its year, so in January the default
+            // is month 12 of the previous year.
+            naglowek.Miesiac = Convert.ToSByte(GetValue<int>("P004", DateTime.Now.AddMonths(-1).Month));
+            naglowek.Rok = GetValue<int>("P005", DateTime.Now.AddMonths(-1).Year).ToString();
             string kodUrzedu = GetValue<string>("P006", "");
             try
             {

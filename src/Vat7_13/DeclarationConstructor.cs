@@ -90,10 +90,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_13
 
             result.CelZlozenia = CelZlozenia();
 
-            // The month defaults to the previous calendar month, clamped to 1, so in January (0)
-            // it becomes 1. Convert.ToSByte throws for values outside -128..127.
-            result.Miesiac = Convert.ToSByte(GetValue<int>("P004", Math.Max(1, DateTime.Now.Month - 1)));
-            result.Rok = GetValue<int>("P005", DateTime.Now.Year).ToString();
+            // The month and year default to the previous calendar month, so in January they give
+            // December of the previous year. Convert.ToSByte throws for values outside -128..127.
+            result.Miesiac = Convert.ToSByte(GetValue<int>("P004", DateTime.Now.AddMonths(-1).Month));
+            result.Rok = GetValue<int>("P005", DateTime.Now.AddMonths(-1).Year).ToString();
 
             string usCode = GetValue("P006", "");
 

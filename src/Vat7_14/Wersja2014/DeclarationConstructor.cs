@@ -120,12 +120,12 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2014 {
             // TNaglowekKodFormularza constructor.
             header.WariantFormularza = 14;
             header.CelZlozenia = CelZlozenia();
-            // The month defaults to the previous month, but it never goes below 1. In January, 1 -
-            // 1 gives 0, which becomes 1 rather than 12 of the previous year.
-            header.Miesiac = Convert.ToSByte(this.GetValue("P004", Math.Max(1, DateTime.Now.Month - 1)));
-            // The year defaults to the current one and is written as a string because the element
-            // has the gYear type.
-            header.Rok = this.GetValue("P005", DateTime.Now.Year).ToString();
+            // The month defaults to the previous month, so in January it is 12 of the previous
+            // year.
+            header.Miesiac = Convert.ToSByte(this.GetValue("P004", DateTime.Now.AddMonths(-1).Month));
+            // The year defaults to the year of that month and is written as a string because the
+            // element has the gYear type.
+            header.Rok = this.GetValue("P005", DateTime.Now.AddMonths(-1).Year).ToString();
 
             string kodUrzedu = this.GetValue("P006", "");
             try {

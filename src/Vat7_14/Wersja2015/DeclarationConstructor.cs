@@ -62,8 +62,8 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2015
             result.KodFormularza = KodFormularza();
             result.WariantFormularza = 14;
             result.CelZlozenia = CelZlozenia();
-            result.Miesiac = Convert.ToSByte(GetValue<int>("P004", Math.Max(1, DateTime.Now.Month - 1)));
-            result.Rok = GetValue<int>("P005", DateTime.Now.Year).ToString();
+            result.Miesiac = Convert.ToSByte(GetValue<int>("P004", DateTime.Now.AddMonths(-1).Month));
+            result.Rok = GetValue<int>("P005", DateTime.Now.AddMonths(-1).Year).ToString();
             string formCode = GetValue<string>("P006", "");
             try
             {
