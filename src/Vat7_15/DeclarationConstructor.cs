@@ -192,202 +192,202 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_15
             var pozycjeSzczegolowe = new PozycjeSzczegolowe();
 
             // A field that was not entered stays null, so XmlSerializer leaves its element out.
-            // Entered amounts are cut to whole numbers, so 10.99 is written as "10".
+            // Entered amounts are rounded to whole numbers, so 10.99 is written as "11".
             var nullableDecimal = GetValue<decimal?>("P010", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_10 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_10 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P011", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_11 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_11 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P012", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_12 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_12 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P013", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_13 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_13 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P014", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_14 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_14 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P015", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_15 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_15 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P016", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_16 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_16 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P017", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_17 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_17 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P018", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_18 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_18 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P019", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_19 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_19 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P020", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_20 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_20 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P021", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_21 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_21 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P022", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_22 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_22 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P023", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_23 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_23 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P024", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_24 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_24 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P025", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_25 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_25 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P026", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_26 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_26 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P027", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_27 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_27 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P028", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_28 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_28 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P029", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_29 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_29 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P030", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_30 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_30 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P031", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_31 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_31 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P032", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_32 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_32 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P033", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_33 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_33 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P034", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_34 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_34 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P035", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_35 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_35 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P036", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_36 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_36 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P037", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_37 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_37 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P038", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_38 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_38 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P039", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_39 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_39 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P040", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_40 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_40 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P041", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_41 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_41 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P042", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_42 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_42 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P043", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_43 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_43 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P044", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_44 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_44 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P045", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_45 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_45 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P046", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_46 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_46 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P047", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_47 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_47 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P048", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_48 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_48 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P049", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_49 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_49 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P050", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_50 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_50 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P051", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_51 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_51 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P052", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_52 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_52 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P053", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_53 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_53 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P054", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_54 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_54 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P055", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_55 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_55 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P056", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_56 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_56 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P057", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_57 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_57 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             nullableDecimal = GetValue<decimal?>("P058", null);
             if (nullableDecimal.HasValue)
-                pozycjeSzczegolowe.P_58 = ((int)nullableDecimal.Value).ToString();
+                pozycjeSzczegolowe.P_58 = ((int)Math.Round(nullableDecimal.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var nullableInt = GetValue<int?>("P059", null);
             // P_59 to P_62 accept only 1. Any other or missing value clears the Specified flag, so

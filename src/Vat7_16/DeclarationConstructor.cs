@@ -147,255 +147,255 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_16
             decimal? value = GetValue<decimal?>("P010", null);
             if (value.HasValue)
             {
-                // The cast truncates toward zero, so fractional amounts lose their grosze. For
-                // example, 1234.99 becomes "1234" and -5.7 becomes "-5". A decimal beyond the int
+                // The amount is rounded to whole zloty, halves away from zero. For example,
+                // 1234.99 becomes "1235" and -5.7 becomes "-6". A decimal beyond the int
                 // range throws OverflowException here.
-                ps.P_10 = ((int)value.Value).ToString();
+                ps.P_10 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P011", null);
             if (value.HasValue)
             {
-                ps.P_11 = ((int)value.Value).ToString();
+                ps.P_11 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P012", null);
             if (value.HasValue)
             {
-                ps.P_12 = ((int)value.Value).ToString();
+                ps.P_12 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P013", null);
             if (value.HasValue)
             {
-                ps.P_13 = ((int)value.Value).ToString();
+                ps.P_13 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P014", null);
             if (value.HasValue)
             {
-                ps.P_14 = ((int)value.Value).ToString();
+                ps.P_14 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P015", null);
             if (value.HasValue)
             {
-                ps.P_15 = ((int)value.Value).ToString();
+                ps.P_15 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P016", null);
             if (value.HasValue)
             {
-                ps.P_16 = ((int)value.Value).ToString();
+                ps.P_16 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P017", null);
             if (value.HasValue)
             {
-                ps.P_17 = ((int)value.Value).ToString();
+                ps.P_17 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P018", null);
             if (value.HasValue)
             {
-                ps.P_18 = ((int)value.Value).ToString();
+                ps.P_18 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P019", null);
             if (value.HasValue)
             {
-                ps.P_19 = ((int)value.Value).ToString();
+                ps.P_19 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P020", null);
             if (value.HasValue)
             {
-                ps.P_20 = ((int)value.Value).ToString();
+                ps.P_20 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P021", null);
             if (value.HasValue)
             {
-                ps.P_21 = ((int)value.Value).ToString();
+                ps.P_21 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P022", null);
             if (value.HasValue)
             {
-                ps.P_22 = ((int)value.Value).ToString();
+                ps.P_22 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P023", null);
             if (value.HasValue)
             {
-                ps.P_23 = ((int)value.Value).ToString();
+                ps.P_23 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P024", null);
             if (value.HasValue)
             {
-                ps.P_24 = ((int)value.Value).ToString();
+                ps.P_24 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P025", null);
             if (value.HasValue)
             {
-                ps.P_25 = ((int)value.Value).ToString();
+                ps.P_25 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P026", null);
             if (value.HasValue)
             {
-                ps.P_26 = ((int)value.Value).ToString();
+                ps.P_26 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P027", null);
             if (value.HasValue)
             {
-                ps.P_27 = ((int)value.Value).ToString();
+                ps.P_27 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P028", null);
             if (value.HasValue)
             {
-                ps.P_28 = ((int)value.Value).ToString();
+                ps.P_28 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P029", null);
             if (value.HasValue)
             {
-                ps.P_29 = ((int)value.Value).ToString();
+                ps.P_29 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P030", null);
             if (value.HasValue)
             {
-                ps.P_30 = ((int)value.Value).ToString();
+                ps.P_30 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P031", null);
             if (value.HasValue)
             {
-                ps.P_31 = ((int)value.Value).ToString();
+                ps.P_31 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P032", null);
             if (value.HasValue)
             {
-                ps.P_32 = ((int)value.Value).ToString();
+                ps.P_32 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P033", null);
             if (value.HasValue)
             {
-                ps.P_33 = ((int)value.Value).ToString();
+                ps.P_33 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P034", null);
             if (value.HasValue)
             {
-                ps.P_34 = ((int)value.Value).ToString();
+                ps.P_34 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P035", null);
             if (value.HasValue)
             {
-                ps.P_35 = ((int)value.Value).ToString();
+                ps.P_35 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P036", null);
             if (value.HasValue)
             {
-                ps.P_36 = ((int)value.Value).ToString();
+                ps.P_36 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P037", null);
             if (value.HasValue)
             {
-                ps.P_37 = ((int)value.Value).ToString();
+                ps.P_37 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P038", null);
             if (value.HasValue)
             {
-                ps.P_38 = ((int)value.Value).ToString();
+                ps.P_38 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P039", null);
             if (value.HasValue)
             {
-                ps.P_39 = ((int)value.Value).ToString();
+                ps.P_39 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P040", null);
             if (value.HasValue)
             {
-                ps.P_40 = ((int)value.Value).ToString();
+                ps.P_40 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P041", null);
             if (value.HasValue)
             {
-                ps.P_41 = ((int)value.Value).ToString();
+                ps.P_41 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P042", null);
             if (value.HasValue)
             {
-                ps.P_42 = ((int)value.Value).ToString();
+                ps.P_42 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P043", null);
             if (value.HasValue)
             {
-                ps.P_43 = ((int)value.Value).ToString();
+                ps.P_43 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P044", null);
             if (value.HasValue)
             {
-                ps.P_44 = ((int)value.Value).ToString();
+                ps.P_44 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P045", null);
             if (value.HasValue)
             {
-                ps.P_45 = ((int)value.Value).ToString();
+                ps.P_45 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P046", null);
             if (value.HasValue)
             {
-                ps.P_46 = ((int)value.Value).ToString();
+                ps.P_46 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P047", null);
             if (value.HasValue)
             {
-                ps.P_47 = ((int)value.Value).ToString();
+                ps.P_47 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P048", null);
             if (value.HasValue)
             {
-                ps.P_48 = ((int)value.Value).ToString();
+                ps.P_48 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P049", null);
             if (value.HasValue)
             {
-                ps.P_49 = ((int)value.Value).ToString();
+                ps.P_49 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P050", null);
             if (value.HasValue)
             {
-                ps.P_50 = ((int)value.Value).ToString();
+                ps.P_50 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P051", null);
             if (value.HasValue)
             {
-                ps.P_51 = ((int)value.Value).ToString();
+                ps.P_51 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P052", null);
             if (value.HasValue)
             {
-                ps.P_52 = ((int)value.Value).ToString();
+                ps.P_52 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P053", null);
             if (value.HasValue)
             {
-                ps.P_53 = ((int)value.Value).ToString();
+                ps.P_53 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P054", null);
             if (value.HasValue)
             {
-                ps.P_54 = ((int)value.Value).ToString();
+                ps.P_54 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P055", null);
             if (value.HasValue)
             {
-                ps.P_55 = ((int)value.Value).ToString();
+                ps.P_55 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P056", null);
             if (value.HasValue)
             {
-                ps.P_56 = ((int)value.Value).ToString();
+                ps.P_56 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P057", null);
             if (value.HasValue)
             {
-                ps.P_57 = ((int)value.Value).ToString();
+                ps.P_57 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P058", null);
             if (value.HasValue)
             {
-                ps.P_58 = ((int)value.Value).ToString();
+                ps.P_58 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P059", null);
             if (value.HasValue)
             {
-                ps.P_59 = ((int)value.Value).ToString();
+                ps.P_59 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             int? iValue = GetValue<int?>("P060", null);

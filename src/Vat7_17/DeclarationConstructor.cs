@@ -144,211 +144,211 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_17
 
             decimal? P_10 = GetValue<decimal?>("P010");
             if (P_10 != null)
-                pozycjeSzczegolowe.P_10 = ((int)P_10).ToString();
+                pozycjeSzczegolowe.P_10 = ((int)Math.Round(P_10.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_11 = GetValue<decimal?>("P011");
             if (P_11 != null)
-                pozycjeSzczegolowe.P_11 = ((int)P_11).ToString();
+                pozycjeSzczegolowe.P_11 = ((int)Math.Round(P_11.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_12 = GetValue<decimal?>("P012");
             if (P_12 != null)
-                pozycjeSzczegolowe.P_12 = ((int)P_12).ToString();
+                pozycjeSzczegolowe.P_12 = ((int)Math.Round(P_12.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_13 = GetValue<decimal?>("P013");
             if (P_13 != null)
-                pozycjeSzczegolowe.P_13 = ((int)P_13).ToString();
+                pozycjeSzczegolowe.P_13 = ((int)Math.Round(P_13.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_14 = GetValue<decimal?>("P014");
             if (P_14 != null)
-                pozycjeSzczegolowe.P_14 = ((int)P_14).ToString();
+                pozycjeSzczegolowe.P_14 = ((int)Math.Round(P_14.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_15 = GetValue<decimal?>("P015");
             if (P_15 != null)
-                pozycjeSzczegolowe.P_15 = ((int)P_15).ToString();
+                pozycjeSzczegolowe.P_15 = ((int)Math.Round(P_15.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_16 = GetValue<decimal?>("P016");
             if (P_16 != null)
-                pozycjeSzczegolowe.P_16 = ((int)P_16).ToString();
+                pozycjeSzczegolowe.P_16 = ((int)Math.Round(P_16.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_17 = GetValue<decimal?>("P017");
             if (P_17 != null)
-                pozycjeSzczegolowe.P_17 = ((int)P_17).ToString();
+                pozycjeSzczegolowe.P_17 = ((int)Math.Round(P_17.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_18 = GetValue<decimal?>("P018");
             if (P_18 != null)
-                pozycjeSzczegolowe.P_18 = ((int)P_18).ToString();
+                pozycjeSzczegolowe.P_18 = ((int)Math.Round(P_18.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_19 = GetValue<decimal?>("P019");
             if (P_19 != null)
-                pozycjeSzczegolowe.P_19 = ((int)P_19).ToString();
+                pozycjeSzczegolowe.P_19 = ((int)Math.Round(P_19.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_20 = GetValue<decimal?>("P020");
             if (P_20 != null)
-                pozycjeSzczegolowe.P_20 = ((int)P_20).ToString();
+                pozycjeSzczegolowe.P_20 = ((int)Math.Round(P_20.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_21 = GetValue<decimal?>("P021");
             if (P_21 != null)
-                pozycjeSzczegolowe.P_21 = ((int)P_21).ToString();
+                pozycjeSzczegolowe.P_21 = ((int)Math.Round(P_21.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_22 = GetValue<decimal?>("P022");
             if (P_22 != null)
-                pozycjeSzczegolowe.P_22 = ((int)P_22).ToString();
+                pozycjeSzczegolowe.P_22 = ((int)Math.Round(P_22.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_23 = GetValue<decimal?>("P023");
             if (P_23 != null)
-                pozycjeSzczegolowe.P_23 = ((int)P_23).ToString();
+                pozycjeSzczegolowe.P_23 = ((int)Math.Round(P_23.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_24 = GetValue<decimal?>("P024");
             if (P_24 != null)
-                pozycjeSzczegolowe.P_24 = ((int)P_24).ToString();
+                pozycjeSzczegolowe.P_24 = ((int)Math.Round(P_24.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_25 = GetValue<decimal?>("P025");
             if (P_25 != null)
-                pozycjeSzczegolowe.P_25 = ((int)P_25).ToString();
+                pozycjeSzczegolowe.P_25 = ((int)Math.Round(P_25.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_26 = GetValue<decimal?>("P026");
             if (P_26 != null)
-                pozycjeSzczegolowe.P_26 = ((int)P_26).ToString();
+                pozycjeSzczegolowe.P_26 = ((int)Math.Round(P_26.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_27 = GetValue<decimal?>("P027");
             if (P_27 != null)
-                pozycjeSzczegolowe.P_27 = ((int)P_27).ToString();
+                pozycjeSzczegolowe.P_27 = ((int)Math.Round(P_27.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_28 = GetValue<decimal?>("P028");
             if (P_28 != null)
-                pozycjeSzczegolowe.P_28 = ((int)P_28).ToString();
+                pozycjeSzczegolowe.P_28 = ((int)Math.Round(P_28.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_29 = GetValue<decimal?>("P029");
             if (P_29 != null)
-                pozycjeSzczegolowe.P_29 = ((int)P_29).ToString();
+                pozycjeSzczegolowe.P_29 = ((int)Math.Round(P_29.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_30 = GetValue<decimal?>("P030");
             if (P_30 != null)
-                pozycjeSzczegolowe.P_30 = ((int)P_30).ToString();
+                pozycjeSzczegolowe.P_30 = ((int)Math.Round(P_30.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_31 = GetValue<decimal?>("P031");
             if (P_31 != null)
-                pozycjeSzczegolowe.P_31 = ((int)P_31).ToString();
+                pozycjeSzczegolowe.P_31 = ((int)Math.Round(P_31.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_32 = GetValue<decimal?>("P032");
             if (P_32 != null)
-                pozycjeSzczegolowe.P_32 = ((int)P_32).ToString();
+                pozycjeSzczegolowe.P_32 = ((int)Math.Round(P_32.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_33 = GetValue<decimal?>("P033");
             if (P_33 != null)
-                pozycjeSzczegolowe.P_33 = ((int)P_33).ToString();
+                pozycjeSzczegolowe.P_33 = ((int)Math.Round(P_33.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_34 = GetValue<decimal?>("P034");
             if (P_34 != null)
-                pozycjeSzczegolowe.P_34 = ((int)P_34).ToString();
+                pozycjeSzczegolowe.P_34 = ((int)Math.Round(P_34.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_35 = GetValue<decimal?>("P035");
             if (P_35 != null)
-                pozycjeSzczegolowe.P_35 = ((int)P_35).ToString();
+                pozycjeSzczegolowe.P_35 = ((int)Math.Round(P_35.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_36 = GetValue<decimal?>("P036");
             if (P_36 != null)
-                pozycjeSzczegolowe.P_36 = ((int)P_36).ToString();
+                pozycjeSzczegolowe.P_36 = ((int)Math.Round(P_36.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_37 = GetValue<decimal?>("P037");
             if (P_37 != null)
-                pozycjeSzczegolowe.P_37 = ((int)P_37).ToString();
+                pozycjeSzczegolowe.P_37 = ((int)Math.Round(P_37.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_38 = GetValue<decimal?>("P038");
             if (P_38 != null)
-                pozycjeSzczegolowe.P_38 = ((int)P_38).ToString();
+                pozycjeSzczegolowe.P_38 = ((int)Math.Round(P_38.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_39 = GetValue<decimal?>("P039");
             if (P_39 != null)
-                pozycjeSzczegolowe.P_39 = ((int)P_39).ToString();
+                pozycjeSzczegolowe.P_39 = ((int)Math.Round(P_39.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_40 = GetValue<decimal?>("P040");
             if (P_40 != null)
-                pozycjeSzczegolowe.P_40 = ((int)P_40).ToString();
+                pozycjeSzczegolowe.P_40 = ((int)Math.Round(P_40.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_41 = GetValue<decimal?>("P041");
             if (P_41 != null)
-                pozycjeSzczegolowe.P_41 = ((int)P_41).ToString();
+                pozycjeSzczegolowe.P_41 = ((int)Math.Round(P_41.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_42 = GetValue<decimal?>("P042");
             if (P_42 != null)
-                pozycjeSzczegolowe.P_42 = ((int)P_42).ToString();
+                pozycjeSzczegolowe.P_42 = ((int)Math.Round(P_42.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_43 = GetValue<decimal?>("P043");
             if (P_43 != null)
-                pozycjeSzczegolowe.P_43 = ((int)P_43).ToString();
+                pozycjeSzczegolowe.P_43 = ((int)Math.Round(P_43.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_44 = GetValue<decimal?>("P044");
             if (P_44 != null)
-                pozycjeSzczegolowe.P_44 = ((int)P_44).ToString();
+                pozycjeSzczegolowe.P_44 = ((int)Math.Round(P_44.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_45 = GetValue<decimal?>("P045");
             if (P_45 != null)
-                pozycjeSzczegolowe.P_45 = ((int)P_45).ToString();
+                pozycjeSzczegolowe.P_45 = ((int)Math.Round(P_45.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_46 = GetValue<decimal?>("P046");
             if (P_46 != null)
-                pozycjeSzczegolowe.P_46 = ((int)P_46).ToString();
+                pozycjeSzczegolowe.P_46 = ((int)Math.Round(P_46.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_47 = GetValue<decimal?>("P047");
             if (P_47 != null)
-                pozycjeSzczegolowe.P_47 = ((int)P_47).ToString();
+                pozycjeSzczegolowe.P_47 = ((int)Math.Round(P_47.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_48 = GetValue<decimal?>("P048");
             if (P_48 != null)
-                pozycjeSzczegolowe.P_48 = ((int)P_48).ToString();
+                pozycjeSzczegolowe.P_48 = ((int)Math.Round(P_48.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_49 = GetValue<decimal?>("P049");
             if (P_49 != null)
-                pozycjeSzczegolowe.P_49 = ((int)P_49).ToString();
+                pozycjeSzczegolowe.P_49 = ((int)Math.Round(P_49.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_50 = GetValue<decimal?>("P050");
             if (P_50 != null)
-                pozycjeSzczegolowe.P_50 = ((int)P_50).ToString();
+                pozycjeSzczegolowe.P_50 = ((int)Math.Round(P_50.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_51 = GetValue<decimal?>("P051");
             if (P_51 != null)
-                pozycjeSzczegolowe.P_51 = ((int)P_51).ToString();
+                pozycjeSzczegolowe.P_51 = ((int)Math.Round(P_51.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_52 = GetValue<decimal?>("P052");
             if (P_52 != null)
-                pozycjeSzczegolowe.P_52 = ((int)P_52).ToString();
+                pozycjeSzczegolowe.P_52 = ((int)Math.Round(P_52.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_53 = GetValue<decimal?>("P053");
             if (P_53 != null)
-                pozycjeSzczegolowe.P_53 = ((int)P_53).ToString();
+                pozycjeSzczegolowe.P_53 = ((int)Math.Round(P_53.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_54 = GetValue<decimal?>("P054");
             if (P_54 != null)
-                pozycjeSzczegolowe.P_54 = ((int)P_54).ToString();
+                pozycjeSzczegolowe.P_54 = ((int)Math.Round(P_54.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_55 = GetValue<decimal?>("P055");
             if (P_55 != null)
-                pozycjeSzczegolowe.P_55 = ((int)P_55).ToString();
+                pozycjeSzczegolowe.P_55 = ((int)Math.Round(P_55.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_56 = GetValue<decimal?>("P056");
             if (P_56 != null)
-                pozycjeSzczegolowe.P_56 = ((int)P_56).ToString();
+                pozycjeSzczegolowe.P_56 = ((int)Math.Round(P_56.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_57 = GetValue<decimal?>("P057");
             if (P_57 != null)
-                pozycjeSzczegolowe.P_57 = ((int)P_57).ToString();
+                pozycjeSzczegolowe.P_57 = ((int)Math.Round(P_57.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_58 = GetValue<decimal?>("P058");
             if (P_58 != null)
-                pozycjeSzczegolowe.P_58 = ((int)P_58).ToString();
+                pozycjeSzczegolowe.P_58 = ((int)Math.Round(P_58.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_59 = GetValue<decimal?>("P059");
             if (P_59 != null)
-                pozycjeSzczegolowe.P_59 = ((int)P_59).ToString();
+                pozycjeSzczegolowe.P_59 = ((int)Math.Round(P_59.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_60 = GetValue<decimal?>("P060");
             if (P_60 != null)
-                pozycjeSzczegolowe.P_60 = ((int)P_60).ToString();
+                pozycjeSzczegolowe.P_60 = ((int)Math.Round(P_60.Value, MidpointRounding.AwayFromZero)).ToString();
 
             decimal? P_61 = GetValue<decimal?>("P061");
             if (P_61 != null)
-                pozycjeSzczegolowe.P_61 = ((int)P_61).ToString();
+                pozycjeSzczegolowe.P_61 = ((int)Math.Round(P_61.Value, MidpointRounding.AwayFromZero)).ToString();
 
             int? P_62 = GetValue<int?>("P062");
             // The range 1..1 accepts only the value 1. Any other value, or a missing one, clears

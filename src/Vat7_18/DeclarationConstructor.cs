@@ -127,8 +127,8 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_18
         }
 
         /// <summary>
-        /// Amount fields are read as decimals and written as whole numbers. The (int) cast
-        /// truncates toward zero, so 12.75 becomes "12" and -3.9 becomes "-3". A missing field
+        /// Amount fields are read as decimals and written as whole numbers, rounded with halves
+        /// away from zero, so 12.75 becomes "13" and -3.9 becomes "-4". A missing field
         /// leaves the element null.
         /// </summary>
         private PozycjeSzczegolowe PozycjeSzczegolowe()
@@ -138,289 +138,289 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_18
             Decimal? intValue = GetValue<decimal?>("P010", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_10 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_10 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P011", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_11 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_11 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P012", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_12 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_12 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P013", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_13 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_13 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P014", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_14 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_14 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P015", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_15 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_15 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P016", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_16 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_16 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P017", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_17 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_17 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P018", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_18 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_18 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P019", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_19 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_19 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P020", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_20 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_20 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P021", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_21 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_21 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P022", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_22 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_22 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P023", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_23 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_23 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P024", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_24 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_24 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P025", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_25 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_25 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P026", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_26 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_26 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P027", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_27 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_27 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P028", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_28 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_28 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P029", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_29 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_29 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P030", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_30 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_30 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P031", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_31 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_31 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P032", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_32 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_32 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P033", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_33 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_33 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P034", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_34 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_34 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P035", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_35 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_35 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P036", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_36 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_36 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P037", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_37 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_37 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P038", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_38 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_38 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P039", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_39 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_39 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P040", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_40 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_40 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P041", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_41 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_41 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P042", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_42 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_42 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P043", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_43 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_43 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P044", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_44 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_44 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P045", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_45 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_45 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P046", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_46 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_46 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P047", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_47 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_47 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P048", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_48 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_48 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P049", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_49 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_49 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P050", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_50 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_50 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P051", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_51 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_51 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P052", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_52 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_52 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P053", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_53 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_53 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P054", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_54 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_54 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P055", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_55 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_55 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P056", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_56 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_56 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<decimal?>("P057", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_57 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_57 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_58 to P_61, P_68 and P_70 form a choice group. They are collected as parallel
@@ -434,31 +434,31 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_18
             if (intValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_58);
-                itemValues.Add(((int)intValue.Value).ToString());
+                itemValues.Add(((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString());
             }
             intValue = GetValue<decimal?>("P059", null);
             if (intValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_59);
-                itemValues.Add(((int)intValue.Value).ToString());
+                itemValues.Add(((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString());
             }
             intValue = GetValue<decimal?>("P060", null);
             if (intValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_60);
-                itemValues.Add(((int)intValue.Value).ToString());
+                itemValues.Add(((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString());
             }
             intValue = GetValue<decimal?>("P061", null);
             if (intValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_61);
-                itemValues.Add(((int)intValue.Value).ToString());
+                itemValues.Add(((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString());
             }
 
             intValue = GetValue<decimal?>("P062", null);
             if (intValue.HasValue)
             {
-                pozycjeSzczegolowe.P_62 = ((int)intValue.Value).ToString();
+                pozycjeSzczegolowe.P_62 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue2 = GetValue<int?>("P063", null);
@@ -673,7 +673,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_18
                 //Oblicza P_40, Suma N124:O128
                 decimal P_40sum = P_10 + P_11 + P_13 + P_15 + P_17 + P_19 + P_21 + P_22 + P_23 + P_25 + P_27 + P_29 +
                     P_31 + P_32 + P_34;
-                // The total is truncated to a whole number, matching how the inputs are stored.
+                // The total of the whole-number inputs is written as a whole number.
                 pozycjeSzczegolowe.P_40 = ((int)P_40sum).ToString();
 
                 //Oblicza P_41, Suma O130:O132

@@ -130,195 +130,195 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_19
             PozycjeSzczegolowe pozycjeSzczegolowe = new PozycjeSzczegolowe();
             var P10 = GetValue<decimal?>("P010", null);
             if (P10.HasValue)
-                pozycjeSzczegolowe.P_10 = ((int)P10).ToString();
+                pozycjeSzczegolowe.P_10 = ((int)Math.Round(P10.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P11 = GetValue<decimal?>("P011", null);
             if (P11.HasValue)
-                pozycjeSzczegolowe.P_11 = ((int)P11).ToString();
+                pozycjeSzczegolowe.P_11 = ((int)Math.Round(P11.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P12 = GetValue<decimal?>("P012", null);
             if (P12.HasValue)
-                pozycjeSzczegolowe.P_12 = ((int)P12).ToString();
+                pozycjeSzczegolowe.P_12 = ((int)Math.Round(P12.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P13 = GetValue<decimal?>("P013", null);
             if (P13.HasValue)
-                pozycjeSzczegolowe.P_13 = ((int)P13).ToString();
+                pozycjeSzczegolowe.P_13 = ((int)Math.Round(P13.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P14 = GetValue<decimal?>("P014", null);
             if (P14.HasValue)
-                pozycjeSzczegolowe.P_14 = ((int)P14).ToString();
+                pozycjeSzczegolowe.P_14 = ((int)Math.Round(P14.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P15 = GetValue<decimal?>("P015", null);
             if (P15.HasValue)
-                pozycjeSzczegolowe.P_15 = ((int)P15).ToString();
+                pozycjeSzczegolowe.P_15 = ((int)Math.Round(P15.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P16 = GetValue<decimal?>("P016", null);
             if (P16.HasValue)
-                pozycjeSzczegolowe.P_16 = ((int)P16).ToString();
+                pozycjeSzczegolowe.P_16 = ((int)Math.Round(P16.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P17 = GetValue<decimal?>("P017", null);
             if (P17.HasValue)
-                pozycjeSzczegolowe.P_17 = ((int)P17).ToString();
+                pozycjeSzczegolowe.P_17 = ((int)Math.Round(P17.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P18 = GetValue<decimal?>("P018", null);
             if (P18.HasValue)
-                pozycjeSzczegolowe.P_18 = ((int)P18).ToString();
+                pozycjeSzczegolowe.P_18 = ((int)Math.Round(P18.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P19 = GetValue<decimal?>("P019", null);
             if (P19.HasValue)
-                pozycjeSzczegolowe.P_19 = ((int)P19).ToString();
+                pozycjeSzczegolowe.P_19 = ((int)Math.Round(P19.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P20 = GetValue<decimal?>("P020", null);
             if (P20.HasValue)
-                pozycjeSzczegolowe.P_20 = ((int)P20).ToString();
+                pozycjeSzczegolowe.P_20 = ((int)Math.Round(P20.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P21 = GetValue<decimal?>("P021", null);
             if (P21.HasValue)
-                pozycjeSzczegolowe.P_21 = ((int)P21).ToString();
+                pozycjeSzczegolowe.P_21 = ((int)Math.Round(P21.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P22 = GetValue<decimal?>("P022", null);
             if (P22.HasValue)
-                pozycjeSzczegolowe.P_22 = ((int)P22).ToString();
+                pozycjeSzczegolowe.P_22 = ((int)Math.Round(P22.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P23 = GetValue<decimal?>("P023", null);
             if (P23.HasValue)
-                pozycjeSzczegolowe.P_23 = ((int)P23).ToString();
+                pozycjeSzczegolowe.P_23 = ((int)Math.Round(P23.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P24 = GetValue<decimal?>("P024", null);
             if (P24.HasValue)
-                pozycjeSzczegolowe.P_24 = ((int)P24).ToString();
+                pozycjeSzczegolowe.P_24 = ((int)Math.Round(P24.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P25 = GetValue<decimal?>("P025", null);
             if (P25.HasValue)
-                pozycjeSzczegolowe.P_25 = ((int)P25).ToString();
+                pozycjeSzczegolowe.P_25 = ((int)Math.Round(P25.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P26 = GetValue<decimal?>("P026", null);
             if (P26.HasValue)
-                pozycjeSzczegolowe.P_26 = ((int)P26).ToString();
+                pozycjeSzczegolowe.P_26 = ((int)Math.Round(P26.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P27 = GetValue<decimal?>("P027", null);
             if (P27.HasValue)
-                pozycjeSzczegolowe.P_27 = ((int)P27).ToString();
+                pozycjeSzczegolowe.P_27 = ((int)Math.Round(P27.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P28 = GetValue<decimal?>("P028", null);
             if (P28.HasValue)
-                pozycjeSzczegolowe.P_28 = ((int)P28).ToString();
+                pozycjeSzczegolowe.P_28 = ((int)Math.Round(P28.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P29 = GetValue<decimal?>("P029", null);
             if (P29.HasValue)
-                pozycjeSzczegolowe.P_29 = ((int)P29).ToString();
+                pozycjeSzczegolowe.P_29 = ((int)Math.Round(P29.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P30 = GetValue<decimal?>("P030", null);
             if (P30.HasValue)
-                pozycjeSzczegolowe.P_30 = ((int)P30).ToString();
+                pozycjeSzczegolowe.P_30 = ((int)Math.Round(P30.Value, MidpointRounding.AwayFromZero)).ToString();
             
             var P31 = GetValue<decimal?>("P031", null);
             if (P31.HasValue)
-                pozycjeSzczegolowe.P_31 = ((int)P31).ToString();
+                pozycjeSzczegolowe.P_31 = ((int)Math.Round(P31.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P32 = GetValue<decimal?>("P032", null);
             if (P32.HasValue)
-                pozycjeSzczegolowe.P_32 = ((int)P32).ToString();
+                pozycjeSzczegolowe.P_32 = ((int)Math.Round(P32.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P33 = GetValue<decimal?>("P033", null);
             if (P33.HasValue)
-                pozycjeSzczegolowe.P_33 = ((int)P33).ToString();
+                pozycjeSzczegolowe.P_33 = ((int)Math.Round(P33.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P34 = GetValue<decimal?>("P034", null);
             if (P34.HasValue)
-                pozycjeSzczegolowe.P_34 = ((int)P34).ToString();
+                pozycjeSzczegolowe.P_34 = ((int)Math.Round(P34.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P35 = GetValue<decimal?>("P035", null);
             if (P35.HasValue)
-                pozycjeSzczegolowe.P_35 = ((int)P35).ToString();
+                pozycjeSzczegolowe.P_35 = ((int)Math.Round(P35.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P36 = GetValue<decimal?>("P036", null);
             if (P36.HasValue)
-                pozycjeSzczegolowe.P_36 = ((int)P36).ToString();
+                pozycjeSzczegolowe.P_36 = ((int)Math.Round(P36.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P37 = GetValue<decimal?>("P037", null);
             if (P37.HasValue)
-                pozycjeSzczegolowe.P_37 = ((int)P37).ToString();
+                pozycjeSzczegolowe.P_37 = ((int)Math.Round(P37.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P38 = GetValue<decimal?>("P038", null);
             if (P38.HasValue)
-                pozycjeSzczegolowe.P_38 = ((int)P38).ToString();
+                pozycjeSzczegolowe.P_38 = ((int)Math.Round(P38.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P39 = GetValue<decimal?>("P039", null);
             if (P39.HasValue)
-                pozycjeSzczegolowe.P_39 = ((int)P39).ToString();
+                pozycjeSzczegolowe.P_39 = ((int)Math.Round(P39.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P40 = GetValue<decimal?>("P040", null);
             if (P40.HasValue)
-                pozycjeSzczegolowe.P_40 = ((int)P40).ToString();
+                pozycjeSzczegolowe.P_40 = ((int)Math.Round(P40.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P41 = GetValue<decimal?>("P041", null);
             if (P41.HasValue)
-                pozycjeSzczegolowe.P_41 = ((int)P41).ToString();
+                pozycjeSzczegolowe.P_41 = ((int)Math.Round(P41.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P42 = GetValue<decimal?>("P042", null);
             if (P42.HasValue)
-                pozycjeSzczegolowe.P_42 = ((int)P42).ToString();
+                pozycjeSzczegolowe.P_42 = ((int)Math.Round(P42.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P43 = GetValue<decimal?>("P043", null);
             if (P43.HasValue)
-                pozycjeSzczegolowe.P_43 = ((int)P43).ToString();
+                pozycjeSzczegolowe.P_43 = ((int)Math.Round(P43.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P44 = GetValue<decimal?>("P044", null);
             if (P44.HasValue)
-                pozycjeSzczegolowe.P_44 = ((int)P44).ToString();
+                pozycjeSzczegolowe.P_44 = ((int)Math.Round(P44.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P45 = GetValue<decimal?>("P045", null);
             if (P45.HasValue)
-                pozycjeSzczegolowe.P_45 = ((int)P45).ToString();
+                pozycjeSzczegolowe.P_45 = ((int)Math.Round(P45.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P46 = GetValue<decimal?>("P046", null);
             if (P46.HasValue)
-                pozycjeSzczegolowe.P_46 = ((int)P46).ToString();
+                pozycjeSzczegolowe.P_46 = ((int)Math.Round(P46.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P47 = GetValue<decimal?>("P047", null);
             if (P47.HasValue)
-                pozycjeSzczegolowe.P_47 = ((int)P47).ToString();
+                pozycjeSzczegolowe.P_47 = ((int)Math.Round(P47.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P48 = GetValue<decimal?>("P048", null);
             if (P48.HasValue)
-                pozycjeSzczegolowe.P_48 = ((int)P48).ToString();
+                pozycjeSzczegolowe.P_48 = ((int)Math.Round(P48.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P49 = GetValue<decimal?>("P049", null);
             if (P49.HasValue)
-                pozycjeSzczegolowe.P_49 = ((int)P49).ToString();
+                pozycjeSzczegolowe.P_49 = ((int)Math.Round(P49.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P50 = GetValue<decimal?>("P050", null);
             if (P50.HasValue)
-                pozycjeSzczegolowe.P_50 = ((int)P50).ToString();
+                pozycjeSzczegolowe.P_50 = ((int)Math.Round(P50.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P51 = GetValue<decimal?>("P051", null);
             if (P51.HasValue)
-                pozycjeSzczegolowe.P_51 = ((int)P51).ToString();
+                pozycjeSzczegolowe.P_51 = ((int)Math.Round(P51.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P52 = GetValue<decimal?>("P052", null);
             if (P52.HasValue)
-                pozycjeSzczegolowe.P_52 = ((int)P52).ToString();
+                pozycjeSzczegolowe.P_52 = ((int)Math.Round(P52.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P53 = GetValue<decimal?>("P053", null);
             if (P53.HasValue)
-                pozycjeSzczegolowe.P_53 = ((int)P53).ToString();
+                pozycjeSzczegolowe.P_53 = ((int)Math.Round(P53.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P54 = GetValue<decimal?>("P054", null);
             if (P54.HasValue)
-                pozycjeSzczegolowe.P_54 = ((int)P54).ToString();
+                pozycjeSzczegolowe.P_54 = ((int)Math.Round(P54.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P55 = GetValue<decimal?>("P055", null);
             if (P55.HasValue)
-                pozycjeSzczegolowe.P_55 = ((int)P55).ToString();
+                pozycjeSzczegolowe.P_55 = ((int)Math.Round(P55.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P56 = GetValue<decimal?>("P056", null);
             if (P56.HasValue)
-                pozycjeSzczegolowe.P_56 = ((int)P56).ToString();
+                pozycjeSzczegolowe.P_56 = ((int)Math.Round(P56.Value, MidpointRounding.AwayFromZero)).ToString();
 
             var P57 = GetValue<decimal?>("P057", null);
             if (P57.HasValue)
-                pozycjeSzczegolowe.P_57 = ((int)P57).ToString();
+                pozycjeSzczegolowe.P_57 = ((int)Math.Round(P57.Value, MidpointRounding.AwayFromZero)).ToString();
 
 
             // P58–P61 and P68 are serialized as a choice. Names and values are kept in two
@@ -331,9 +331,9 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_19
             if (P58.HasValue)
             {
                 P58_P61_choices.Add(ItemsChoiceType.P_58);
-                // The amount is truncated to a whole number before it is stored as text. For
-                // example, 12.9 becomes "12".
-                P58_P61_values.Add(((int)P58).ToString());
+                // The amount is rounded to a whole number before it is stored as text. For
+                // example, 12.9 becomes "13".
+                P58_P61_values.Add(((int)Math.Round(P58.Value, MidpointRounding.AwayFromZero)).ToString());
             }
 
 
@@ -341,7 +341,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_19
             if (P59.HasValue)
             {
                 P58_P61_choices.Add(ItemsChoiceType.P_59);
-                P58_P61_values.Add(((int)P59).ToString());
+                P58_P61_values.Add(((int)Math.Round(P59.Value, MidpointRounding.AwayFromZero)).ToString());
             }
 
 
@@ -349,7 +349,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_19
             if (P60.HasValue)
             {
                 P58_P61_choices.Add(ItemsChoiceType.P_60);
-                P58_P61_values.Add(((int)P60).ToString());
+                P58_P61_values.Add(((int)Math.Round(P60.Value, MidpointRounding.AwayFromZero)).ToString());
             }
 
 
@@ -357,12 +357,12 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_19
             if (P61.HasValue)
             {
                 P58_P61_choices.Add(ItemsChoiceType.P_61);
-                P58_P61_values.Add(((int)P61).ToString());
+                P58_P61_values.Add(((int)Math.Round(P61.Value, MidpointRounding.AwayFromZero)).ToString());
             }
 
             var P62 = GetValue<decimal?>("P062", null);
             if (P62.HasValue)
-                pozycjeSzczegolowe.P_62 = ((int)P62).ToString();
+                pozycjeSzczegolowe.P_62 = ((int)Math.Round(P62.Value, MidpointRounding.AwayFromZero)).ToString();
 
 
             var P63 = GetValue<int?>("P063", null);

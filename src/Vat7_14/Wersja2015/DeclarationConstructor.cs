@@ -101,232 +101,232 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2015
             var value = GetValue<decimal?>("P010", null);
             if (value.HasValue)
             {
-                result.P_10 = ((int) value.Value).ToString();
+                result.P_10 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P011", null);
             if (value.HasValue)
             {
-                result.P_11 = ((int)value.Value).ToString();
+                result.P_11 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P012", null);
             if (value.HasValue)
             {
-                result.P_12 = ((int)value.Value).ToString();
+                result.P_12 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P013", null);
             if (value.HasValue)
             {
-                result.P_13 = ((int)value.Value).ToString();
+                result.P_13 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P014", null);
             if (value.HasValue)
             {
-                result.P_14 = ((int)value.Value).ToString();
+                result.P_14 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P015", null);
             if (value.HasValue)
             {
-                result.P_15 = ((int)value.Value).ToString();
+                result.P_15 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P016", null);
             if (value.HasValue)
             {
-                result.P_16 = ((int)value.Value).ToString();
+                result.P_16 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P017", null);
             if (value.HasValue)
             {
-                result.P_17 = ((int)value.Value).ToString();
+                result.P_17 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P018", null);
             if (value.HasValue)
             {
-                result.P_18 = ((int)value.Value).ToString();
+                result.P_18 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P019", null);
             if (value.HasValue)
             {
-                result.P_19 = ((int)value.Value).ToString();
+                result.P_19 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P020", null);
             if (value.HasValue)
             {
-                result.P_20 = ((int)value.Value).ToString();
+                result.P_20 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P021", null);
             if (value.HasValue)
             {
-                result.P_21 = ((int)value.Value).ToString();
+                result.P_21 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P022", null);
             if (value.HasValue)
             {
-                result.P_22 = ((int)value.Value).ToString();
+                result.P_22 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P023", null);
             if (value.HasValue)
             {
-                result.P_23 = ((int)value.Value).ToString();
+                result.P_23 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P024", null);
             if (value.HasValue)
             {
-                result.P_24 = ((int)value.Value).ToString();
+                result.P_24 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P025", null);
             if (value.HasValue)
             {
-                result.P_25 = ((int)value.Value).ToString();
+                result.P_25 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P026", null);
             if (value.HasValue)
             {
-                result.P_26 = ((int)value.Value).ToString();
+                result.P_26 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P027", null);
             if (value.HasValue)
             {
-                result.P_27 = ((int)value.Value).ToString();
+                result.P_27 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P028", null);
             if (value.HasValue)
             {
-                result.P_28 = ((int)value.Value).ToString();
+                result.P_28 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P029", null);
             if (value.HasValue)
             {
-                result.P_29 = ((int)value.Value).ToString();
+                result.P_29 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P030", null);
             if (value.HasValue)
             {
-                result.P_30 = ((int)value.Value).ToString();
+                result.P_30 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P031", null);
             if (value.HasValue)
             {
-                result.P_31 = ((int)value.Value).ToString();
+                result.P_31 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P032", null);
             if (value.HasValue)
             {
-                result.P_32 = ((int)value.Value).ToString();
+                result.P_32 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P033", null);
             if (value.HasValue)
             {
-                result.P_33 = ((int)value.Value).ToString();
+                result.P_33 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P034", null);
             if (value.HasValue)
             {
-                result.P_34 = ((int)value.Value).ToString();
+                result.P_34 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P035", null);
             if (value.HasValue)
             {
-                result.P_35 = ((int)value.Value).ToString();
+                result.P_35 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P036", null);
             if (value.HasValue)
             {
-                result.P_36 = ((int)value.Value).ToString();
+                result.P_36 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P037", null);
             if (value.HasValue)
             {
-                result.P_37 = ((int)value.Value).ToString();
+                result.P_37 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P038", null);
             if (value.HasValue)
             {
-                result.P_38 = ((int)value.Value).ToString();
+                result.P_38 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P039", null);
             if (value.HasValue)
             {
-                result.P_39 = ((int)value.Value).ToString();
+                result.P_39 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P040", null);
             if (value.HasValue)
             {
-                result.P_40 = ((int)value.Value).ToString();
+                result.P_40 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P041", null);
             if (value.HasValue)
             {
-                result.P_41 = ((int)value.Value).ToString();
+                result.P_41 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P042", null);
             if (value.HasValue)
             {
-                result.P_42 = ((int)value.Value).ToString();
+                result.P_42 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P043", null);
             if (value.HasValue)
             {
-                result.P_43 = ((int)value.Value).ToString();
+                result.P_43 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P044", null);
             if (value.HasValue)
             {
-                result.P_44 = ((int)value.Value).ToString();
+                result.P_44 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P045", null);
             if (value.HasValue)
             {
-                result.P_45 = ((int)value.Value).ToString();
+                result.P_45 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P046", null);
             if (value.HasValue)
             {
-                result.P_46 = ((int)value.Value).ToString();
+                result.P_46 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P047", null);
             if (value.HasValue)
             {
-                result.P_47 = ((int)value.Value).ToString();
+                result.P_47 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P048", null);
             if (value.HasValue)
             {
-                result.P_48 = ((int)value.Value).ToString();
+                result.P_48 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P049", null);
             if (value.HasValue)
             {
-                result.P_49 = ((int)value.Value).ToString();
+                result.P_49 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P050", null);
             if (value.HasValue)
             {
-                result.P_50 = ((int)value.Value).ToString();
+                result.P_50 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P051", null);
             if (value.HasValue)
             {
-                result.P_51 = ((int)value.Value).ToString();
+                result.P_51 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P052", null);
             if (value.HasValue)
             {
-                result.P_52 = ((int)value.Value).ToString();
+                result.P_52 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P053", null);
             if (value.HasValue)
             {
-                result.P_53 = ((int)value.Value).ToString();
+                result.P_53 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P054", null);
             if (value.HasValue)
             {
-                result.P_54 = ((int)value.Value).ToString();
+                result.P_54 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             value = GetValue<decimal?>("P055", null);
             if (value.HasValue)
             {
-                result.P_55 = ((int)value.Value).ToString();
+                result.P_55 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             int? rowValue = GetValue<int?>("P056", null);
             if (rowValue.HasValue && rowValue.Value >= 1 && rowValue.Value <= 1)
