@@ -309,10 +309,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7CZ_17
                 new TaxDeclarationField("P061", "P061", "Kwota podatku do przeniesienia", "E", new DecimalDT(), false), // P061
 
                 // L. Informacje dodatkowe
-                new TaxDeclarationField("P062", "P062", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), true), // P062
-                new TaxDeclarationField("P063", "P063", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), true), // P063
-                new TaxDeclarationField("P064", "P064", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), true), // P064
-                new TaxDeclarationField("P065", "P065", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), true), // P065
+                new TaxDeclarationField("P062", "P062", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), false), // P062
+                new TaxDeclarationField("P063", "P063", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), false), // P063
+                new TaxDeclarationField("P064", "P064", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), false), // P064
+                new TaxDeclarationField("P065", "P065", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), false), // P065
 
                 // M. Informacja o załacznikach
                 new TaxDeclarationField("P066", "P066", "Wniosek o zwrot podatku", "G", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" }, { 2, "nie" } }), true), // P066

@@ -211,12 +211,12 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_11
             list.Add(new TaxDeclarationField("P065", "P065", "Kwota podatku do przeniesienia", "E", new DecimalDT(), isMandatory: false));
 
             // Each flag in section F offers only the value 1 ("tak"), so an unchecked box is an
-            // absent value rather than a second option, even though the field is mandatory.
-            list.Add(new TaxDeclarationField("P066", "P066", "art.86 ust.8 pkt 1 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
-            list.Add(new TaxDeclarationField("P067", "P067", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
-            list.Add(new TaxDeclarationField("P068", "P068", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
-            list.Add(new TaxDeclarationField("P069", "P069", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
-            list.Add(new TaxDeclarationField("P070", "P070", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
+            // absent value rather than a second option, and the field is optional.
+            list.Add(new TaxDeclarationField("P066", "P066", "art.86 ust.8 pkt 1 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
+            list.Add(new TaxDeclarationField("P067", "P067", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
+            list.Add(new TaxDeclarationField("P068", "P068", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
+            list.Add(new TaxDeclarationField("P069", "P069", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
+            list.Add(new TaxDeclarationField("P070", "P070", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
             
             // Unlike section F, these requests offer both 1 ("tak") and 2 ("nie").
             list.Add(new TaxDeclarationField("P071", "P071", "Wniosek o zwrot podatku", "G", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" }, { 2, "nie" } }), true));

@@ -274,10 +274,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_17
                 new TaxDeclarationField("P061", "P061", "Kwota podatku do przeniesienia", "E", new DecimalDT(), false),
 
                 // Informacje dodatkowe - jestem:
-                new TaxDeclarationField("P062", "P062", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak"} }), true),
-                new TaxDeclarationField("P063", "P063", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak"} }), true),
-                new TaxDeclarationField("P064", "P064", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak"} }), true),
-                new TaxDeclarationField("P065", "P065", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak"} }), true),
+                new TaxDeclarationField("P062", "P062", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak"} }), false),
+                new TaxDeclarationField("P063", "P063", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak"} }), false),
+                new TaxDeclarationField("P064", "P064", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak"} }), false),
+                new TaxDeclarationField("P065", "P065", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak"} }), false),
 
                 // Informacja o załacznikach
                 new TaxDeclarationField("P066", "P066", "Wniosek o zwrot podatku", "G", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" }, { 2, "nie" } }), true),

@@ -143,7 +143,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_19
         /// <summary>
         /// Each entry gives the key, the name, a label, the section code and the data type. The
         /// section code must match a code in CreateSectionList; for example, PZ1013 uses "Z1 B".
-        /// P009_1 to P009_3 and the flags in section F are marked required.
+        /// P009_1 to P009_3 are marked required; the flags in section F are optional.
         /// </summary>
         private List<TaxDeclarationField> CreateFieldsList()
         {
@@ -236,27 +236,27 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_19
                     {
                         { 1, "tak" }
                     }),
-                    isMandatory: true),
+                    isMandatory: false),
                 new TaxDeclarationField("P064", "P064", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>
                     {
                         { 1, "tak" }
                     }),
-                    isMandatory: true),
+                    isMandatory: false),
                 new TaxDeclarationField("P065", "P065", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>
                     {
                         { 1, "tak" }
                     }),
-                    isMandatory: true),
+                    isMandatory: false),
                 new TaxDeclarationField("P066", "P066", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>
                     {
                         { 1, "tak" }
                     }),
-                    isMandatory: true),
+                    isMandatory: false),
                 new TaxDeclarationField("P067", "P067", "Podatnik korzysta z obniżenia zobowiązania podatkowego, o którym mowa w art. 108d ustawy", "F", new NumOptionDT(new Dictionary<int, string>
                     {
                         { 1, "tak" }
                     }),
-                    isMandatory: true),
+                    isMandatory: false),
                 new TaxDeclarationField("P068", "P068", "Podatnik wnioskuje o zwrot podatku na rachunek VAT", "F", new NumOptionDT(new Dictionary<int, string>
                     {
                         { 1, "tak" }

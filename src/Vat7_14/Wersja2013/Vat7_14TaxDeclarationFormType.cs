@@ -373,10 +373,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2013
             result.Add(new TaxDeclarationField("P055", "P055", "Kwota podatku do przeniesienia", "E", new DecimalDT(), false));
 
             // F - INFORMACJE DODATKOWE
-            result.Add(new TaxDeclarationField("P056", "P056", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
-            result.Add(new TaxDeclarationField("P057", "P057", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
-            result.Add(new TaxDeclarationField("P058", "P058", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
-            result.Add(new TaxDeclarationField("P059", "P059", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true));
+            result.Add(new TaxDeclarationField("P056", "P056", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
+            result.Add(new TaxDeclarationField("P057", "P057", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
+            result.Add(new TaxDeclarationField("P058", "P058", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
+            result.Add(new TaxDeclarationField("P059", "P059", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false));
 
             // G - INFORMACJA O ZAŁĄCZNIKACH
             result.Add(new TaxDeclarationField("P061", "P061", "Wniosek o zwrot podatku", "G", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" }, { 2, "nie" } }), true));

@@ -252,19 +252,19 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2014
 					new TaxDeclarationField("P056", "P056", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>
 					{
 						{1, "tak"}
-					}), true),
+					}), false),
 					new TaxDeclarationField("P057", "P057", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>
 					{
 						{1, "tak"}
-					}), true),
+					}), false),
 					new TaxDeclarationField("P058", "P058", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>
 					{
 						{1, "tak"}
-					}), true),
+					}), false),
 					new TaxDeclarationField("P059", "P059", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>
 					{
 						{1, "tak"}
-					}), true),
+					}), false),
 					new TaxDeclarationField("P061", "P061", "Wniosek o zwrot podatku", "G", new NumOptionDT(new Dictionary<int, string>
 					{
 						{1, "tak"},

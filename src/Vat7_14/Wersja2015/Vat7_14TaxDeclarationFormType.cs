@@ -259,10 +259,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2015 {
 				new TaxDeclarationField("P055", "P055", "Kwota podatku do przeniesienia", "E", new DecimalDT(), false),
 
 				//Sekcja F
-				new TaxDeclarationField("P056", "P056", "art.119 ustawy", "F", new NumOptionDT(TP_4), true),
-				new TaxDeclarationField("P057", "P057", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(TP_4), true),
-				new TaxDeclarationField("P058", "P058", "art.122 ustawy", "F", new NumOptionDT(TP_4), true),
-				new TaxDeclarationField("P059", "P059", "art.136 ustawy", "F", new NumOptionDT(TP_4), true),
+				new TaxDeclarationField("P056", "P056", "art.119 ustawy", "F", new NumOptionDT(TP_4), false),
+				new TaxDeclarationField("P057", "P057", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(TP_4), false),
+				new TaxDeclarationField("P058", "P058", "art.122 ustawy", "F", new NumOptionDT(TP_4), false),
+				new TaxDeclarationField("P059", "P059", "art.136 ustawy", "F", new NumOptionDT(TP_4), false),
 
 				//Sekcja G
 				new TaxDeclarationField("P061", "P061", "Wniosek o zwrot podatku", "G", new NumOptionDT(TP_5), true),
