@@ -29,6 +29,22 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
         }
 
         [Fact]
+        public void Vat7_13RoundsTheAmountsToWholeZloty()
+        {
+            ITaxDeclarationForm form = new Vat7_13.Vat7_13TaxDeclarationFormType().CreateFromDictionary(new Dictionary<string, string>
+            {
+                { "P001", FormTypeTheoryTests.Nip },
+                { "P020", "1000.60" },
+                { "P021", "200.70" },
+            });
+
+            XmlNamespaceManager ns = new XmlNamespaceManager(form.XML.NameTable);
+            ns.AddNamespace("d", "http://crd.gov.pl/wzor/2013/01/17/1085/");
+            Assert.Equal("1001", form.XML.SelectSingleNode("/d:Deklaracja/d:PozycjeSzczegolowe/d:P_20", ns).InnerText);
+            Assert.Equal("1202", form.XML.SelectSingleNode("/d:Deklaracja/d:PozycjeSzczegolowe/d:P_45", ns).InnerText);
+        }
+
+        [Fact]
         public void Vat7_14PicksItsVersionFromTheYear()
         {
             ITaxDeclarationFormType formType = new Vat7_14.Wersja2015.Vat7_14TaxDeclarationFormType();
