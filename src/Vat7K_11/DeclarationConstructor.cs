@@ -89,11 +89,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_11
 
             // When P004 is absent the quarter defaults to the one containing the previous month,
             // so January falls back to December and yields 4; February gives ceil(1/3) = 1, and
-            // July gives ceil(6/3) = 2. The year default does not follow this rollback, so in
-            // January it stays the current year.
+            // July gives ceil(6/3) = 2. The year default follows this rollback, so in January it
+            // is the previous year.
             int quarter = GetValue<int>("P004", (int)Math.Ceiling((decimal)(DateTime.Now.Month == 1 ? 12 : (DateTime.Now.Month - 1))/3));
             naglowek.Kwartal = Convert.ToSByte(quarter);
-            naglowek.Rok = GetValue<int>("P005", DateTime.Now.Year).ToString();
+            naglowek.Rok = GetValue<int>("P005", DateTime.Now.Month == 1 ? DateTime.Now.Year - 1 : DateTime.Now.Year).ToString();
 
             string kodUrzedu = GetValue<string>("P006", "");
 
