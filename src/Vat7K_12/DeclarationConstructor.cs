@@ -117,7 +117,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_12
 			// Defaults to the quarter of the previous month, with January falling back to month
 			// 12. For example, May gives ceil(4 / 3) = 2 and January gives ceil(12 / 3) = 4.
 			naglowek.Kwartal = Convert.ToSByte(GetValue("P004", (int)Math.Ceiling(Convert.ToDecimal(DateTime.Now.Month == 1 ? 12 : DateTime.Now.Month - 1) / 3)));
-			naglowek.Rok = GetValue("P005", DateTime.Now.Year).ToString();
+			naglowek.Rok = GetValue("P005", DateTime.Now.AddMonths(-1).Year).ToString();
 
 			// Tax office code P006. An empty default keeps StartsWith from receiving null.
 			var kodUrzedu = GetValue<string>("P006", "");
