@@ -85,9 +85,9 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_13
             // In January the previous month is December, giving quarter 4. Example: May gives
             // month 4, and 4/3 rounded up is 2.
             naglowek.Kwartal = Convert.ToSByte(GetValue("P004", (int)Math.Ceiling((DateTime.Now.Month == 1 ? 12 : DateTime.Now.Month - 1) / 3m)));
-            // The year defaults to the current year. In January this differs from the year of the
-            // defaulted quarter 4.
-            naglowek.Rok = GetValue("P005", DateTime.Now.Year).ToString();
+            // The year defaults to the year of the previous month, so in January it is the
+            // previous year, matching the defaulted quarter 4.
+            naglowek.Rok = GetValue("P005", DateTime.Now.Month == 1 ? DateTime.Now.Year - 1 : DateTime.Now.Year).ToString();
 
             string urzad = GetValue("P006", "");
             try
