@@ -81,7 +81,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_14
                 WariantFormularza = (byte)14,
                 CelZlozenia = CelZlozenia(),
                 Kwartal = Convert.ToSByte(GetValue<int>("P004", (int)Math.Ceiling(new decimal(System.DateTime.Now.Month == 1? 12 : System.DateTime.Now.Month - 1) / 3))),
-                Rok = GetValue<int>("P005", DateTime.Now.Year).ToString(),
+                Rok = GetValue<int>("P005", System.DateTime.Now.Month == 1 ? DateTime.Now.Year - 1 : DateTime.Now.Year).ToString(),
             };
             string codValue = GetValue<string>("P006", "");
             
