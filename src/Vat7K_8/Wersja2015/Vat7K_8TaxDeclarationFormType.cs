@@ -654,7 +654,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2015
             ));
             
             // These flags offer a single option, 1, so the only choice is to mark the item;
-            // nothing else is a valid value even though the field is required.
+            // nothing else is a valid value, and the field is left empty when it does not apply.
             list.Add(new TaxDeclarationField(
                 "P056",
                 "P056",
@@ -664,7 +664,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2015
                 {
                     { 1, "tak" }
                 }),
-                true
+                false
             ));
             list.Add(new TaxDeclarationField(
                 "P057",
@@ -675,7 +675,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2015
                 {
                     { 1, "tak" }
                 }),
-                true
+                false
             ));
             list.Add(new TaxDeclarationField(
                 "P058",
@@ -686,7 +686,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2015
                 {
                     { 1, "tak" }
                 }),
-                true
+                false
             ));
             list.Add(new TaxDeclarationField(
                 "P059",
@@ -697,7 +697,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2015
                 {
                     { 1, "tak" }
                 }),
-                true
+                false
             ));
             
             // Attachment flags take 1 or 2 and are required, so each must be answered one way or
