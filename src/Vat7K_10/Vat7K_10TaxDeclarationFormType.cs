@@ -137,10 +137,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_10
 
         /// <summary>
         /// Each entry passes the key twice, then the label, the section code, the value type and a
-        /// bool flag. That flag is true for the header, identification, additional-information and
-        /// attachment fields. Every section code used here must match an id in CreateSectionList;
-        /// "Z1 B" contains a space and has to match exactly. The initial capacity of 100 only
-        /// presizes the list and is larger than the number of entries. P004 is limited to quarters
+        /// bool flag. That flag is true for the header, identification and attachment fields and
+        /// for P064 (the boxes P060 to P063 are optional). Every section code used here must match
+        /// an id in CreateSectionList; "Z1 B" contains a space and has to match exactly. The
+        /// initial capacity of 100 only presizes the list and is larger than the number of
+        /// entries. P004 is limited to quarters
         /// 1 to 4, while P005 has no year bounds. In section F, P060 to P063 offer only the option
         /// 1 ("tak"), while P064 and the G fields offer 1 or 2. Monetary fields use DecimalDT. The
         /// total fields P039, P040 and P049 are plain entries here; any arithmetic linking them to
@@ -230,10 +231,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_10
 
                 new TaxDeclarationField("P059", "P059", "Kwota podatku do przeniesienia", "E", new DecimalDT(), false),
 
-                new TaxDeclarationField("P060", "P060", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { {1, "tak"} }), true),
-                new TaxDeclarationField("P061", "P061", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary < int, string>() { { 1, "tak" } }), true),
-                new TaxDeclarationField("P062", "P062", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true),
-                new TaxDeclarationField("P063", "P063", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), true),
+                new TaxDeclarationField("P060", "P060", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { {1, "tak"} }), false),
+                new TaxDeclarationField("P061", "P061", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary < int, string>() { { 1, "tak" } }), false),
+                new TaxDeclarationField("P062", "P062", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false),
+                new TaxDeclarationField("P063", "P063", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>() { { 1, "tak" } }), false),
                 new TaxDeclarationField("P064", "P064", "Podatnik w okresie rozliczeniowym dokonał zwiększenia podatku naliczonego na podstawie art. 89b ust. 4 ustawy", "F",
                 	new NumOptionDT(new Dictionary<int, string>() {
                 		{1, "tak"},

@@ -157,10 +157,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_11
         /// exactly, including case and inner spaces such as "Z1 B", or the field belongs to no
         /// listed section. The first two arguments repeat the same code, for example "P001" and
         /// "P001". The last argument is true only for the header, identification and option fields
-        /// (sections 0, A, B, F and G). All amount fields in C, D and E, and the H and Z1 B text
-        /// fields, pass false. The quarter field P004 accepts only 1 to 4, while the year P005 has
-        /// no range. Every option field uses integer keys starting at 1. The F fields offer only
-        /// the single option 1.
+        /// (sections 0, A, B and G). The single-option boxes of F, all amount fields in C, D and E,
+        /// and the H and Z1 B text fields pass false. The quarter field P004 accepts only 1 to 4,
+        /// while the year P005 has no range. Every option field uses integer keys starting at 1.
+        /// The F fields offer only the single option 1.
         /// </summary>
         private List<TaxDeclarationField> CreateFieldsList()
         {
@@ -701,7 +701,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_11
                         {
 							{ 1, "tak" }
                         }),
-					true),
+					false),
 
 				new TaxDeclarationField(
 					"P063", 
@@ -712,7 +712,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_11
                         {
 							{ 1, "tak" }
                         }),
-					true),
+					false),
 
 				new TaxDeclarationField(
 					"P064", 
@@ -723,7 +723,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_11
                         {
 							{ 1, "tak" }
                         }),
-					true),
+					false),
 
 				new TaxDeclarationField(
 					"P065", 
@@ -734,7 +734,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_11
                         {
 							{ 1, "tak" }
                         }),
-					true),
+					false),
 
 
 				//----------------

@@ -278,11 +278,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_12
                     new TaxDeclarationField("P061", "P061", "w tym kwota do zwrotu w terminie 180 dni", "E", new DecimalDT(), false),	    									
                     new TaxDeclarationField("P062", "P062", "Kwota podatku do przeniesienia", "E", new DecimalDT(), false),
                     
-                    new TaxDeclarationField("P063", "P063", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" } }), true), 									
-                    new TaxDeclarationField("P064", "P064", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" } }), true), 									
-                    new TaxDeclarationField("P065", "P065", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" } }), true), 										
-                    new TaxDeclarationField("P066", "P066", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" } }), true), 										
-                    new TaxDeclarationField("P067", "P067", "Podatnik korzysta z obniżenia zobowiązania podatkowego, o którym mowa w art. 108d ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" } }), true), 										
+                    new TaxDeclarationField("P063", "P063", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" } }), false), 									
+                    new TaxDeclarationField("P064", "P064", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" } }), false), 									
+                    new TaxDeclarationField("P065", "P065", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" } }), false), 										
+                    new TaxDeclarationField("P066", "P066", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" } }), false), 										
+                    new TaxDeclarationField("P067", "P067", "Podatnik korzysta z obniżenia zobowiązania podatkowego, o którym mowa w art. 108d ustawy", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" } }), false), 										
                     new TaxDeclarationField("P068", "P068", "Podatnik wnioskuje o zwrot podatku na rachunek VAT", "F", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" } }), false), 									
                     
                     new TaxDeclarationField("P069", "P069", "Wniosek o zwrot podatku", "G", new NumOptionDT(new Dictionary<int, string>{ { 1, "tak" }, { 2, "nie" } }), false), 										

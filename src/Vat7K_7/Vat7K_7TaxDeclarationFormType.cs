@@ -189,9 +189,9 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_7
 		private List<TaxDeclarationField> CreateFieldsList()
 		{
 			// Each field is given as code, name, label, section code, data type and, for the
-			// identifying and option fields, a trailing true flag. Section codes must match a code
-			// from CreateSectionList, for example "Z1 B" for PZ1013. The capacity of 100 is only a
-			// starting size; the list holds fewer entries.
+			// identifying fields and the tak/nie option fields, a trailing true flag. Section codes
+			// must match a code from CreateSectionList, for example "Z1 B" for PZ1013. The
+			// capacity of 100 is only a starting size; the list holds fewer entries.
 			return new List<TaxDeclarationField>(100)
 				{
 					new TaxDeclarationField(@"P001", @"P001", @"NIP podatnika", @"0", new NipDT(), true),
@@ -260,10 +260,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_7
 					new TaxDeclarationField(@"P063", @"P063", @"w tym kwota do zwrotu w terminie 60 dni", @"E", new DecimalDT()),
 					new TaxDeclarationField(@"P064", @"P064", @"w tym kwota do zwrotu w terminie 180 dni", @"E", new DecimalDT()),
 					new TaxDeclarationField(@"P065", @"P065", @"Kwota podatku do przeniesienia", @"E", new DecimalDT()),
-					new TaxDeclarationField(@"P066", @"P066", @"art.119 ustawy", @"F", new NumOptionDT(new Dictionary<int, string> { {1,"tak"} }), true),
-					new TaxDeclarationField(@"P067", @"P067", @"art.120 ust.4 lub 5 ustawy", @"F", new NumOptionDT(new Dictionary<int, string> { {1,"tak"} }), true),
-					new TaxDeclarationField(@"P068", @"P068", @"art.122 ustawy", @"F", new NumOptionDT(new Dictionary<int, string> { {1,"tak"} }), true),
-					new TaxDeclarationField(@"P069", @"P069", @"art.136 ustawy", @"F", new NumOptionDT(new Dictionary<int, string> { {1,"tak"} }), true),
+					new TaxDeclarationField(@"P066", @"P066", @"art.119 ustawy", @"F", new NumOptionDT(new Dictionary<int, string> { {1,"tak"} }), false),
+					new TaxDeclarationField(@"P067", @"P067", @"art.120 ust.4 lub 5 ustawy", @"F", new NumOptionDT(new Dictionary<int, string> { {1,"tak"} }), false),
+					new TaxDeclarationField(@"P068", @"P068", @"art.122 ustawy", @"F", new NumOptionDT(new Dictionary<int, string> { {1,"tak"} }), false),
+					new TaxDeclarationField(@"P069", @"P069", @"art.136 ustawy", @"F", new NumOptionDT(new Dictionary<int, string> { {1,"tak"} }), false),
 					new TaxDeclarationField(@"P071", @"P071", @"Wniosek o zwrot podatku", @"G", new NumOptionDT(new Dictionary<int, string> { {1,"tak"}, {2,"nie"} }), true),
 					new TaxDeclarationField(@"P072", @"P072", @"Wniosek o przyspieszenie terminu zwrotu podatku", @"G", new NumOptionDT(new Dictionary<int, string> { {1,"tak"}, {2,"nie"} }), true),
 					new TaxDeclarationField(@"P073", @"P073", @"Zawiadomienie o skorygowaniu podstawy opodatkowania ... (VAT-ZD)", @"G", new NumOptionDT(new Dictionary<int, string> { {1,"tak"}, {2,"nie"} }), true),

@@ -281,19 +281,19 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_9
 				new TaxDeclarationField("P059", "P059", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string>()
 				{
 					{ 1, "tak" }
-				}), true),
+				}), false),
 				new TaxDeclarationField("P060", "P060", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string>()
 				{
 					{ 1, "tak" }
-				}), true),
+				}), false),
 				new TaxDeclarationField("P061", "P061", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string>()
 				{
 					{ 1, "tak" }
-				}), true),
+				}), false),
 				new TaxDeclarationField("P062", "P062", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string>()
 				{
 					{ 1, "tak" }
-				}), true),
+				}), false),
 				new TaxDeclarationField("P063", "P063", "Podatnik w okresie rozliczeniowym dokonał zwiększenia podatku naliczonego na podstawie art. 89b ust. 4 ustawy", "F", new NumOptionDT(new Dictionary<int, string>()
 				{
 					{ 1, "tak" },

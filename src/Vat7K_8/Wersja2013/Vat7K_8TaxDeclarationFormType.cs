@@ -191,7 +191,8 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2013
             // section id and must match an id in CreateSectionList, or the field has no section to
             // appear under. Numbers skipped in the sequence, such as P002, P003, P060, P064 and
             // P067, are absent on purpose, so do not renumber. Only identification, period,
-            // purpose and option fields are marked required; every amount is optional.
+            // purpose and the tak/nie option fields are marked required; the section F tick boxes
+            // and every amount are optional.
             return new List<TaxDeclarationField>(100)
                        {
                            new TaxDeclarationField("P001", "P001", "NIP podatnika", "0", new NipDT (), true),
@@ -257,10 +258,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2013
                            new TaxDeclarationField("P054", "P054", "w tym kwota do zwrotu w terminie 180 dni", "E", new DecimalDT(), false),
                            new TaxDeclarationField("P055", "P055", "Kwota podatku do przeniesienia", "E", new DecimalDT(), false),
 
-                           new TaxDeclarationField("P056", "P056", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), true),
-                           new TaxDeclarationField("P057", "P057", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), true),
-                           new TaxDeclarationField("P058", "P058", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), true),
-                           new TaxDeclarationField("P059", "P059", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), true),
+                           new TaxDeclarationField("P056", "P056", "art.119 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), false),
+                           new TaxDeclarationField("P057", "P057", "art.120 ust.4 lub 5 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), false),
+                           new TaxDeclarationField("P058", "P058", "art.122 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), false),
+                           new TaxDeclarationField("P059", "P059", "art.136 ustawy", "F", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" } }), false),
 
                            new TaxDeclarationField("P061", "P061", "Wniosek o zwrot podatku", "G", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" }, { 2, "nie" } }), true),
                            new TaxDeclarationField("P062", "P062", "Wniosek o przyspieszenie terminu zwrotu podatku", "G", new NumOptionDT(new Dictionary<int, string> { { 1, "tak" }, { 2, "nie" } }), true),
