@@ -142,367 +142,367 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_11
             decimal? fieldValue = GetValue<decimal?>("P010", null);
             if (fieldValue != null)
             {
-                // Amounts are truncated to whole units by the int cast, so 99.99 becomes "99", and
-                // values beyond the int range overflow. A field left empty stays null and is
-                // omitted.
-                pozycje.P_10 = ((int)fieldValue).ToString();
+                // Amounts are rounded to whole units, halves away from zero, so 99.99 becomes
+                // "100", and values beyond the int range overflow. A field left empty stays null
+                // and is omitted.
+                pozycje.P_10 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_11
             fieldValue = GetValue<decimal?>("P011", null);
             if (fieldValue != null)
             {
-                pozycje.P_11 = ((int)fieldValue).ToString();
+                pozycje.P_11 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_12
             fieldValue = GetValue<decimal?>("P012", null);
             if (fieldValue != null)
             {
-                pozycje.P_12 = ((int)fieldValue).ToString();
+                pozycje.P_12 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_13
             fieldValue = GetValue<decimal?>("P013", null);
             if (fieldValue != null)
             {
-                pozycje.P_13 = ((int)fieldValue).ToString();
+                pozycje.P_13 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_14
             fieldValue = GetValue<decimal?>("P014", null);
             if (fieldValue != null)
             {
-                pozycje.P_14 = ((int)fieldValue).ToString();
+                pozycje.P_14 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_15
             fieldValue = GetValue<decimal?>("P015", null);
             if (fieldValue != null)
             {
-                pozycje.P_15 = ((int)fieldValue).ToString();
+                pozycje.P_15 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_16
             fieldValue = GetValue<decimal?>("P016", null);
             if (fieldValue != null)
             {
-                pozycje.P_16 = ((int)fieldValue).ToString();
+                pozycje.P_16 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_17
             fieldValue = GetValue<decimal?>("P017", null);
             if (fieldValue != null)
             {
-                pozycje.P_17 = ((int)fieldValue).ToString();
+                pozycje.P_17 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_18
             fieldValue = GetValue<decimal?>("P018", null);
             if (fieldValue != null)
             {
-                pozycje.P_18 = ((int)fieldValue).ToString();
+                pozycje.P_18 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_19
             fieldValue = GetValue<decimal?>("P019", null);
             if (fieldValue != null)
             {
-                pozycje.P_19 = ((int)fieldValue).ToString();
+                pozycje.P_19 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_20
             fieldValue = GetValue<decimal?>("P020", null);
             if (fieldValue != null)
             {
-                pozycje.P_20 = ((int)fieldValue).ToString();
+                pozycje.P_20 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_21
             fieldValue = GetValue<decimal?>("P021", null);
             if (fieldValue != null)
             {
-                pozycje.P_21 = ((int)fieldValue).ToString();
+                pozycje.P_21 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_22
             fieldValue = GetValue<decimal?>("P022", null);
             if (fieldValue != null)
             {
-                pozycje.P_22 = ((int)fieldValue).ToString();
+                pozycje.P_22 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_23
             fieldValue = GetValue<decimal?>("P023", null);
             if (fieldValue != null)
             {
-                pozycje.P_23 = ((int)fieldValue).ToString();
+                pozycje.P_23 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_24
             fieldValue = GetValue<decimal?>("P024", null);
             if (fieldValue != null)
             {
-                pozycje.P_24 = ((int)fieldValue).ToString();
+                pozycje.P_24 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_25
             fieldValue = GetValue<decimal?>("P025", null);
             if (fieldValue != null)
             {
-                pozycje.P_25 = ((int)fieldValue).ToString();
+                pozycje.P_25 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_26
             fieldValue = GetValue<decimal?>("P026", null);
             if (fieldValue != null)
             {
-                pozycje.P_26 = ((int)fieldValue).ToString();
+                pozycje.P_26 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_27
             fieldValue = GetValue<decimal?>("P027", null);
             if (fieldValue != null)
             {
-                pozycje.P_27 = ((int)fieldValue).ToString();
+                pozycje.P_27 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_28
             fieldValue = GetValue<decimal?>("P028", null);
             if (fieldValue != null)
             {
-                pozycje.P_28 = ((int)fieldValue).ToString();
+                pozycje.P_28 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_29
             fieldValue = GetValue<decimal?>("P029", null);
             if (fieldValue != null)
             {
-                pozycje.P_29 = ((int)fieldValue).ToString();
+                pozycje.P_29 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_30
             fieldValue = GetValue<decimal?>("P030", null);
             if (fieldValue != null)
             {
-                pozycje.P_30 = ((int)fieldValue).ToString();
+                pozycje.P_30 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_31
             fieldValue = GetValue<decimal?>("P031", null);
             if (fieldValue != null)
             {
-                pozycje.P_31 = ((int)fieldValue).ToString();
+                pozycje.P_31 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_32
             fieldValue = GetValue<decimal?>("P032", null);
             if (fieldValue != null)
             {
-                pozycje.P_32 = ((int)fieldValue).ToString();
+                pozycje.P_32 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_33
             fieldValue = GetValue<decimal?>("P033", null);
             if (fieldValue != null)
             {
-                pozycje.P_33 = ((int)fieldValue).ToString();
+                pozycje.P_33 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_34
             fieldValue = GetValue<decimal?>("P034", null);
             if (fieldValue != null)
             {
-                pozycje.P_34 = ((int)fieldValue).ToString();
+                pozycje.P_34 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_35
             fieldValue = GetValue<decimal?>("P035", null);
             if (fieldValue != null)
             {
-                pozycje.P_35 = ((int)fieldValue).ToString();
+                pozycje.P_35 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_36
             fieldValue = GetValue<decimal?>("P036", null);
             if (fieldValue != null)
             {
-                pozycje.P_36 = ((int)fieldValue).ToString();
+                pozycje.P_36 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_37
             fieldValue = GetValue<decimal?>("P037", null);
             if (fieldValue != null)
             {
-                pozycje.P_37 = ((int)fieldValue).ToString();
+                pozycje.P_37 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_38
             fieldValue = GetValue<decimal?>("P038", null);
             if (fieldValue != null)
             {
-                pozycje.P_38 = ((int)fieldValue).ToString();
+                pozycje.P_38 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_39
             fieldValue = GetValue<decimal?>("P039", null);
             if (fieldValue != null)
             {
-                pozycje.P_39 = ((int)fieldValue).ToString();
+                pozycje.P_39 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_40
             fieldValue = GetValue<decimal?>("P040", null);
             if (fieldValue != null)
             {
-                pozycje.P_40 = ((int)fieldValue).ToString();
+                pozycje.P_40 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_41
             fieldValue = GetValue<decimal?>("P041", null);
             if (fieldValue != null)
             {
-                pozycje.P_41 = ((int)fieldValue).ToString();
+                pozycje.P_41 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_42
             fieldValue = GetValue<decimal?>("P042", null);
             if (fieldValue != null)
             {
-                pozycje.P_42 = ((int)fieldValue).ToString();
+                pozycje.P_42 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_43
             fieldValue = GetValue<decimal?>("P043", null);
             if (fieldValue != null)
             {
-                pozycje.P_43 = ((int)fieldValue).ToString();
+                pozycje.P_43 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_44
             fieldValue = GetValue<decimal?>("P044", null);
             if (fieldValue != null)
             {
-                pozycje.P_44 = ((int)fieldValue).ToString();
+                pozycje.P_44 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_45
             fieldValue = GetValue<decimal?>("P045", null);
             if (fieldValue != null)
             {
-                pozycje.P_45 = ((int)fieldValue).ToString();
+                pozycje.P_45 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_46
             fieldValue = GetValue<decimal?>("P046", null);
             if (fieldValue != null)
             {
-                pozycje.P_46 = ((int)fieldValue).ToString();
+                pozycje.P_46 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_47
             fieldValue = GetValue<decimal?>("P047", null);
             if (fieldValue != null)
             {
-                pozycje.P_47 = ((int)fieldValue).ToString();
+                pozycje.P_47 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_48
             fieldValue = GetValue<decimal?>("P048", null);
             if (fieldValue != null)
             {
-                pozycje.P_48 = ((int)fieldValue).ToString();
+                pozycje.P_48 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_49
             fieldValue = GetValue<decimal?>("P049", null);
             if (fieldValue != null)
             {
-                pozycje.P_49 = ((int)fieldValue).ToString();
+                pozycje.P_49 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_50
             fieldValue = GetValue<decimal?>("P050", null);
             if (fieldValue != null)
             {
-                pozycje.P_50 = ((int)fieldValue).ToString();
+                pozycje.P_50 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_51
             fieldValue = GetValue<decimal?>("P051", null);
             if (fieldValue != null)
             {
-                pozycje.P_51 = ((int)fieldValue).ToString();
+                pozycje.P_51 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_52
             fieldValue = GetValue<decimal?>("P052", null);
             if (fieldValue != null)
             {
-                pozycje.P_52 = ((int)fieldValue).ToString();
+                pozycje.P_52 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_53
             fieldValue = GetValue<decimal?>("P053", null);
             if (fieldValue != null)
             {
-                pozycje.P_53 = ((int)fieldValue).ToString();
+                pozycje.P_53 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_54
             fieldValue = GetValue<decimal?>("P054", null);
             if (fieldValue != null)
             {
-                pozycje.P_54 = ((int)fieldValue).ToString();
+                pozycje.P_54 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_55
             fieldValue = GetValue<decimal?>("P055", null);
             if (fieldValue != null)
             {
-                pozycje.P_55 = ((int)fieldValue).ToString();
+                pozycje.P_55 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_56
             fieldValue = GetValue<decimal?>("P056", null);
             if (fieldValue != null)
             {
-                pozycje.P_56 = ((int)fieldValue).ToString();
+                pozycje.P_56 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_57
             fieldValue = GetValue<decimal?>("P057", null);
             if (fieldValue != null)
             {
-                pozycje.P_57 = ((int)fieldValue).ToString();
+                pozycje.P_57 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_58
             fieldValue = GetValue<decimal?>("P058", null);
             if (fieldValue != null)
             {
-                pozycje.P_58 = ((int)fieldValue).ToString();
+                pozycje.P_58 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_59
             fieldValue = GetValue<decimal?>("P059", null);
             if (fieldValue != null)
             {
-                pozycje.P_59 = ((int)fieldValue).ToString();
+                pozycje.P_59 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_60
             fieldValue = GetValue<decimal?>("P060", null);
             if (fieldValue != null)
             {
-                pozycje.P_60 = ((int)fieldValue).ToString();
+                pozycje.P_60 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_61
             fieldValue = GetValue<decimal?>("P061", null);
             if (fieldValue != null)
             {
-                pozycje.P_61 = ((int)fieldValue).ToString();
+                pozycje.P_61 = ((int)Math.Round(fieldValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_62

@@ -163,199 +163,199 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_12
 			var pozycjeSzczegolowe = new PozycjeSzczegolowe();
 
 			// Every amount field follows the same pattern: a missing field leaves the element
-			// null. The int cast truncates toward zero, so 12.7 is written as "12" and -3.9 as
-			// "-3".
+			// null. The amount is rounded to whole units, halves away from zero, so 12.7 is
+			// written as "13" and -3.9 as "-4".
 			decimal? p_10 = GetValue<decimal?>("P010", null);
 			if (p_10.HasValue)
-				pozycjeSzczegolowe.P_10 = ((int)p_10.Value).ToString();
+				pozycjeSzczegolowe.P_10 = ((int)Math.Round(p_10.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_11 = GetValue<decimal?>("P011", null);
 			if (p_11.HasValue)
-				pozycjeSzczegolowe.P_11 = ((int)p_11.Value).ToString();
+				pozycjeSzczegolowe.P_11 = ((int)Math.Round(p_11.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_12 = GetValue<decimal?>("P012", null);
 			if (p_12.HasValue)
-				pozycjeSzczegolowe.P_12 = ((int)p_12.Value).ToString();
+				pozycjeSzczegolowe.P_12 = ((int)Math.Round(p_12.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_13 = GetValue<decimal?>("P013", null);
 			if (p_13.HasValue)
-				pozycjeSzczegolowe.P_13 = ((int)p_13.Value).ToString();
+				pozycjeSzczegolowe.P_13 = ((int)Math.Round(p_13.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_14 = GetValue<decimal?>("P014", null);
 			if (p_14.HasValue)
-				pozycjeSzczegolowe.P_14 = ((int)p_14.Value).ToString();
+				pozycjeSzczegolowe.P_14 = ((int)Math.Round(p_14.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_15 = GetValue<decimal?>("P015", null);
 			if (p_15.HasValue)
-				pozycjeSzczegolowe.P_15 = ((int)p_15.Value).ToString();
+				pozycjeSzczegolowe.P_15 = ((int)Math.Round(p_15.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_16 = GetValue<decimal?>("P016", null);
 			if (p_16.HasValue)
-				pozycjeSzczegolowe.P_16 = ((int)p_16.Value).ToString();
+				pozycjeSzczegolowe.P_16 = ((int)Math.Round(p_16.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_17 = GetValue<decimal?>("P017", null);
 			if (p_17.HasValue)
-				pozycjeSzczegolowe.P_17 = ((int)p_17.Value).ToString();
+				pozycjeSzczegolowe.P_17 = ((int)Math.Round(p_17.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_18 = GetValue<decimal?>("P018", null);
 			if (p_18.HasValue)
-				pozycjeSzczegolowe.P_18 = ((int)p_18.Value).ToString();
+				pozycjeSzczegolowe.P_18 = ((int)Math.Round(p_18.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_19 = GetValue<decimal?>("P019", null);
 			if (p_19.HasValue)
-				pozycjeSzczegolowe.P_19 = ((int)p_19.Value).ToString();
+				pozycjeSzczegolowe.P_19 = ((int)Math.Round(p_19.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_20 = GetValue<decimal?>("P020", null);
 			if (p_20.HasValue)
-				pozycjeSzczegolowe.P_20 = ((int)p_20.Value).ToString();
+				pozycjeSzczegolowe.P_20 = ((int)Math.Round(p_20.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_21 = GetValue<decimal?>("P021", null);
 			if (p_21.HasValue)
-				pozycjeSzczegolowe.P_21 = ((int)p_21.Value).ToString();
+				pozycjeSzczegolowe.P_21 = ((int)Math.Round(p_21.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_22 = GetValue<decimal?>("P022", null);
 			if (p_22.HasValue)
-				pozycjeSzczegolowe.P_22 = ((int)p_22.Value).ToString();
+				pozycjeSzczegolowe.P_22 = ((int)Math.Round(p_22.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_23 = GetValue<decimal?>("P023", null);
 			if (p_23.HasValue)
-				pozycjeSzczegolowe.P_23 = ((int)p_23.Value).ToString();
+				pozycjeSzczegolowe.P_23 = ((int)Math.Round(p_23.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_24 = GetValue<decimal?>("P024", null);
 			if (p_24.HasValue)
-				pozycjeSzczegolowe.P_24 = ((int)p_24.Value).ToString();
+				pozycjeSzczegolowe.P_24 = ((int)Math.Round(p_24.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_25 = GetValue<decimal?>("P025", null);
 			if (p_25.HasValue)
-				pozycjeSzczegolowe.P_25 = ((int)p_25.Value).ToString();
+				pozycjeSzczegolowe.P_25 = ((int)Math.Round(p_25.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_26 = GetValue<decimal?>("P026", null);
 			if (p_26.HasValue)
-				pozycjeSzczegolowe.P_26 = ((int)p_26.Value).ToString();
+				pozycjeSzczegolowe.P_26 = ((int)Math.Round(p_26.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_27 = GetValue<decimal?>("P027", null);
 			if (p_27.HasValue)
-				pozycjeSzczegolowe.P_27 = ((int)p_27.Value).ToString();
+				pozycjeSzczegolowe.P_27 = ((int)Math.Round(p_27.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_28 = GetValue<decimal?>("P028", null);
 			if (p_28.HasValue)
-				pozycjeSzczegolowe.P_28 = ((int)p_28.Value).ToString();
+				pozycjeSzczegolowe.P_28 = ((int)Math.Round(p_28.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_29 = GetValue<decimal?>("P029", null);
 			if (p_29.HasValue)
-				pozycjeSzczegolowe.P_29 = ((int)p_29.Value).ToString();
+				pozycjeSzczegolowe.P_29 = ((int)Math.Round(p_29.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_30 = GetValue<decimal?>("P030", null);
 			if (p_30.HasValue)
-				pozycjeSzczegolowe.P_30 = ((int)p_30.Value).ToString();
+				pozycjeSzczegolowe.P_30 = ((int)Math.Round(p_30.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_31 = GetValue<decimal?>("P031", null);
 			if (p_31.HasValue)
-				pozycjeSzczegolowe.P_31 = ((int)p_31.Value).ToString();
+				pozycjeSzczegolowe.P_31 = ((int)Math.Round(p_31.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_32 = GetValue<decimal?>("P032", null);
 			if (p_32.HasValue)
-				pozycjeSzczegolowe.P_32 = ((int)p_32.Value).ToString();
+				pozycjeSzczegolowe.P_32 = ((int)Math.Round(p_32.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_33 = GetValue<decimal?>("P033", null);
 			if (p_33.HasValue)
-				pozycjeSzczegolowe.P_33 = ((int)p_33.Value).ToString();
+				pozycjeSzczegolowe.P_33 = ((int)Math.Round(p_33.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_34 = GetValue<decimal?>("P034", null);
 			if (p_34.HasValue)
-				pozycjeSzczegolowe.P_34 = ((int)p_34.Value).ToString();
+				pozycjeSzczegolowe.P_34 = ((int)Math.Round(p_34.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_35 = GetValue<decimal?>("P035", null);
 			if (p_35.HasValue)
-				pozycjeSzczegolowe.P_35 = ((int)p_35.Value).ToString();
+				pozycjeSzczegolowe.P_35 = ((int)Math.Round(p_35.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_36 = GetValue<decimal?>("P036", null);
 			if (p_36.HasValue)
-				pozycjeSzczegolowe.P_36 = ((int)p_36.Value).ToString();
+				pozycjeSzczegolowe.P_36 = ((int)Math.Round(p_36.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_37 = GetValue<decimal?>("P037", null);
 			if (p_37.HasValue)
-				pozycjeSzczegolowe.P_37 = ((int)p_37.Value).ToString();
+				pozycjeSzczegolowe.P_37 = ((int)Math.Round(p_37.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_38 = GetValue<decimal?>("P038", null);
 			if (p_38.HasValue)
-				pozycjeSzczegolowe.P_38 = ((int)p_38.Value).ToString();
+				pozycjeSzczegolowe.P_38 = ((int)Math.Round(p_38.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_39 = GetValue<decimal?>("P039", null);
 			if (p_39.HasValue)
-				pozycjeSzczegolowe.P_39 = ((int)p_39.Value).ToString();
+				pozycjeSzczegolowe.P_39 = ((int)Math.Round(p_39.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_40 = GetValue<decimal?>("P040", null);
 			if (p_40.HasValue)
-				pozycjeSzczegolowe.P_40 = ((int)p_40.Value).ToString();
+				pozycjeSzczegolowe.P_40 = ((int)Math.Round(p_40.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_41 = GetValue<decimal?>("P041", null);
 			if (p_41.HasValue)
-				pozycjeSzczegolowe.P_41 = ((int)p_41.Value).ToString();
+				pozycjeSzczegolowe.P_41 = ((int)Math.Round(p_41.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_42 = GetValue<decimal?>("P042", null);
 			if (p_42.HasValue)
-				pozycjeSzczegolowe.P_42 = ((int)p_42.Value).ToString();
+				pozycjeSzczegolowe.P_42 = ((int)Math.Round(p_42.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_43 = GetValue<decimal?>("P043", null);
 			if (p_43.HasValue)
-				pozycjeSzczegolowe.P_43 = ((int)p_43.Value).ToString();
+				pozycjeSzczegolowe.P_43 = ((int)Math.Round(p_43.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_44 = GetValue<decimal?>("P044", null);
 			if (p_44.HasValue)
-				pozycjeSzczegolowe.P_44 = ((int)p_44.Value).ToString();
+				pozycjeSzczegolowe.P_44 = ((int)Math.Round(p_44.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_45 = GetValue<decimal?>("P045", null);
 			if (p_45.HasValue)
-				pozycjeSzczegolowe.P_45 = ((int)p_45.Value).ToString();
+				pozycjeSzczegolowe.P_45 = ((int)Math.Round(p_45.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_46 = GetValue<decimal?>("P046", null);
 			if (p_46.HasValue)
-				pozycjeSzczegolowe.P_46 = ((int)p_46.Value).ToString();
+				pozycjeSzczegolowe.P_46 = ((int)Math.Round(p_46.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_47 = GetValue<decimal?>("P047", null);
 			if (p_47.HasValue)
-				pozycjeSzczegolowe.P_47 = ((int)p_47.Value).ToString();
+				pozycjeSzczegolowe.P_47 = ((int)Math.Round(p_47.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_48 = GetValue<decimal?>("P048", null);
 			if (p_48.HasValue)
-				pozycjeSzczegolowe.P_48 = ((int)p_48.Value).ToString();
+				pozycjeSzczegolowe.P_48 = ((int)Math.Round(p_48.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_49 = GetValue<decimal?>("P049", null);
 			if (p_49.HasValue)
-				pozycjeSzczegolowe.P_49 = ((int)p_49.Value).ToString();
+				pozycjeSzczegolowe.P_49 = ((int)Math.Round(p_49.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_50 = GetValue<decimal?>("P050", null);
 			if (p_50.HasValue)
-				pozycjeSzczegolowe.P_50 = ((int)p_50.Value).ToString();
+				pozycjeSzczegolowe.P_50 = ((int)Math.Round(p_50.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_51 = GetValue<decimal?>("P051", null);
 			if (p_51.HasValue)
-				pozycjeSzczegolowe.P_51 = ((int)p_51.Value).ToString();
+				pozycjeSzczegolowe.P_51 = ((int)Math.Round(p_51.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_52 = GetValue<decimal?>("P052", null);
 			if (p_52.HasValue)
-				pozycjeSzczegolowe.P_52 = ((int)p_52.Value).ToString();
+				pozycjeSzczegolowe.P_52 = ((int)Math.Round(p_52.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_53 = GetValue<decimal?>("P053", null);
 			if (p_53.HasValue)
-				pozycjeSzczegolowe.P_53 = ((int)p_53.Value).ToString();
+				pozycjeSzczegolowe.P_53 = ((int)Math.Round(p_53.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_54 = GetValue<decimal?>("P054", null);
 			if (p_54.HasValue)
-				pozycjeSzczegolowe.P_54 = ((int)p_54.Value).ToString();
+				pozycjeSzczegolowe.P_54 = ((int)Math.Round(p_54.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_55 = GetValue<decimal?>("P055", null);
 			if (p_55.HasValue)
-				pozycjeSzczegolowe.P_55 = ((int)p_55.Value).ToString();
+				pozycjeSzczegolowe.P_55 = ((int)Math.Round(p_55.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_56 = GetValue<decimal?>("P056", null);
 			if (p_56.HasValue)
-				pozycjeSzczegolowe.P_56 = ((int)p_56.Value).ToString();
+				pozycjeSzczegolowe.P_56 = ((int)Math.Round(p_56.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			decimal? p_57 = GetValue<decimal?>("P057", null);
 			if (p_57.HasValue)
-				pozycjeSzczegolowe.P_57 = ((int)p_57.Value).ToString();
+				pozycjeSzczegolowe.P_57 = ((int)Math.Round(p_57.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			// P_58 to P_61, P_68 and P_70 form an XML choice held in two parallel arrays. Each Add
 			// to one list must be paired with an Add to the other so the indices stay aligned.
@@ -365,30 +365,30 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_12
 			decimal? p_58 = GetValue<decimal?>("P058", null);
 			if (p_58.HasValue)
 			{
-				itemElementNameList.Add(ItemsChoiceType.P_58); itemList.Add(((int)p_58.Value).ToString());
+				itemElementNameList.Add(ItemsChoiceType.P_58); itemList.Add(((int)Math.Round(p_58.Value, MidpointRounding.AwayFromZero)).ToString());
 			}
 
 			decimal? p_59 = GetValue<decimal?>("P059", null);
 			if (p_59.HasValue)
 			{
-				itemElementNameList.Add(ItemsChoiceType.P_59); itemList.Add(((int)p_59.Value).ToString());
+				itemElementNameList.Add(ItemsChoiceType.P_59); itemList.Add(((int)Math.Round(p_59.Value, MidpointRounding.AwayFromZero)).ToString());
 			}
 
 			decimal? p_60 = GetValue<decimal?>("P060", null);
 			if (p_60.HasValue)
 			{
-				itemElementNameList.Add(ItemsChoiceType.P_60); itemList.Add(((int)p_60.Value).ToString());
+				itemElementNameList.Add(ItemsChoiceType.P_60); itemList.Add(((int)Math.Round(p_60.Value, MidpointRounding.AwayFromZero)).ToString());
 			}
 
 			decimal? p_61 = GetValue<decimal?>("P061", null);
 			if (p_61.HasValue)
 			{
-				itemElementNameList.Add(ItemsChoiceType.P_61); itemList.Add(((int)p_61.Value).ToString());
+				itemElementNameList.Add(ItemsChoiceType.P_61); itemList.Add(((int)Math.Round(p_61.Value, MidpointRounding.AwayFromZero)).ToString());
 			}
 
 			decimal? p_62 = GetValue<decimal?>("P062", null);
 			if (p_62.HasValue)
-				pozycjeSzczegolowe.P_62 = ((int)p_62.Value).ToString();
+				pozycjeSzczegolowe.P_62 = ((int)Math.Round(p_62.Value, MidpointRounding.AwayFromZero)).ToString();
 
 			int? p_63 = GetValue<int?>("P063", null);
 			// Only the value 1 is accepted here. Any other value clears P_63Specified, so the

@@ -136,291 +136,291 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_13
             decimalValue = GetValue<decimal?>("P010", null);
             if (decimalValue.HasValue)
             {
-                // Amounts are truncated toward zero, not rounded. Example: 12.99 becomes "12" and
-                // -3.7 becomes "-3".
-                poz.P_10 = ((int)(decimalValue.Value)).ToString();
+                // Amounts are rounded to whole units, halves away from zero. Example: 12.99
+                // becomes "13" and -3.7 becomes "-4".
+                poz.P_10 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P011", null);
             if (decimalValue.HasValue)
             {
-                poz.P_11 = ((int)(decimalValue.Value)).ToString();
+                poz.P_11 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P012", null);
             if (decimalValue.HasValue)
             {
-                poz.P_12 = ((int)(decimalValue.Value)).ToString();
+                poz.P_12 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P013", null);
             if (decimalValue.HasValue)
             {
-                poz.P_13 = ((int)(decimalValue.Value)).ToString();
+                poz.P_13 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P014", null);
             if (decimalValue.HasValue)
             {
-                poz.P_14 = ((int)(decimalValue.Value)).ToString();
+                poz.P_14 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P015", null);
             if (decimalValue.HasValue)
             {
-                poz.P_15 = ((int)(decimalValue.Value)).ToString();
+                poz.P_15 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P016", null);
             if (decimalValue.HasValue)
             {
-                poz.P_16 = ((int)(decimalValue.Value)).ToString();
+                poz.P_16 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P017", null);
             if (decimalValue.HasValue)
             {
-                poz.P_17 = ((int)(decimalValue.Value)).ToString();
+                poz.P_17 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P018", null);
             if (decimalValue.HasValue)
             {
-                poz.P_18 = ((int)(decimalValue.Value)).ToString();
+                poz.P_18 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P019", null);
             if (decimalValue.HasValue)
             {
-                poz.P_19 = ((int)(decimalValue.Value)).ToString();
+                poz.P_19 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P020", null);
             if (decimalValue.HasValue)
             {
-                poz.P_20 = ((int)(decimalValue.Value)).ToString();
+                poz.P_20 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P021", null);
             if (decimalValue.HasValue)
             {
-                poz.P_21 = ((int)(decimalValue.Value)).ToString();
+                poz.P_21 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P022", null);
             if (decimalValue.HasValue)
             {
-                poz.P_22 = ((int)(decimalValue.Value)).ToString();
+                poz.P_22 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P023", null);
             if (decimalValue.HasValue)
             {
-                poz.P_23 = ((int)(decimalValue.Value)).ToString();
+                poz.P_23 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P024", null);
             if (decimalValue.HasValue)
             {
-                poz.P_24 = ((int)(decimalValue.Value)).ToString();
+                poz.P_24 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P025", null);
             if (decimalValue.HasValue)
             {
-                poz.P_25 = ((int)(decimalValue.Value)).ToString();
+                poz.P_25 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P026", null);
             if (decimalValue.HasValue)
             {
-                poz.P_26 = ((int)(decimalValue.Value)).ToString();
+                poz.P_26 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P027", null);
             if (decimalValue.HasValue)
             {
-                poz.P_27 = ((int)(decimalValue.Value)).ToString();
+                poz.P_27 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P028", null);
             if (decimalValue.HasValue)
             {
-                poz.P_28 = ((int)(decimalValue.Value)).ToString();
+                poz.P_28 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P029", null);
             if (decimalValue.HasValue)
             {
-                poz.P_29 = ((int)(decimalValue.Value)).ToString();
+                poz.P_29 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P030", null);
             if (decimalValue.HasValue)
             {
-                poz.P_30 = ((int)(decimalValue.Value)).ToString();
+                poz.P_30 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P031", null);
             if (decimalValue.HasValue)
             {
-                poz.P_31 = ((int)(decimalValue.Value)).ToString();
+                poz.P_31 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P032", null);
             if (decimalValue.HasValue)
             {
-                poz.P_32 = ((int)(decimalValue.Value)).ToString();
+                poz.P_32 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P033", null);
             if (decimalValue.HasValue)
             {
-                poz.P_33 = ((int)(decimalValue.Value)).ToString();
+                poz.P_33 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P034", null);
             if (decimalValue.HasValue)
             {
-                poz.P_34 = ((int)(decimalValue.Value)).ToString();
+                poz.P_34 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P035", null);
             if (decimalValue.HasValue)
             {
-                poz.P_35 = ((int)(decimalValue.Value)).ToString();
+                poz.P_35 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P036", null);
             if (decimalValue.HasValue)
             {
-                poz.P_36 = ((int)(decimalValue.Value)).ToString();
+                poz.P_36 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P037", null);
             if (decimalValue.HasValue)
             {
-                poz.P_37 = ((int)(decimalValue.Value)).ToString();
+                poz.P_37 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P038", null);
             if (decimalValue.HasValue)
             {
-                poz.P_38 = ((int)(decimalValue.Value)).ToString();
+                poz.P_38 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P039", null);
             if (decimalValue.HasValue)
             {
-                poz.P_39 = ((int)(decimalValue.Value)).ToString();
+                poz.P_39 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P040", null);
             if (decimalValue.HasValue)
             {
-                poz.P_40 = ((int)(decimalValue.Value)).ToString();
+                poz.P_40 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P041", null);
             if (decimalValue.HasValue)
             {
-                poz.P_41 = ((int)(decimalValue.Value)).ToString();
+                poz.P_41 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P042", null);
             if (decimalValue.HasValue)
             {
-                poz.P_42 = ((int)(decimalValue.Value)).ToString();
+                poz.P_42 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P043", null);
             if (decimalValue.HasValue)
             {
-                poz.P_43 = ((int)(decimalValue.Value)).ToString();
+                poz.P_43 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P044", null);
             if (decimalValue.HasValue)
             {
-                poz.P_44 = ((int)(decimalValue.Value)).ToString();
+                poz.P_44 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P045", null);
             if (decimalValue.HasValue)
             {
-                poz.P_45 = ((int)(decimalValue.Value)).ToString();
+                poz.P_45 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P046", null);
             if (decimalValue.HasValue)
             {
-                poz.P_46 = ((int)(decimalValue.Value)).ToString();
+                poz.P_46 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P047", null);
             if (decimalValue.HasValue)
             {
-                poz.P_47 = ((int)(decimalValue.Value)).ToString();
+                poz.P_47 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P048", null);
             if (decimalValue.HasValue)
             {
-                poz.P_48 = ((int)(decimalValue.Value)).ToString();
+                poz.P_48 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P049", null);
             if (decimalValue.HasValue)
             {
-                poz.P_49 = ((int)(decimalValue.Value)).ToString();
+                poz.P_49 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P050", null);
             if (decimalValue.HasValue)
             {
-                poz.P_50 = ((int)(decimalValue.Value)).ToString();
+                poz.P_50 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P051", null);
             if (decimalValue.HasValue)
             {
-                poz.P_51 = ((int)(decimalValue.Value)).ToString();
+                poz.P_51 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P052", null);
             if (decimalValue.HasValue)
             {
-                poz.P_52 = ((int)(decimalValue.Value)).ToString();
+                poz.P_52 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P053", null);
             if (decimalValue.HasValue)
             {
-                poz.P_53 = ((int)(decimalValue.Value)).ToString();
+                poz.P_53 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P054", null);
             if (decimalValue.HasValue)
             {
-                poz.P_54 = ((int)(decimalValue.Value)).ToString();
+                poz.P_54 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P055", null);
             if (decimalValue.HasValue)
             {
-                poz.P_55 = ((int)(decimalValue.Value)).ToString();
+                poz.P_55 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P056", null);
             if (decimalValue.HasValue)
             {
-                poz.P_56 = ((int)(decimalValue.Value)).ToString();
+                poz.P_56 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             decimalValue = GetValue<decimal?>("P057", null);
             if (decimalValue.HasValue)
             {
-                poz.P_57 = ((int)(decimalValue.Value)).ToString();
+                poz.P_57 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // The P_58..P_61 and P_68 values share one choice pair of arrays. Each name is added
@@ -431,34 +431,34 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_13
             if (decimalValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_58);
-                items.Add(((int)(decimalValue.Value)).ToString());
+                items.Add(((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString());
             }
 
             decimalValue = GetValue<decimal?>("P059", null);
             if (decimalValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_59);
-                items.Add(((int)(decimalValue.Value)).ToString());
+                items.Add(((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString());
             }
 
             decimalValue = GetValue<decimal?>("P060", null);
             if (decimalValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_60);
-                items.Add(((int)(decimalValue.Value)).ToString());
+                items.Add(((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString());
             }
 
             decimalValue = GetValue<decimal?>("P061", null);
             if (decimalValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_61);
-                items.Add(((int)(decimalValue.Value)).ToString());
+                items.Add(((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString());
             }
 
             decimalValue = GetValue<decimal?>("P062", null);
             if (decimalValue.HasValue)
             {
-                poz.P_62 = ((int)(decimalValue.Value)).ToString();
+                poz.P_62 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             intValue = GetValue<int?>("P063", null);
@@ -686,8 +686,8 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_13
                 var p55 = poz.P_55 == null ? 0 : decimal.Parse(poz.P_55);
                 var p57 = poz.P_57 == null ? 0 : decimal.Parse(poz.P_57);
 
-                // Sums the entered tax-base and tax fields into P_40, truncating to whole units.
-                // Example: P_10=100, P_11=50.9 and nothing else gives P_40 "150".
+                // Sums the entered tax-base and tax fields, already whole, into P_40.
+                // Example: P_10=100, P_11=50 and nothing else gives P_40 "150".
                 var p40 = p10 + p11 + p13 + p15 + p17 + p19 + p21 + p22 + p23 + p25 + p27 + p29 + p31 + p32 + p34;
                 poz.P_40 = ((int)p40).ToString();
 

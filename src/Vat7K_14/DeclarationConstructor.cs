@@ -118,152 +118,153 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_14
         private PozycjeSzczegolowe PozycjeSzczegolowe()
         {
             PozycjeSzczegolowe PozycjeSzczegolowe = new PozycjeSzczegolowe();
-            // Each amount is written as a truncated whole-number string and only when present. An
-            // absent field stays null, which SumUpFields reads as zero.
+            // Each amount is written as a whole-number string, rounded with halves away from
+            // zero, and only when present. An absent field stays null, which SumUpFields reads as
+            // zero.
             decimal? P010 = GetValue<decimal?>("P010", null);
             if (P010.HasValue)
-                PozycjeSzczegolowe.P_10 = ((int)P010.Value).ToString();
+                PozycjeSzczegolowe.P_10 = ((int)Math.Round(P010.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P011 = GetValue<decimal?>("P011", null);
             if (P011.HasValue)
-                PozycjeSzczegolowe.P_11 = ((int)P011.Value).ToString();
+                PozycjeSzczegolowe.P_11 = ((int)Math.Round(P011.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P012 = GetValue<decimal?>("P012", null);
             if (P012.HasValue)
-                PozycjeSzczegolowe.P_12 = ((int)P012.Value).ToString();
+                PozycjeSzczegolowe.P_12 = ((int)Math.Round(P012.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P013 = GetValue<decimal?>("P013", null);
             if (P013.HasValue)
-                PozycjeSzczegolowe.P_13 = ((int)P013.Value).ToString();
+                PozycjeSzczegolowe.P_13 = ((int)Math.Round(P013.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P014 = GetValue<decimal?>("P014", null);
             if (P014.HasValue)
-                PozycjeSzczegolowe.P_14 = ((int)P014.Value).ToString();
+                PozycjeSzczegolowe.P_14 = ((int)Math.Round(P014.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P015 = GetValue<decimal?>("P015", null);
             if (P015.HasValue)
-                PozycjeSzczegolowe.P_15 = ((int)P015.Value).ToString();
+                PozycjeSzczegolowe.P_15 = ((int)Math.Round(P015.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P016 = GetValue<decimal?>("P016", null);
             if (P016.HasValue)
-                PozycjeSzczegolowe.P_16 = ((int)P016.Value).ToString();
+                PozycjeSzczegolowe.P_16 = ((int)Math.Round(P016.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P017 = GetValue<decimal?>("P017", null);
             if (P017.HasValue)
-                PozycjeSzczegolowe.P_17 = ((int)P017.Value).ToString();
+                PozycjeSzczegolowe.P_17 = ((int)Math.Round(P017.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P018 = GetValue<decimal?>("P018", null);
             if (P018.HasValue)
-                PozycjeSzczegolowe.P_18 = ((int)P018.Value).ToString();
+                PozycjeSzczegolowe.P_18 = ((int)Math.Round(P018.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P019 = GetValue<decimal?>("P019", null);
             if (P019.HasValue)
-                PozycjeSzczegolowe.P_19 = ((int)P019.Value).ToString();
+                PozycjeSzczegolowe.P_19 = ((int)Math.Round(P019.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P020 = GetValue<decimal?>("P020", null);
             if (P020.HasValue)
-                PozycjeSzczegolowe.P_20 = ((int)P020.Value).ToString();
+                PozycjeSzczegolowe.P_20 = ((int)Math.Round(P020.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P021 = GetValue<decimal?>("P021", null);
             if (P021.HasValue)
-                PozycjeSzczegolowe.P_21 = ((int)P021.Value).ToString();
+                PozycjeSzczegolowe.P_21 = ((int)Math.Round(P021.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P022 = GetValue<decimal?>("P022", null);
             if (P022.HasValue)
-                PozycjeSzczegolowe.P_22 = ((int)P022.Value).ToString();
+                PozycjeSzczegolowe.P_22 = ((int)Math.Round(P022.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P023 = GetValue<decimal?>("P023", null);
             if (P023.HasValue)
-                PozycjeSzczegolowe.P_23 = ((int)P023.Value).ToString();
+                PozycjeSzczegolowe.P_23 = ((int)Math.Round(P023.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P024 = GetValue<decimal?>("P024", null);
             if (P024.HasValue)
-                PozycjeSzczegolowe.P_24 = ((int)P024.Value).ToString();
+                PozycjeSzczegolowe.P_24 = ((int)Math.Round(P024.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P025 = GetValue<decimal?>("P025", null);
             if (P025.HasValue)
-                PozycjeSzczegolowe.P_25 = ((int)P025.Value).ToString();
+                PozycjeSzczegolowe.P_25 = ((int)Math.Round(P025.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P026 = GetValue<decimal?>("P026", null);
             if (P026.HasValue)
-                PozycjeSzczegolowe.P_26 = ((int)P026.Value).ToString();
+                PozycjeSzczegolowe.P_26 = ((int)Math.Round(P026.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P027 = GetValue<decimal?>("P027", null);
             if (P027.HasValue)
-                PozycjeSzczegolowe.P_27 = ((int)P027.Value).ToString();
+                PozycjeSzczegolowe.P_27 = ((int)Math.Round(P027.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P028 = GetValue<decimal?>("P028", null);
             if (P028.HasValue)
-                PozycjeSzczegolowe.P_28 = ((int)P028.Value).ToString();
+                PozycjeSzczegolowe.P_28 = ((int)Math.Round(P028.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P029 = GetValue<decimal?>("P029", null);
             if (P029.HasValue)
-                PozycjeSzczegolowe.P_29 = ((int)P029.Value).ToString();
+                PozycjeSzczegolowe.P_29 = ((int)Math.Round(P029.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P030 = GetValue<decimal?>("P030", null);
             if (P030.HasValue)
-                PozycjeSzczegolowe.P_30 = ((int)P030.Value).ToString();
+                PozycjeSzczegolowe.P_30 = ((int)Math.Round(P030.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P031 = GetValue<decimal?>("P031", null);
             if (P031.HasValue)
-                PozycjeSzczegolowe.P_31 = ((int)P031.Value).ToString();
+                PozycjeSzczegolowe.P_31 = ((int)Math.Round(P031.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P032 = GetValue<decimal?>("P032", null);
             if (P032.HasValue)
-                PozycjeSzczegolowe.P_32 = ((int)P032.Value).ToString();
+                PozycjeSzczegolowe.P_32 = ((int)Math.Round(P032.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P033 = GetValue<decimal?>("P033", null);
             if (P033.HasValue)
-                PozycjeSzczegolowe.P_33 = ((int)P033.Value).ToString();
+                PozycjeSzczegolowe.P_33 = ((int)Math.Round(P033.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P034 = GetValue<decimal?>("P034", null);
             if (P034.HasValue)
-                PozycjeSzczegolowe.P_34 = ((int)P034.Value).ToString();
+                PozycjeSzczegolowe.P_34 = ((int)Math.Round(P034.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P035 = GetValue<decimal?>("P035", null);
             if (P035.HasValue)
-                PozycjeSzczegolowe.P_35 = ((int)P035.Value).ToString();
+                PozycjeSzczegolowe.P_35 = ((int)Math.Round(P035.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P036 = GetValue<decimal?>("P036", null);
             if (P036.HasValue)
-                PozycjeSzczegolowe.P_36 = ((int)P036.Value).ToString();
+                PozycjeSzczegolowe.P_36 = ((int)Math.Round(P036.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P037 = GetValue<decimal?>("P037", null);
             if (P037.HasValue)
-                PozycjeSzczegolowe.P_37 = ((int)P037.Value).ToString();
+                PozycjeSzczegolowe.P_37 = ((int)Math.Round(P037.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P038 = GetValue<decimal?>("P038", null);
             if (P038.HasValue)
-                PozycjeSzczegolowe.P_38 = ((int)P038.Value).ToString();
+                PozycjeSzczegolowe.P_38 = ((int)Math.Round(P038.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P039 = GetValue<decimal?>("P039", null);
             if (P039.HasValue)
-                PozycjeSzczegolowe.P_39 = ((int)P039.Value).ToString();
+                PozycjeSzczegolowe.P_39 = ((int)Math.Round(P039.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P040 = GetValue<decimal?>("P040", null);
             if (P040.HasValue)
-                PozycjeSzczegolowe.P_40 = ((int)P040.Value).ToString();
+                PozycjeSzczegolowe.P_40 = ((int)Math.Round(P040.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P041 = GetValue<decimal?>("P041", null);
             if (P041.HasValue)
-                PozycjeSzczegolowe.P_41 = ((int)P041.Value).ToString();
+                PozycjeSzczegolowe.P_41 = ((int)Math.Round(P041.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P042 = GetValue<decimal?>("P042", null);
             if (P042.HasValue)
-                PozycjeSzczegolowe.P_42 = ((int)P042.Value).ToString();
+                PozycjeSzczegolowe.P_42 = ((int)Math.Round(P042.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P043 = GetValue<decimal?>("P043", null);
             if (P043.HasValue)
-                PozycjeSzczegolowe.P_43 = ((int)P043.Value).ToString();
+                PozycjeSzczegolowe.P_43 = ((int)Math.Round(P043.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P044 = GetValue<decimal?>("P044", null);
             if (P044.HasValue)
-                PozycjeSzczegolowe.P_44 = ((int)P044.Value).ToString();
+                PozycjeSzczegolowe.P_44 = ((int)Math.Round(P044.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P045 = GetValue<decimal?>("P045", null);
             if (P045.HasValue)
-                PozycjeSzczegolowe.P_45 = ((int)P045.Value).ToString();
+                PozycjeSzczegolowe.P_45 = ((int)Math.Round(P045.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P046 = GetValue<decimal?>("P046", null);
             if (P046.HasValue)
-                PozycjeSzczegolowe.P_46 = ((int)P046.Value).ToString();
+                PozycjeSzczegolowe.P_46 = ((int)Math.Round(P046.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P047 = GetValue<decimal?>("P047", null);
             if (P047.HasValue)
-                PozycjeSzczegolowe.P_47 = ((int)P047.Value).ToString();
+                PozycjeSzczegolowe.P_47 = ((int)Math.Round(P047.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P048 = GetValue<decimal?>("P048", null);
             if (P048.HasValue)
-                PozycjeSzczegolowe.P_48 = ((int)P048.Value).ToString();
+                PozycjeSzczegolowe.P_48 = ((int)Math.Round(P048.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P049 = GetValue<decimal?>("P049", null);
             if (P049.HasValue)
-                PozycjeSzczegolowe.P_49 = ((int)P049.Value).ToString();
+                PozycjeSzczegolowe.P_49 = ((int)Math.Round(P049.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P050 = GetValue<decimal?>("P050", null);
             if (P050.HasValue)
-                PozycjeSzczegolowe.P_50 = ((int)P050.Value).ToString();
+                PozycjeSzczegolowe.P_50 = ((int)Math.Round(P050.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P051 = GetValue<decimal?>("P051", null);
             if (P051.HasValue)
-                PozycjeSzczegolowe.P_51 = ((int)P051.Value).ToString();
+                PozycjeSzczegolowe.P_51 = ((int)Math.Round(P051.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P052 = GetValue<decimal?>("P052", null);
             if (P052.HasValue)
-                PozycjeSzczegolowe.P_52 = ((int)P052.Value).ToString();
+                PozycjeSzczegolowe.P_52 = ((int)Math.Round(P052.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P053 = GetValue<decimal?>("P053", null);
             if (P053.HasValue)
-                PozycjeSzczegolowe.P_53 = ((int)P053.Value).ToString();
+                PozycjeSzczegolowe.P_53 = ((int)Math.Round(P053.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P054 = GetValue<decimal?>("P054", null);
             if (P054.HasValue)
-                PozycjeSzczegolowe.P_54 = ((int)P054.Value).ToString();
+                PozycjeSzczegolowe.P_54 = ((int)Math.Round(P054.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P055 = GetValue<decimal?>("P055", null);
             if (P055.HasValue)
-                PozycjeSzczegolowe.P_55 = ((int)P055.Value).ToString();
+                PozycjeSzczegolowe.P_55 = ((int)Math.Round(P055.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P056 = GetValue<decimal?>("P056", null);
             if (P056.HasValue)
-                PozycjeSzczegolowe.P_56 = ((int)P056.Value).ToString();
+                PozycjeSzczegolowe.P_56 = ((int)Math.Round(P056.Value, MidpointRounding.AwayFromZero)).ToString();
             decimal? P057 = GetValue<decimal?>("P057", null);
             if (P057.HasValue)
-                PozycjeSzczegolowe.P_57 = ((int)P057.Value).ToString();
+                PozycjeSzczegolowe.P_57 = ((int)Math.Round(P057.Value, MidpointRounding.AwayFromZero)).ToString();
             // P_58 to P_61 and P_68 belong to a choice group. They go into the parallel
             // ItemsElementName/Items arrays instead of their own properties, and the two lists
             // must stay the same length and order.
@@ -276,26 +277,26 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_14
             if (P058.HasValue)
             {
                 lTrueItems.Add(ItemsChoiceType.P_58);
-                lTrueValues.Add(((int)P058.Value).ToString());
+                lTrueValues.Add(((int)Math.Round(P058.Value, MidpointRounding.AwayFromZero)).ToString());
             }
             if (P059.HasValue)
             {
                 lTrueItems.Add(ItemsChoiceType.P_59);
-                lTrueValues.Add(((int)P059.Value).ToString());
+                lTrueValues.Add(((int)Math.Round(P059.Value, MidpointRounding.AwayFromZero)).ToString());
             }
             if (P060.HasValue)
             {
                 lTrueItems.Add(ItemsChoiceType.P_60);
-                lTrueValues.Add(((int)P060.Value).ToString());
+                lTrueValues.Add(((int)Math.Round(P060.Value, MidpointRounding.AwayFromZero)).ToString());
             }
             if (P061.HasValue)
             {
                 lTrueItems.Add(ItemsChoiceType.P_61);
-                lTrueValues.Add(((int)P061.Value).ToString());
+                lTrueValues.Add(((int)Math.Round(P061.Value, MidpointRounding.AwayFromZero)).ToString());
             }
             decimal? P062 = GetValue<decimal?>("P062", null);
             if (P062.HasValue)
-                PozycjeSzczegolowe.P_62 = ((int)P062.Value).ToString();
+                PozycjeSzczegolowe.P_62 = ((int)Math.Round(P062.Value, MidpointRounding.AwayFromZero)).ToString();
 
             int? P063 = GetValue<int?>("P063", null);
             // Only the value 1 is accepted for these flags. Anything else, or a missing value,

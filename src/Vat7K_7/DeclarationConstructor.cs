@@ -148,101 +148,101 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_7
             PozycjeSzczegolowe pozycje = new PozycjeSzczegolowe();
 
             decimal? decVal = this.GetValue<decimal?>("P020", null);
-            // The (int) cast truncates toward zero, so 1234.99 is written as "1234" and -5.7 as
-            // "-5". A value beyond the int range throws OverflowException. A missing field leaves
-            // the element null.
-            if (decVal != null) { pozycje.P_20 = ((int)decVal).ToString(); }
+            // The amount is rounded to whole units, halves away from zero, so 1234.99 is written
+            // as "1235" and -5.7 as "-6". A value beyond the int range throws OverflowException.
+            // A missing field leaves the element null.
+            if (decVal != null) { pozycje.P_20 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P021", null);
-            if (decVal != null) { pozycje.P_21 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_21 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P022", null);
-            if (decVal != null) { pozycje.P_22 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_22 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P023", null);
-            if (decVal != null) { pozycje.P_23 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_23 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P024", null);
-            if (decVal != null) { pozycje.P_24 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_24 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P025", null);
-            if (decVal != null) { pozycje.P_25 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_25 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P026", null);
-            if (decVal != null) { pozycje.P_26 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_26 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P027", null);
-            if (decVal != null) { pozycje.P_27 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_27 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P028", null);
-            if (decVal != null) { pozycje.P_28 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_28 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P029", null);
-            if (decVal != null) { pozycje.P_29 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_29 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P030", null);
-            if (decVal != null) { pozycje.P_30 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_30 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P031", null);
-            if (decVal != null) { pozycje.P_31 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_31 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P032", null);
-            if (decVal != null) { pozycje.P_32 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_32 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P033", null);
-            if (decVal != null) { pozycje.P_33 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_33 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P034", null);
-            if (decVal != null) { pozycje.P_34 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_34 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P035", null);
-            if (decVal != null) { pozycje.P_35 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_35 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P036", null);
-            if (decVal != null) { pozycje.P_36 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_36 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P037", null);
-            if (decVal != null) { pozycje.P_37 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_37 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P038", null);
-            if (decVal != null) { pozycje.P_38 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_38 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P039", null);
-            if (decVal != null) { pozycje.P_39 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_39 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P040", null);
-            if (decVal != null) { pozycje.P_40 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_40 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P041", null);
-            if (decVal != null) { pozycje.P_41 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_41 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P042", null);
-            if (decVal != null) { pozycje.P_42 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_42 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P043", null);
-            if (decVal != null) { pozycje.P_43 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_43 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P044", null);
-            if (decVal != null) { pozycje.P_44 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_44 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P045", null);
-            if (decVal != null) { pozycje.P_45 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_45 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P046", null);
-            if (decVal != null) { pozycje.P_46 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_46 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P047", null);
-            if (decVal != null) { pozycje.P_47 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_47 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P048", null);
-            if (decVal != null) { pozycje.P_48 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_48 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P049", null);
-            if (decVal != null) { pozycje.P_49 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_49 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P050", null);
-            if (decVal != null) { pozycje.P_50 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_50 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P051", null);
-            if (decVal != null) { pozycje.P_51 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_51 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P052", null);
-            if (decVal != null) { pozycje.P_52 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_52 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P053", null);
-            if (decVal != null) { pozycje.P_53 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_53 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P054", null);
-            if (decVal != null) { pozycje.P_54 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_54 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P055", null);
-            if (decVal != null) { pozycje.P_55 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_55 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P056", null);
-            if (decVal != null) { pozycje.P_56 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_56 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P057", null);
-            if (decVal != null) { pozycje.P_57 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_57 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P058", null);
-            if (decVal != null) { pozycje.P_58 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_58 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P059", null);
-            if (decVal != null) { pozycje.P_59 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_59 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
 
             decVal = this.GetValue<decimal?>("P060", null);
-            if (decVal != null) { pozycje.P_60 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_60 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P061", null);
-            if (decVal != null) { pozycje.P_61 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_61 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P062", null);
-            if (decVal != null) { pozycje.P_62 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_62 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P063", null);
-            if (decVal != null) { pozycje.P_63 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_63 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P064", null);
-            if (decVal != null) { pozycje.P_64 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_64 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
             decVal = this.GetValue<decimal?>("P065", null);
-            if (decVal != null) { pozycje.P_65 = ((int)decVal).ToString(); }
+            if (decVal != null) { pozycje.P_65 = ((int)Math.Round(decVal.Value, MidpointRounding.AwayFromZero)).ToString(); }
 
             int? intVal = this.GetValue<int?>("P066", null);
             // P_66 to P_69 accept only the value 1. Anything else, including a missing field, sets

@@ -133,155 +133,156 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_9
         {
             PozycjeSzczegolowe poz = new PozycjeSzczegolowe();
 
-            // The cast to int truncates toward zero, so 12.7 is written as "12" and -3.9 as "-3".
+            // Amounts are rounded to whole units, halves away from zero, so 12.7 is written as
+            // "13" and -3.9 as "-4".
             // An absent field stays null and is treated as zero later in SumUpFields.
             decimal? field = this.GetValue<decimal?>("P010", null);
             if (field != null)
-                poz.P_10 = ((int)field.Value).ToString();
+                poz.P_10 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P011", null);
-            if (field != null) poz.P_11 = ((int)field.Value).ToString();
+            if (field != null) poz.P_11 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P012", null);
-            if (field != null) poz.P_12 = ((int)field.Value).ToString();
+            if (field != null) poz.P_12 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P013", null);
-            if (field != null) poz.P_13 = ((int)field.Value).ToString();
+            if (field != null) poz.P_13 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P014", null);
-            if (field != null) poz.P_14 = ((int)field.Value).ToString();
+            if (field != null) poz.P_14 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P015", null);
-            if (field != null) poz.P_15 = ((int)field.Value).ToString();
+            if (field != null) poz.P_15 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P016", null);
-            if (field != null) poz.P_16 = ((int)field.Value).ToString();
+            if (field != null) poz.P_16 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P017", null);
-            if (field != null) poz.P_17 = ((int)field.Value).ToString();
+            if (field != null) poz.P_17 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P018", null);
-            if (field != null) poz.P_18 = ((int)field.Value).ToString();
+            if (field != null) poz.P_18 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P019", null);
-            if (field != null) poz.P_19 = ((int)field.Value).ToString();
+            if (field != null) poz.P_19 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P020", null);
-            if (field != null) poz.P_20 = ((int)field.Value).ToString();
+            if (field != null) poz.P_20 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P021", null);
-            if (field != null) poz.P_21 = ((int)field.Value).ToString();
+            if (field != null) poz.P_21 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P022", null);
-            if (field != null) poz.P_22 = ((int)field.Value).ToString();
+            if (field != null) poz.P_22 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P023", null);
-            if (field != null) poz.P_23 = ((int)field.Value).ToString();
+            if (field != null) poz.P_23 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P024", null);
-            if (field != null) poz.P_24 = ((int)field.Value).ToString();
+            if (field != null) poz.P_24 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P025", null);
-            if (field != null) poz.P_25 = ((int)field.Value).ToString();
+            if (field != null) poz.P_25 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P026", null);
-            if (field != null) poz.P_26 = ((int)field.Value).ToString();
+            if (field != null) poz.P_26 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P027", null);
-            if (field != null) poz.P_27 = ((int)field.Value).ToString();
+            if (field != null) poz.P_27 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P028", null);
-            if (field != null) poz.P_28 = ((int)field.Value).ToString();
+            if (field != null) poz.P_28 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P029", null);
-            if (field != null) poz.P_29 = ((int)field.Value).ToString();
+            if (field != null) poz.P_29 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P030", null);
-            if (field != null) poz.P_30 = ((int)field.Value).ToString();
+            if (field != null) poz.P_30 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P031", null);
-            if (field != null) poz.P_31 = ((int)field.Value).ToString();
+            if (field != null) poz.P_31 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P032", null);
-            if (field != null) poz.P_32 = ((int)field.Value).ToString();
+            if (field != null) poz.P_32 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P033", null);
-            if (field != null) poz.P_33 = ((int)field.Value).ToString();
+            if (field != null) poz.P_33 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P034", null);
-            if (field != null) poz.P_34 = ((int)field.Value).ToString();
+            if (field != null) poz.P_34 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P035", null);
-            if (field != null) poz.P_35 = ((int)field.Value).ToString();
+            if (field != null) poz.P_35 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P036", null);
-            if (field != null) poz.P_36 = ((int)field.Value).ToString();
+            if (field != null) poz.P_36 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P037", null);
-            if (field != null) poz.P_37 = ((int)field.Value).ToString();
+            if (field != null) poz.P_37 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P038", null);
-            if (field != null) poz.P_38 = ((int)field.Value).ToString();
+            if (field != null) poz.P_38 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P039", null);
-            if (field != null) poz.P_39 = ((int)field.Value).ToString();
+            if (field != null) poz.P_39 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P040", null);
-            if (field != null) poz.P_40 = ((int)field.Value).ToString();
+            if (field != null) poz.P_40 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P041", null);
-            if (field != null) poz.P_41 = ((int)field.Value).ToString();
+            if (field != null) poz.P_41 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P042", null);
-            if (field != null) poz.P_42 = ((int)field.Value).ToString();
+            if (field != null) poz.P_42 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P043", null);
-            if (field != null) poz.P_43 = ((int)field.Value).ToString();
+            if (field != null) poz.P_43 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P044", null);
-            if (field != null) poz.P_44 = ((int)field.Value).ToString();
+            if (field != null) poz.P_44 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P045", null);
-            if (field != null) poz.P_45 = ((int)field.Value).ToString();
+            if (field != null) poz.P_45 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P046", null);
-            if (field != null) poz.P_46 = ((int)field.Value).ToString();
+            if (field != null) poz.P_46 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P047", null);
-            if (field != null) poz.P_47 = ((int)field.Value).ToString();
+            if (field != null) poz.P_47 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P048", null);
-            if (field != null) poz.P_48 = ((int)field.Value).ToString();
+            if (field != null) poz.P_48 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P049", null);
-            if (field != null) poz.P_49 = ((int)field.Value).ToString();
+            if (field != null) poz.P_49 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P050", null);
-            if (field != null) poz.P_50 = ((int)field.Value).ToString();
+            if (field != null) poz.P_50 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P051", null);
-            if (field != null) poz.P_51 = ((int)field.Value).ToString();
+            if (field != null) poz.P_51 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P052", null);
-            if (field != null) poz.P_52 = ((int)field.Value).ToString();
+            if (field != null) poz.P_52 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P053", null);
-            if (field != null) poz.P_53 = ((int)field.Value).ToString();
+            if (field != null) poz.P_53 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P054", null);
-            if (field != null) poz.P_54 = ((int)field.Value).ToString();
+            if (field != null) poz.P_54 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P055", null);
-            if (field != null) poz.P_55 = ((int)field.Value).ToString();
+            if (field != null) poz.P_55 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P056", null);
-            if (field != null) poz.P_56 = ((int)field.Value).ToString();
+            if (field != null) poz.P_56 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P057", null);
-            if (field != null) poz.P_57 = ((int)field.Value).ToString();
+            if (field != null) poz.P_57 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             field = this.GetValue<decimal?>("P058", null);
-            if (field != null) poz.P_58 = ((int)field.Value).ToString();
+            if (field != null) poz.P_58 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
             int? giddaField;
 

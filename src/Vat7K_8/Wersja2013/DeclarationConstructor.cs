@@ -157,106 +157,106 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2013
             // Missing amounts stay null so that the element is left out. SumUpFields later treats
             // a null amount as 0.
             decimal? ktrozliczenia = GetValue<decimal?>("P010", null);
-            // The int cast truncates toward zero, so 1234.99 is written as "1234". The same
-            // applies to every amount below and to the totals.
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_10 = ((int)ktrozliczenia).ToString(); }
+            // The amount is rounded to whole units, halves away from zero, so 1234.99 is written
+            // as "1235". The same applies to every amount below; the totals sum these.
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_10 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P011", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_11 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_11 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P012", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_12 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_12 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P013", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_13 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_13 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P014", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_14 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_14 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P015", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_15 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_15 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P016", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_16 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_16 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P017", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_17 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_17 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P018", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_18 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_18 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P019", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_19 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_19 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P020", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_20 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_20 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P021", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_21 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_21 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P022", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_22 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_22 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P023", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_23 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_23 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P024", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_24 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_24 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P025", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_25 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_25 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P026", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_26 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_26 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P027", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_27 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_27 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P028", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_28 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_28 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P029", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_29 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_29 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P030", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_30 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_30 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P031", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_31 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_31 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P032", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_32 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_32 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P033", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_33 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_33 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P034", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_34 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_34 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
 
 
             ktrozliczenia = GetValue<decimal?>("P035", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_35 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_35 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P036", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_36 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_36 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
 
 
             ktrozliczenia = GetValue<decimal?>("P037", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_37 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_37 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P038", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_38 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_38 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P039", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_39 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_39 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P040", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_40 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_40 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P041", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_41 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_41 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P042", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_42 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_42 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P043", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_43 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_43 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P044", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_44 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_44 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P045", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_45 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_45 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P046", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_46 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_46 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P047", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_47 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_47 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P048", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_48 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_48 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P049", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_49 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_49 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
 
 
 
             ktrozliczenia = GetValue<decimal?>("P050", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_50 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_50 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P051", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_51 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_51 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P052", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_52 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_52 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P053", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_53 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_53 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P054", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_54 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_54 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
             ktrozliczenia = GetValue<decimal?>("P055", null);
-            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_55 = ((int)ktrozliczenia).ToString(); }
+            if (ktrozliczenia != null) { pozycjeSzczegolowe.P_55 = ((int)Math.Round(ktrozliczenia.Value, MidpointRounding.AwayFromZero)).ToString(); }
 
             // P_56 to P_59 accept only the value 1, and P_60 to P_63 accept 1 or 2. Any other
             // value, or an empty one, sets the Specified flag to false, and XmlSerializer then
@@ -536,8 +536,8 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2013
                 }
                 ps.P_50 = ((int)ps50).ToString();
 
-                // This rewrites P_51 through the int cast, so a fractional entry is truncated here
-                // as well.
+                // This rewrites P_51 through the int cast; an entered P_51 is already whole here,
+                // and a fraction in a loaded document is truncated.
                 ps.P_51 = ((int)p51).ToString();
 
 

@@ -128,55 +128,55 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2014
         {
             PozycjeSzczegolowe szczegoly = new PozycjeSzczegolowe();
 
-            // Amounts are stored as whole numbers. The cast truncates toward zero, so 12.7 becomes
-            // "12" and -3.9 becomes "-3". A field that is absent or converts to null stays null
-            // and is treated as 0 when summing.
-            decimal? value = GetValue<decimal?>( "P010", null ); if ( value != null ) { szczegoly.P_10 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P011", null ); if ( value != null ) { szczegoly.P_11 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P012", null ); if ( value != null ) { szczegoly.P_12 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P013", null ); if ( value != null ) { szczegoly.P_13 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P014", null ); if ( value != null ) { szczegoly.P_14 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P015", null ); if ( value != null ) { szczegoly.P_15 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P016", null ); if ( value != null ) { szczegoly.P_16 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P017", null ); if ( value != null ) { szczegoly.P_17 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P018", null ); if ( value != null ) { szczegoly.P_18 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P019", null ); if ( value != null ) { szczegoly.P_19 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P020", null ); if ( value != null ) { szczegoly.P_20 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P021", null ); if ( value != null ) { szczegoly.P_21 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P022", null ); if ( value != null ) { szczegoly.P_22 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P023", null ); if ( value != null ) { szczegoly.P_23 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P024", null ); if ( value != null ) { szczegoly.P_24 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P025", null ); if ( value != null ) { szczegoly.P_25 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P026", null ); if ( value != null ) { szczegoly.P_26 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P027", null ); if ( value != null ) { szczegoly.P_27 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P028", null ); if ( value != null ) { szczegoly.P_28 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P029", null ); if ( value != null ) { szczegoly.P_29 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P030", null ); if ( value != null ) { szczegoly.P_30 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P031", null ); if ( value != null ) { szczegoly.P_31 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P032", null ); if ( value != null ) { szczegoly.P_32 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P033", null ); if ( value != null ) { szczegoly.P_33 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P034", null ); if ( value != null ) { szczegoly.P_34 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P035", null ); if ( value != null ) { szczegoly.P_35 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P036", null ); if ( value != null ) { szczegoly.P_36 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P037", null ); if ( value != null ) { szczegoly.P_37 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P038", null ); if ( value != null ) { szczegoly.P_38 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P039", null ); if ( value != null ) { szczegoly.P_39 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P040", null ); if ( value != null ) { szczegoly.P_40 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P041", null ); if ( value != null ) { szczegoly.P_41 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P042", null ); if ( value != null ) { szczegoly.P_42 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P043", null ); if ( value != null ) { szczegoly.P_43 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P044", null ); if ( value != null ) { szczegoly.P_44 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P045", null ); if ( value != null ) { szczegoly.P_45 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P046", null ); if ( value != null ) { szczegoly.P_46 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P047", null ); if ( value != null ) { szczegoly.P_47 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P048", null ); if ( value != null ) { szczegoly.P_48 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P049", null ); if ( value != null ) { szczegoly.P_49 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P050", null ); if ( value != null ) { szczegoly.P_50 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P051", null ); if ( value != null ) { szczegoly.P_51 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P052", null ); if ( value != null ) { szczegoly.P_52 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P053", null ); if ( value != null ) { szczegoly.P_53 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P054", null ); if ( value != null ) { szczegoly.P_54 = ((int)value.Value).ToString(); }
-            value = GetValue<decimal?>( "P055", null ); if ( value != null ) { szczegoly.P_55 = ((int)value.Value).ToString(); }
+            // Amounts are stored as whole numbers, rounded with halves away from zero, so 12.7
+            // becomes "13" and -3.9 becomes "-4". A field that is absent or converts to null
+            // stays null and is treated as 0 when summing.
+            decimal? value = GetValue<decimal?>( "P010", null ); if ( value != null ) { szczegoly.P_10 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P011", null ); if ( value != null ) { szczegoly.P_11 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P012", null ); if ( value != null ) { szczegoly.P_12 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P013", null ); if ( value != null ) { szczegoly.P_13 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P014", null ); if ( value != null ) { szczegoly.P_14 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P015", null ); if ( value != null ) { szczegoly.P_15 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P016", null ); if ( value != null ) { szczegoly.P_16 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P017", null ); if ( value != null ) { szczegoly.P_17 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P018", null ); if ( value != null ) { szczegoly.P_18 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P019", null ); if ( value != null ) { szczegoly.P_19 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P020", null ); if ( value != null ) { szczegoly.P_20 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P021", null ); if ( value != null ) { szczegoly.P_21 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P022", null ); if ( value != null ) { szczegoly.P_22 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P023", null ); if ( value != null ) { szczegoly.P_23 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P024", null ); if ( value != null ) { szczegoly.P_24 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P025", null ); if ( value != null ) { szczegoly.P_25 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P026", null ); if ( value != null ) { szczegoly.P_26 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P027", null ); if ( value != null ) { szczegoly.P_27 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P028", null ); if ( value != null ) { szczegoly.P_28 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P029", null ); if ( value != null ) { szczegoly.P_29 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P030", null ); if ( value != null ) { szczegoly.P_30 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P031", null ); if ( value != null ) { szczegoly.P_31 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P032", null ); if ( value != null ) { szczegoly.P_32 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P033", null ); if ( value != null ) { szczegoly.P_33 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P034", null ); if ( value != null ) { szczegoly.P_34 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P035", null ); if ( value != null ) { szczegoly.P_35 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P036", null ); if ( value != null ) { szczegoly.P_36 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P037", null ); if ( value != null ) { szczegoly.P_37 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P038", null ); if ( value != null ) { szczegoly.P_38 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P039", null ); if ( value != null ) { szczegoly.P_39 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P040", null ); if ( value != null ) { szczegoly.P_40 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P041", null ); if ( value != null ) { szczegoly.P_41 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P042", null ); if ( value != null ) { szczegoly.P_42 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P043", null ); if ( value != null ) { szczegoly.P_43 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P044", null ); if ( value != null ) { szczegoly.P_44 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P045", null ); if ( value != null ) { szczegoly.P_45 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P046", null ); if ( value != null ) { szczegoly.P_46 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P047", null ); if ( value != null ) { szczegoly.P_47 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P048", null ); if ( value != null ) { szczegoly.P_48 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P049", null ); if ( value != null ) { szczegoly.P_49 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P050", null ); if ( value != null ) { szczegoly.P_50 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P051", null ); if ( value != null ) { szczegoly.P_51 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P052", null ); if ( value != null ) { szczegoly.P_52 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P053", null ); if ( value != null ) { szczegoly.P_53 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P054", null ); if ( value != null ) { szczegoly.P_54 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
+            value = GetValue<decimal?>( "P055", null ); if ( value != null ) { szczegoly.P_55 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString(); }
 
             // For P056 to P059, only the value 1 is accepted. For P060 to P063, only 1 or 2 is
             // accepted. Anything else, including no value, clears the Specified flag so the

@@ -142,234 +142,235 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2015
             decimal? p10 = GetValue<decimal?>("P010", null);
             if (p10.HasValue)
             {
-                // The int cast truncates toward zero, so 123.99 becomes "123" and -5.7 becomes
-                // "-5". A value outside the int range throws OverflowException.
-                pozycjeSzczegolowe.P_10 = ((int)p10.Value).ToString();
+                // The amount is rounded to whole units, halves away from zero, so 123.99 becomes
+                // "124" and -5.7 becomes "-6". A value outside the int range throws
+                // OverflowException.
+                pozycjeSzczegolowe.P_10 = ((int)Math.Round(p10.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p11 = GetValue<decimal?>("P011", null);
             if (p11.HasValue)
             {
-                pozycjeSzczegolowe.P_11 = ((int)p11.Value).ToString();
+                pozycjeSzczegolowe.P_11 = ((int)Math.Round(p11.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p12 = GetValue<decimal?>("P012", null);
             if (p12.HasValue)
             {
-                pozycjeSzczegolowe.P_12 = ((int)p12.Value).ToString();
+                pozycjeSzczegolowe.P_12 = ((int)Math.Round(p12.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p13 = GetValue<decimal?>("P013", null);
             if (p13.HasValue)
             {
-                pozycjeSzczegolowe.P_13 = ((int)p13.Value).ToString();
+                pozycjeSzczegolowe.P_13 = ((int)Math.Round(p13.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p14 = GetValue<decimal?>("P014", null);
             if (p14.HasValue)
             {
-                pozycjeSzczegolowe.P_14 = ((int)p14.Value).ToString();
+                pozycjeSzczegolowe.P_14 = ((int)Math.Round(p14.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p15 = GetValue<decimal?>("P015", null);
             if (p15.HasValue)
             {
-                pozycjeSzczegolowe.P_15 = ((int)p15.Value).ToString();
+                pozycjeSzczegolowe.P_15 = ((int)Math.Round(p15.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p16 = GetValue<decimal?>("P016", null);
             if (p16.HasValue)
             {
-                pozycjeSzczegolowe.P_16 = ((int)p16.Value).ToString();
+                pozycjeSzczegolowe.P_16 = ((int)Math.Round(p16.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p17 = GetValue<decimal?>("P017", null);
             if (p17.HasValue)
             {
-                pozycjeSzczegolowe.P_17 = ((int)p17.Value).ToString();
+                pozycjeSzczegolowe.P_17 = ((int)Math.Round(p17.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p18 = GetValue<decimal?>("P018", null);
             if (p18.HasValue)
             {
-                pozycjeSzczegolowe.P_18 = ((int)p18.Value).ToString();
+                pozycjeSzczegolowe.P_18 = ((int)Math.Round(p18.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p19 = GetValue<decimal?>("P019", null);
             if (p19.HasValue)
             {
-                pozycjeSzczegolowe.P_19 = ((int)p19.Value).ToString();
+                pozycjeSzczegolowe.P_19 = ((int)Math.Round(p19.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p20 = GetValue<decimal?>("P020", null);
             if (p20.HasValue)
             {
-                pozycjeSzczegolowe.P_20 = ((int)p20.Value).ToString();
+                pozycjeSzczegolowe.P_20 = ((int)Math.Round(p20.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p21 = GetValue<decimal?>("P021", null);
             if (p21.HasValue)
             {
-                pozycjeSzczegolowe.P_21 = ((int)p21.Value).ToString();
+                pozycjeSzczegolowe.P_21 = ((int)Math.Round(p21.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p22 = GetValue<decimal?>("P022", null);
             if (p22.HasValue)
             {
-                pozycjeSzczegolowe.P_22 = ((int)p22.Value).ToString();
+                pozycjeSzczegolowe.P_22 = ((int)Math.Round(p22.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p23 = GetValue<decimal?>("P023", null);
             if (p23.HasValue)
             {
-                pozycjeSzczegolowe.P_23 = ((int)p23.Value).ToString();
+                pozycjeSzczegolowe.P_23 = ((int)Math.Round(p23.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p24 = GetValue<decimal?>("P024", null);
             if (p24.HasValue)
             {
-                pozycjeSzczegolowe.P_24 = ((int)p24.Value).ToString();
+                pozycjeSzczegolowe.P_24 = ((int)Math.Round(p24.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p25 = GetValue<decimal?>("P025", null);
             if (p25.HasValue)
             {
-                pozycjeSzczegolowe.P_25 = ((int)p25.Value).ToString();
+                pozycjeSzczegolowe.P_25 = ((int)Math.Round(p25.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p26 = GetValue<decimal?>("P026", null);
             if (p26.HasValue)
             {
-                pozycjeSzczegolowe.P_26 = ((int)p26.Value).ToString();
+                pozycjeSzczegolowe.P_26 = ((int)Math.Round(p26.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p27 = GetValue<decimal?>("P027", null);
             if (p27.HasValue)
             {
-                pozycjeSzczegolowe.P_27 = ((int)p27.Value).ToString();
+                pozycjeSzczegolowe.P_27 = ((int)Math.Round(p27.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p28 = GetValue<decimal?>("P028", null);
             if (p28.HasValue)
             {
-                pozycjeSzczegolowe.P_28 = ((int)p28.Value).ToString();
+                pozycjeSzczegolowe.P_28 = ((int)Math.Round(p28.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p29 = GetValue<decimal?>("P029", null);
             if (p29.HasValue)
             {
-                pozycjeSzczegolowe.P_29 = ((int)p29.Value).ToString();
+                pozycjeSzczegolowe.P_29 = ((int)Math.Round(p29.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p30 = GetValue<decimal?>("P030", null);
             if (p30.HasValue)
             {
-                pozycjeSzczegolowe.P_30 = ((int)p30.Value).ToString();
+                pozycjeSzczegolowe.P_30 = ((int)Math.Round(p30.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p31 = GetValue<decimal?>("P031", null);
             if (p31.HasValue)
             {
-                pozycjeSzczegolowe.P_31 = ((int)p31.Value).ToString();
+                pozycjeSzczegolowe.P_31 = ((int)Math.Round(p31.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p32 = GetValue<decimal?>("P032", null);
             if (p32.HasValue)
             {
-                pozycjeSzczegolowe.P_32 = ((int)p32.Value).ToString();
+                pozycjeSzczegolowe.P_32 = ((int)Math.Round(p32.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p33 = GetValue<decimal?>("P033", null);
             if (p33.HasValue)
             {
-                pozycjeSzczegolowe.P_33 = ((int)p33.Value).ToString();
+                pozycjeSzczegolowe.P_33 = ((int)Math.Round(p33.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p34 = GetValue<decimal?>("P034", null);
             if (p34.HasValue)
             {
-                pozycjeSzczegolowe.P_34 = ((int)p34.Value).ToString();
+                pozycjeSzczegolowe.P_34 = ((int)Math.Round(p34.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p35 = GetValue<decimal?>("P035", null);
             if (p35.HasValue)
             {
-                pozycjeSzczegolowe.P_35 = ((int)p35.Value).ToString();
+                pozycjeSzczegolowe.P_35 = ((int)Math.Round(p35.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p36 = GetValue<decimal?>("P036", null);
             if (p36.HasValue)
             {
-                pozycjeSzczegolowe.P_36 = ((int)p36.Value).ToString();
+                pozycjeSzczegolowe.P_36 = ((int)Math.Round(p36.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p37 = GetValue<decimal?>("P037", null);
             if (p37.HasValue)
             {
-                pozycjeSzczegolowe.P_37 = ((int)p37.Value).ToString();
+                pozycjeSzczegolowe.P_37 = ((int)Math.Round(p37.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p38 = GetValue<decimal?>("P038", null);
             if (p38.HasValue)
             {
-                pozycjeSzczegolowe.P_38 = ((int)p38.Value).ToString();
+                pozycjeSzczegolowe.P_38 = ((int)Math.Round(p38.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p39 = GetValue<decimal?>("P039", null);
             if (p39.HasValue)
             {
-                pozycjeSzczegolowe.P_39 = ((int)p39.Value).ToString();
+                pozycjeSzczegolowe.P_39 = ((int)Math.Round(p39.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p40 = GetValue<decimal?>("P040", null);
             if (p40.HasValue)
             {
-                pozycjeSzczegolowe.P_40 = ((int)p40.Value).ToString();
+                pozycjeSzczegolowe.P_40 = ((int)Math.Round(p40.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p41 = GetValue<decimal?>("P041", null);
             if (p41.HasValue)
             {
-                pozycjeSzczegolowe.P_41 = ((int)p41.Value).ToString();
+                pozycjeSzczegolowe.P_41 = ((int)Math.Round(p41.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p42 = GetValue<decimal?>("P042", null);
             if (p42.HasValue)
             {
-                pozycjeSzczegolowe.P_42 = ((int)p42.Value).ToString();
+                pozycjeSzczegolowe.P_42 = ((int)Math.Round(p42.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p43 = GetValue<decimal?>("P043", null);
             if (p43.HasValue)
             {
-                pozycjeSzczegolowe.P_43 = ((int)p43.Value).ToString();
+                pozycjeSzczegolowe.P_43 = ((int)Math.Round(p43.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p44 = GetValue<decimal?>("P044", null);
             if (p44.HasValue)
             {
-                pozycjeSzczegolowe.P_44 = ((int)p44.Value).ToString();
+                pozycjeSzczegolowe.P_44 = ((int)Math.Round(p44.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p45 = GetValue<decimal?>("P045", null);
             if (p45.HasValue)
             {
-                pozycjeSzczegolowe.P_45 = ((int)p45.Value).ToString();
+                pozycjeSzczegolowe.P_45 = ((int)Math.Round(p45.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p46 = GetValue<decimal?>("P046", null);
             if (p46.HasValue)
             {
-                pozycjeSzczegolowe.P_46 = ((int)p46.Value).ToString();
+                pozycjeSzczegolowe.P_46 = ((int)Math.Round(p46.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p47 = GetValue<decimal?>("P047", null);
             if (p47.HasValue)
             {
-                pozycjeSzczegolowe.P_47 = ((int)p47.Value).ToString();
+                pozycjeSzczegolowe.P_47 = ((int)Math.Round(p47.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p48 = GetValue<decimal?>("P048", null);
             if (p48.HasValue)
             {
-                pozycjeSzczegolowe.P_48 = ((int)p48.Value).ToString();
+                pozycjeSzczegolowe.P_48 = ((int)Math.Round(p48.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p49 = GetValue<decimal?>("P049", null);
             if (p49.HasValue)
             {
-                pozycjeSzczegolowe.P_49 = ((int)p49.Value).ToString();
+                pozycjeSzczegolowe.P_49 = ((int)Math.Round(p49.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p50 = GetValue<decimal?>("P050", null);
             if (p50.HasValue)
             {
-                pozycjeSzczegolowe.P_50 = ((int)p50.Value).ToString();
+                pozycjeSzczegolowe.P_50 = ((int)Math.Round(p50.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p51 = GetValue<decimal?>("P051", null);
             if (p51.HasValue)
             {
-                pozycjeSzczegolowe.P_51 = ((int)p51.Value).ToString();
+                pozycjeSzczegolowe.P_51 = ((int)Math.Round(p51.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p52 = GetValue<decimal?>("P052", null);
             if (p52.HasValue)
             {
-                pozycjeSzczegolowe.P_52 = ((int)p52.Value).ToString();
+                pozycjeSzczegolowe.P_52 = ((int)Math.Round(p52.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p53 = GetValue<decimal?>("P053", null);
             if (p53.HasValue)
             {
-                pozycjeSzczegolowe.P_53 = ((int)p53.Value).ToString();
+                pozycjeSzczegolowe.P_53 = ((int)Math.Round(p53.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p54 = GetValue<decimal?>("P054", null);
             if (p54.HasValue)
             {
-                pozycjeSzczegolowe.P_54 = ((int)p54.Value).ToString();
+                pozycjeSzczegolowe.P_54 = ((int)Math.Round(p54.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             decimal? p55 = GetValue<decimal?>("P055", null);
             if (p55.HasValue)
             {
-                pozycjeSzczegolowe.P_55 = ((int)p55.Value).ToString();
+                pozycjeSzczegolowe.P_55 = ((int)Math.Round(p55.Value, MidpointRounding.AwayFromZero)).ToString();
             }
             int? p56 = GetValue<int?>("P056", null);
             // P056–P059 accept only the value 1. Any other value, or a missing one, clears the
