@@ -35,6 +35,18 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
         }
 
         [Fact]
+        public void Vat7K8Of2014RoundsTheAmountsToWholeZloty()
+        {
+            ITaxDeclarationForm form = new Vat7K_8.Wersja2014.Vat7K_8TaxDeclarationFormType().CreateFromDictionary(
+                new Dictionary<string, string> { { "P001", FormTypeTheoryTests.Nip }, { "P016", "230.60" }, { "P018", "40" } });
+            XmlNamespaceManager ns = new XmlNamespaceManager(form.XML.NameTable);
+            ns.AddNamespace("dek", form.XML.DocumentElement.NamespaceURI);
+
+            Assert.Equal("231", form.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_16", ns).InnerText);
+            Assert.Equal("271", form.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_36", ns).InnerText);
+        }
+
+        [Fact]
         public void Vat7K8DeclarationOf2014IsGivenTheVersionOf2014()
         {
             Vat7K_8.Wersja2014.Vat7K_8TaxDeclarationFormType version2014 = new Vat7K_8.Wersja2014.Vat7K_8TaxDeclarationFormType();
