@@ -244,11 +244,10 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_5
 
             // KodKrajuWydania
             DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania kod = new DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania();
-            string kodKraju = this.GetValue<string>("P010"); // enum (2-letter, uppercase)
+            string kodKraju = this.GetValue<string>("P026"); // enum (2-letter, uppercase)
             try
             {
-                // The issuing country is read from P010, the payer's country key, not a key of its
-                // own.
+                // The issuing country is read from P026, the taxpayer's own issuing-country key.
                 kod.Value = (TKodKraju)Enum.Parse(typeof(TKodKraju), kodKraju);
             }
             catch { }
