@@ -262,8 +262,8 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_8
             identyfikator.NumerIdentyfikacyjnyPodatnika = numer;
 
             var kod = new DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania();
-            // The issuing country is read from P010, the filer's country field, not from P027.
-            var kraj = this.GetValue<string>("P010");
+            // The issuing country is read from P026, its own field, not from P010 or P027.
+            var kraj = this.GetValue<string>("P026");
             try
             {
                 kod.Value = (TKodKraju)Enum.Parse(typeof(TKodKraju), kraj);
