@@ -237,7 +237,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_7
 
             // A non-null value adds the DataRozpoczeciaDzialalnosci element. A null value omits
             // it.
-            DateTime? dataRozpoczecia = GetValue<DateTime?>("P025");
+            DateTime? dataRozpoczecia = GetValue<DateTime?>("P023");
            
             if (dataRozpoczecia!=null)
             {
