@@ -580,7 +580,7 @@ namespace eDeklaracje.TaxDeclarationForms.Tw1_2
                             taxDeclarationFields.ContainsKey("PB014"))
                         { 
                             TZobowiazanyMalzonekOdpowiedzialnyMajatkiemWspolnym malzonek = new TZobowiazanyMalzonekOdpowiedzialnyMajatkiemWspolnym();
-                            OsobaFizycznaWypelnij(malzonek, "PB0", 3, 2);
+                            OsobaFizycznaWypelnij(malzonek, "PB0", 1, 2);
                             malzonek.NrTelefonu = GetValue<string>("PB015");
                             malzonek.Email = GetValue<string>("PB016");
                             malzonek.PodstawaPrawna = GetValue<string>("PB017");
