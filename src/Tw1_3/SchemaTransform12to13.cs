@@ -484,13 +484,12 @@ namespace eDeklaracje.TaxDeclarationForms.Tw1_3
             {
                 res = new OsobaTyp();
                 res.Adres = this.AdresTyp(osobaTyp12.Adres);
-                // Names, contact and IdOsoby are copied only when the source has IdOsoby. Even
-                // then IdOsoby is a new empty object, so its identifiers are not carried over.
+                // Names, contact and IdOsoby are copied only when the source has IdOsoby.
                 if (osobaTyp12.IdOsoby != null)
                 {
             
                     res.Adres = this.AdresTyp(osobaTyp12.Adres);
-                    res.IdOsoby = new IdOsobyTyp();
+                    res.IdOsoby = this.IdOsobyTyp(osobaTyp12.IdOsoby);
                     res.Imie = osobaTyp12.Imie;
                     res.ImieDrugie = osobaTyp12.ImieDrugie;
                     res.Kontakt = this.KontaktTyp(osobaTyp12.Kontakt);
