@@ -406,7 +406,7 @@ namespace eDeklaracje.TaxDeclarationForms.Tw1_3 {
                 // IdOsoby.
                 if (osobaTyp13.IdOsoby != null) {
                     wynik.Adres = AdresTyp(osobaTyp13.Adres);
-                    wynik.IdOsoby = new eDeklaracje.TaxDeclarationForms.Tw1_2.IdOsobyTyp();
+                    wynik.IdOsoby = IdOsobyTyp(osobaTyp13.IdOsoby);
                     wynik.Imie = osobaTyp13.Imie;
                     wynik.ImieDrugie = osobaTyp13.ImieDrugie;
                     wynik.Kontakt = KontaktTyp(osobaTyp13.Kontakt);
@@ -1070,11 +1070,10 @@ namespace eDeklaracje.TaxDeclarationForms.Tw1_3 {
 
                         osoby.Add(dluznikNOW);
 
-                        // Wspolnicy is enumerated without a null check, so a legal-person debtor
-                        // with no partners array throws NullReferenceException here. Each partner
-                        // is added right after the debtor, keeping the same order as in the 1-3
-                        // document.
-                        foreach (TZobowiazanyOsobaNiefizycznaWspolnik wspolnik13 in dluznikNOW13.Wspolnicy) {
+                        // A legal-person debtor with no partners array is written without
+                        // partners. Each partner is added right after the debtor, keeping the
+                        // same order as in the 1-3 document.
+                        foreach (TZobowiazanyOsobaNiefizycznaWspolnik wspolnik13 in dluznikNOW13.Wspolnicy ?? new TZobowiazanyOsobaNiefizycznaWspolnik[0]) {
                             eDeklaracje.TaxDeclarationForms.Tw1_2.TZobowiazanyWspolnik wspolnikNOW = new eDeklaracje.TaxDeclarationForms.Tw1_2.TZobowiazanyWspolnik();
 
                             osoby.Add(wspolnikNOW);
@@ -1329,10 +1328,9 @@ namespace eDeklaracje.TaxDeclarationForms.Tw1_3 {
 
             if (adresPl13.PodzialAdm != null && NieNullINiePusta(adresPl13.PodzialAdm.ItemsElementName)) {
                 // When the administrative division is given as a municipality code, the 1-2 item
-                // is filled by name conversion of the choice identifier taken from
-                // ItemsElementName[0].
+                // is filled by name conversion of the code value taken from Items[0].
                 if (adresPl13.PodzialAdm.ItemsElementName[0] == ItemsChoiceType3.KodGminy) {
-                    adresPol.Item = KopiaEnum<eDeklaracje.TaxDeclarationForms.Tw1_2.TKodGminy>(adresPl13.PodzialAdm.ItemsElementName[0]);
+                    adresPol.Item = KopiaEnum<eDeklaracje.TaxDeclarationForms.Tw1_2.TKodGminy>(adresPl13.PodzialAdm.Items[0]);
                 }
                 else {
                     eDeklaracje.TaxDeclarationForms.Tw1_2.TAdresPolskiWojPowGmina wojPow =
