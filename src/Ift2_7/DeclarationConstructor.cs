@@ -264,7 +264,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_7
             result.NumerIdentyfikacyjnyPodatnika = numerIdentyfikacyjnyPodatnika;
 
             DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania kodKrajuWydania = new DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania();
-            string valueString = GetValue<string>("P010");
+            string valueString = GetValue<string>("P026");
             try
             {
                 kodKrajuWydania.Value = (TKodKraju)Enum.Parse(typeof(TKodKraju), valueString);
