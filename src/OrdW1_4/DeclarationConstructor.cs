@@ -58,7 +58,7 @@ namespace eDeklaracje.TaxDeclarationForms.OrdW1_4
             naglowek.WariantFormularza = 4;
             naglowek.Miesiac = Convert.ToSByte(
                 GetValue("P004", DateTime.Now.Month == 1 ? 12 : DateTime.Now.Month - 1));
-            naglowek.Rok = GetValue("P005", DateTime.Now.Year).ToString();
+            naglowek.Rok = GetValue("P005", DateTime.Now.Month == 1 ? DateTime.Now.Year - 1 : DateTime.Now.Year).ToString();
 
             var kodUrzeduVal = GetValue<string>("P006", "");
             try
