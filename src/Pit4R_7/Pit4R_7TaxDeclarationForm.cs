@@ -44,10 +44,9 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_7
 
 				if (signer != null)
 				{
-					// Names are put inside JavaScript string literals as they are, so a quote in a
-					// name ends the literal early.
-					js.AppendLine("global.imie = \"" + signer.Name + "\";");
-					js.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+					// Names are escaped before being put inside JavaScript string literals.
+					js.AppendLine("global.imie = \"" + EscapeJavaScriptString(signer.Name) + "\";");
+					js.AppendLine("global.nazwisko = \"" + EscapeJavaScriptString(signer.Surname) + "\";");
 				}
 
 				if (showDigitallySigned == true)
@@ -88,6 +87,28 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_7
 		#endregion
 
 		#region Private methods
+
+		private static string EscapeJavaScriptString(string value)
+		{
+			if (value == null)
+			{
+				return string.Empty;
+			}
+
+			StringBuilder sb = new StringBuilder(value.Length);
+			foreach (char c in value)
+			{
+				if (c == '"' || c == '\'' || c == '\\' || c < ' ' || c > '~')
+				{
+					sb.AppendFormat("\\u{0:x4}", (int)c);
+				}
+				else
+				{
+					sb.Append(c);
+				}
+			}
+			return sb.ToString();
+		}
 
 		private string GetNIP()
 		{
