@@ -42,10 +42,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_6
 
                 if (signer != null)
                 {
-                    // Values are concatenated into a JavaScript string literal as they stand, so a
-                    // name containing a double quote or a line break changes the script.
-                    currentJS.AppendLine("global.imie = \"" + signer.Name + "\";");
-                    currentJS.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                    // Values are escaped before being placed in a JavaScript string literal, so
+                    // quotes and line breaks in a name stay part of the string.
+                    currentJS.AppendLine("global.imie = \"" + EscapeJavaScriptString(signer.Name) + "\";");
+                    currentJS.AppendLine("global.nazwisko = \"" + EscapeJavaScriptString(signer.Surname) + "\";");
                 }
 
                 if (showDigallySigned)
@@ -96,6 +96,39 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_6
             }
 
             return nip;
+        }
+
+        private static string EscapeJavaScriptString(string value)
+        {
+            if (value == null)
+            {
+                return string.Empty;
+            }
+
+            var sb = new StringBuilder(value.Length);
+            foreach (var c in value)
+            {
+                switch (c)
+                {
+                    case '\\': sb.Append("\\\\"); break;
+                    case '"': sb.Append("\\\""); break;
+                    case '\'': sb.Append("\\'"); break;
+                    case '\n': sb.Append("\\n"); break;
+                    case '\r': sb.Append("\\r"); break;
+                    default:
+                        if (c < 0x20 || c == '\u2028' || c == '\u2029')
+                        {
+                            sb.Append("\\u").Append(((int)c).ToString("x4"));
+                        }
+                        else
+                        {
+                            sb.Append(c);
+                        }
+                        break;
+                }
+            }
+
+            return sb.ToString();
         }
     }
 
