@@ -34,16 +34,16 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_12 {
 
                                             var sb = new StringBuilder(stamper.Reader.JavaScript);
                                             if (signer != null) {
-                                                sb.AppendLine("global.imie = \"" + signer.Name + "\";");
-                                                sb.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                                                sb.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                                                sb.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
 
                                                 if (!string.IsNullOrEmpty(signer.ReferenceNumber)) {
-                                                    sb.AppendLine("global.nrRef = \"" + signer.ReferenceNumber.Trim() +
+                                                    sb.AppendLine("global.nrRef = \"" + JavaScriptText.Escape(signer.ReferenceNumber.Trim()) +
                                                                   "\";");
                                                 }
 
                                                 if (!string.IsNullOrEmpty(signer.StatusNumber)) {
-                                                    sb.AppendLine("global.nrStatus = \"" + signer.StatusNumber.Trim() +
+                                                    sb.AppendLine("global.nrStatus = \"" + JavaScriptText.Escape(signer.StatusNumber.Trim()) +
                                                                   "\";");
                                                 }
                                             } ;

@@ -44,10 +44,9 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_8
 
 				if (signer != null)
 				{
-					// Names are put inside JavaScript string literals as they are, so a quote in a
-					// name ends the literal early.
-					js.AppendLine("global.imie = \"" + signer.Name + "\";");
-					js.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+					// Names are escaped before being put inside JavaScript string literals.
+					js.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+					js.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
 				}
 
 				if (showDigitallySigned == true)
