@@ -54,14 +54,14 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_12
 
                 if (signer != null)
                 {
-                    sb.AppendLine("global.imie = \"" + signer.Name + "\";");
-                    sb.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                    sb.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                    sb.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                     // The reference and status numbers are trimmed and only emitted when
                     // non-empty, so the form can tell when they are absent.
                     if (!String.IsNullOrEmpty(signer.ReferenceNumber))
-                        sb.AppendLine("global.nrRef = \"" + signer.ReferenceNumber.Trim() + "\";");
+                        sb.AppendLine("global.nrRef = \"" + JavaScriptText.Escape(signer.ReferenceNumber.Trim()) + "\";");
                     if (!String.IsNullOrEmpty(signer.StatusNumber))
-                        sb.AppendLine("global.nrStatus = \"" + signer.StatusNumber.Trim() + "\";");
+                        sb.AppendLine("global.nrStatus = \"" + JavaScriptText.Escape(signer.StatusNumber.Trim()) + "\";");
                 }
                 if (showDigallySigned)
                 {

@@ -56,10 +56,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_3
 
                     if (signer != null)
                     {
-                        // Name and surname are put inside double-quoted script literals as they
-                        // are, with no escaping.
-                        script.AppendLine("global.imie = \"" + signer.Name + "\";");
-                        script.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                        // Name and surname are put inside double-quoted script literals, escaped
+                        // for that literal.
+                        script.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                        script.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                     }
 
                     if (showDigallySigned)

@@ -42,10 +42,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_7
 
                 if (signer != null)
                 {
-                    // Values are concatenated into a JavaScript string literal as they stand, so a
-                    // name containing a double quote or a line break changes the script.
-                    currentJS.AppendLine("global.imie = \"" + signer.Name + "\";");
-                    currentJS.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                    // Values are escaped before being placed in a JavaScript string literal, so
+                    // quotes and line breaks in a name stay part of the string.
+                    currentJS.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                    currentJS.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                 }
 
                 if (showDigallySigned)

@@ -35,15 +35,15 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_8
                 StringBuilder jscript = new StringBuilder(stamper.Reader.JavaScript);
                 if (signer != null)
                 {
-                    jscript.AppendLine("global.imie = \"" + signer.Name + "\";");
-                    jscript.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                    jscript.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                    jscript.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                     if (!string.IsNullOrEmpty(signer.ReferenceNumber))
                     {
-                        jscript.AppendLine("global.nrRef = \"" + signer.ReferenceNumber.Trim() + "\";");
+                        jscript.AppendLine("global.nrRef = \"" + JavaScriptText.Escape(signer.ReferenceNumber.Trim()) + "\";");
                     }
                     if (!string.IsNullOrEmpty(signer.StatusNumber))
                     {
-                        jscript.AppendLine("global.nrStatus = \"" + signer.StatusNumber.Trim() + "\";");
+                        jscript.AppendLine("global.nrStatus = \"" + JavaScriptText.Escape(signer.StatusNumber.Trim()) + "\";");
                     }
                 }
                 if (showDigallySigned)
