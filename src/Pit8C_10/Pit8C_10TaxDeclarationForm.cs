@@ -30,8 +30,8 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8C_10 {
 
 		                                 var js = new System.Text.StringBuilder(stamper.Reader.JavaScript);
 		                                 if (signer != null) {
-		                                     js.AppendLine("global.imie = \"" + signer.Name + "\";");
-		                                     js.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+		                                     js.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+		                                     js.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
 		                                 }
                                          if (showDigitallySigned) {
 		                                     js.AppendLine("global.podpis = \"Podpisane cyfrowo\";");

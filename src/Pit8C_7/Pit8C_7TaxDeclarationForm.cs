@@ -35,8 +35,8 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8C_7
                 var javaScript = new StringBuilder(stamper.Reader.JavaScript);
                 if ((object)signer != null)
                 {
-                    javaScript.AppendLine("global.imie = \"" + signer.Name + "\";");
-                    javaScript.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                    javaScript.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                    javaScript.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                 }
                 if (showDigitallySigned)
                 {

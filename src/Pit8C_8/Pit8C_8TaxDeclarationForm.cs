@@ -691,8 +691,8 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8C_8
                 var javaScript = new StringBuilder(stamper.Reader.JavaScript);
                 if ((object)signer != null)
                 {
-                    javaScript.AppendLine("global.imie = \"" + signer.Name + "\";");
-                    javaScript.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                    javaScript.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                    javaScript.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                 }
                 if (showDigitallySigned)
                 {
