@@ -48,7 +48,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_23
                 {
                     // Trim drops the joining space when the name or surname is empty, so a single
                     // name prints without padding.
-                    javaScript.AppendLine("global.imieNazwisko = \"" + (signer.Name + " " + signer.Surname).Trim() + "\";");
+                    javaScript.AppendLine("global.imieNazwisko = \"" + JavaScriptText.Escape((signer.Name + " " + signer.Surname).Trim()) + "\";");
 
                     if (signer.SignatureDate.HasValue)
                     {

@@ -59,10 +59,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_24
 
                 if (signer != null)
                 {
-                    // Values are inserted between double quotes without escaping, so a quote or
-                    // backslash in a name, reference or status number ends up inside the generated
-                    // script.
-                    jss.AppendLine("global.imieNazwisko = \"" + (signer.Name + " " + signer.Surname).Trim() + "\";");
+                    // Values are escaped before being inserted between double quotes, so a quote
+                    // or backslash in a name, reference or status number stays part of the string.
+                    jss.AppendLine("global.imieNazwisko = \"" + JavaScriptText.Escape((signer.Name + " " + signer.Surname).Trim()) + "\";");
                     if (signer.SignatureDate != null)
                     {
                         // The signature date is passed in day-month-year order with dashes, e.g.
@@ -71,11 +70,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_24
                     }
                     if (!string.IsNullOrEmpty(signer.ReferenceNumber))
                     {
-                        jss.AppendLine("global.nrRef = \"" + signer.ReferenceNumber.Trim() + "\";");
+                        jss.AppendLine("global.nrRef = \"" + JavaScriptText.Escape(signer.ReferenceNumber.Trim()) + "\";");
                     }
                     if (!string.IsNullOrEmpty(signer.StatusNumber))
                     {
-                        jss.AppendLine("global.nrStatus = \"" + signer.StatusNumber.Trim() + "\";");
+                        jss.AppendLine("global.nrStatus = \"" + JavaScriptText.Escape(signer.StatusNumber.Trim()) + "\";");
                     }
                 }
 

@@ -69,20 +69,19 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_25 {
                 // kept and the global values are appended after it.
                 StringBuilder sb = new StringBuilder(stamper.Reader.JavaScript);
                 if (signer != null) {
-                    // Values are put inside JavaScript string literals without escaping, so a name
-                    // containing a double quote or a line break ends the literal early. Trim drops
-                    // the separating space when either name part is empty.
-                    sb.AppendLine("global.imieNazwisko = \"" + (signer.Name + " " + signer.Surname).Trim() + "\";");
+                    // Values are escaped before being put inside JavaScript string literals. Trim
+                    // drops the separating space when either name part is empty.
+                    sb.AppendLine("global.imieNazwisko = \"" + JavaScriptText.Escape((signer.Name + " " + signer.Surname).Trim()) + "\";");
                     if (signer.SignatureDate.HasValue) {
                         // Day-month-year with dashes, for example 5 March 2018 becomes
                         // "05-03-2018". The date is left out when it is not set.
                         sb.AppendLine("global.dataW = \"" + signer.SignatureDate.Value.ToString("dd-MM-yyyy") + "\";");
                     }
                     if (!string.IsNullOrEmpty(signer.ReferenceNumber)) {
-                        sb.AppendLine("global.nrRef = \"" + signer.ReferenceNumber.Trim() + "\";");
+                        sb.AppendLine("global.nrRef = \"" + JavaScriptText.Escape(signer.ReferenceNumber.Trim()) + "\";");
                     }
                     if (!string.IsNullOrEmpty(signer.StatusNumber)) {
-                        sb.AppendLine("global.nrStatus = \"" + signer.StatusNumber.Trim() + "\";");
+                        sb.AppendLine("global.nrStatus = \"" + JavaScriptText.Escape(signer.StatusNumber.Trim()) + "\";");
                     }
                 }
                 if (showDigitallySigned) {

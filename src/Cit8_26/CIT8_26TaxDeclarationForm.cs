@@ -47,9 +47,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                 var javaScript = new StringBuilder(stamper.Reader.JavaScript);
                 if (signer != null)
                 {
-                    // Values are inserted between double quotes unescaped, so a quote or line
-                    // break in a name would break the script.
-                    javaScript.AppendLine("global.imieNazwisko = \"" + (signer.Name + " " + signer.Surname).Trim() + "\";");
+                    // Values are escaped before being inserted between double quotes, so a quote
+                    // or line break in a name stays part of the string.
+                    javaScript.AppendLine("global.imieNazwisko = \"" + JavaScriptText.Escape((signer.Name + " " + signer.Surname).Trim()) + "\";");
                     if (signer.SignatureDate.HasValue)
                     {
                         // The date is written as day-month-year with dashes, e.g. 05-03-2019.
@@ -57,11 +57,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                     }
                     if (!string.IsNullOrEmpty(signer.ReferenceNumber))
                     {
-                        javaScript.AppendLine("global.nrRef = \"" + signer.ReferenceNumber.Trim() + "\";");
+                        javaScript.AppendLine("global.nrRef = \"" + JavaScriptText.Escape(signer.ReferenceNumber.Trim()) + "\";");
                     }
                     if (!string.IsNullOrEmpty(signer.StatusNumber))
                     {
-                        javaScript.AppendLine("global.nrStatus = \"" + signer.StatusNumber.Trim() + "\";");
+                        javaScript.AppendLine("global.nrStatus = \"" + JavaScriptText.Escape(signer.StatusNumber.Trim()) + "\";");
                     }
                 }
                 if (showDigitallySigned)
