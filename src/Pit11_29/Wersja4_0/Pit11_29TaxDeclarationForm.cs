@@ -60,12 +60,12 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja4_0
 
                 if (signer != null)
                 {
-                    script.AppendLine("global.imie = \"" + signer.Name + "\";");
-                    script.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                    script.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                    script.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                     if (!string.IsNullOrEmpty(signer.ReferenceNumber))
-                        script.AppendLine("global.nrRef = \"" + signer.ReferenceNumber.Trim() + "\";");
+                        script.AppendLine("global.nrRef = \"" + JavaScriptText.Escape(signer.ReferenceNumber.Trim()) + "\";");
                     if (!string.IsNullOrEmpty(signer.StatusNumber))
-                        script.AppendLine("global.nrStatus = \"" + signer.StatusNumber.Trim() + "\";");
+                        script.AppendLine("global.nrStatus = \"" + JavaScriptText.Escape(signer.StatusNumber.Trim()) + "\";");
                 }
                 if (showDigitallySigned)
                     script.AppendLine("global.podpis = \"Podpisane cyfrowo\";");
