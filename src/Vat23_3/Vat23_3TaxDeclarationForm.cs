@@ -59,10 +59,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat23_3
                 // umieszczenie danych o złożeniu podpisu
                 if (signer != null)
                 {
-                    // Values are inserted between double quotes unescaped, so a quote or backslash
-                    // in a name would alter the generated script.
-                    javaScript.AppendLine($"global.imie = \"{signer.Name}\";");
-                    javaScript.AppendLine($"global.nazwisko = \"{signer.Surname}\";");
+                    // Values are escaped before being inserted between double quotes, so a quote
+                    // or backslash in a name stays part of the string.
+                    javaScript.AppendLine($"global.imie = \"{JavaScriptText.Escape(signer.Name)}\";");
+                    javaScript.AppendLine($"global.nazwisko = \"{JavaScriptText.Escape(signer.Surname)}\";");
                     if (signer.SignatureDate.HasValue)
                     {
                         // The date is formatted as day-month-year, for example "06-06-2019".
@@ -70,11 +70,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat23_3
                     }
                     if (!string.IsNullOrEmpty(signer.ReferenceNumber))
                     {
-                        javaScript.AppendLine($"global.nrRef = \"{signer.ReferenceNumber.Trim()}\";");
+                        javaScript.AppendLine($"global.nrRef = \"{JavaScriptText.Escape(signer.ReferenceNumber.Trim())}\";");
                     }
                     if (!string.IsNullOrEmpty(signer.StatusNumber))
                     {
-                        javaScript.AppendLine($"global.nrStatus = \"{signer.StatusNumber.Trim()}\";");
+                        javaScript.AppendLine($"global.nrStatus = \"{JavaScriptText.Escape(signer.StatusNumber.Trim())}\";");
                     }
                 }
                 // Jeśli podpisano cyfrowo
