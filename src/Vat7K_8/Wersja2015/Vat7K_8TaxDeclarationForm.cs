@@ -46,8 +46,8 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2015
 
                     if (signer != null)
                     {
-                        js.AppendLine("global.imie = \"" + signer.Name + "\";");
-                        js.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                        js.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                        js.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                     }
 
                     if (showDigitallySigned)
