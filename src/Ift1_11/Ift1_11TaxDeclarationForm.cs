@@ -36,10 +36,10 @@ namespace eDeklaracje.TaxDeclarationForms.Ift1_11
                     System.Text.StringBuilder jsBuilder = new System.Text.StringBuilder(stamper.Reader.JavaScript);
                     if (signer != null)
                     {
-                        // Name and surname go into a JavaScript string literal unescaped, so a
-                        // quote or backslash in them changes the script.
-                        jsBuilder.AppendLine("global.imie = \"" + signer.Name + "\";");
-                        jsBuilder.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                        // Name and surname are escaped before going into a JavaScript string
+                        // literal, so a quote or backslash in them stays part of the string.
+                        jsBuilder.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                        jsBuilder.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                     }
                     if (showDigitallySigned)
                     {
