@@ -37,16 +37,16 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_7
                 var javaScriptBuilder = new StringBuilder(stamper.Reader.JavaScript);
                 if (signer != null)
                 {
-                    // Signer values go into quoted script literals as they are; a name holding a
-                    // quote or backslash changes the script text.
-                    javaScriptBuilder.AppendLine("global.imie = \"" + signer.Name + "\";");
-                    javaScriptBuilder.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+                    // Signer values are escaped before going into quoted script literals, so a
+                    // name holding a quote or backslash stays part of the string.
+                    javaScriptBuilder.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                    javaScriptBuilder.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                     // Reference and status numbers are written only when non-empty, and then
                     // trimmed.
                     if (!string.IsNullOrEmpty(signer.ReferenceNumber))
-                        javaScriptBuilder.AppendLine("global.nrRef = \"" + signer.ReferenceNumber.Trim() + "\";");
+                        javaScriptBuilder.AppendLine("global.nrRef = \"" + JavaScriptText.Escape(signer.ReferenceNumber.Trim()) + "\";");
                     if (!string.IsNullOrEmpty(signer.StatusNumber))
-                        javaScriptBuilder.AppendLine("global.nrStatus = \"" + signer.StatusNumber.Trim() + "\";");
+                        javaScriptBuilder.AppendLine("global.nrStatus = \"" + JavaScriptText.Escape(signer.StatusNumber.Trim()) + "\";");
                 }
                 if (showDigitallySigned)
                 {
