@@ -43,10 +43,10 @@ namespace eDeklaracje.TaxDeclarationForms.Nip8_3
                         // rather than replace it.
                         System.Text.StringBuilder sb = new System.Text.StringBuilder( stamper.Reader.JavaScript );
                         if ( signer != null ) {
-                            // Names are inserted between quotes unescaped, so a quote in a name
-                            // ends the string early.
-                            sb.AppendLine( "global.imie = \"" + signer.Name + "\";" );
-                            sb.AppendLine( "global.nazwisko = \"" + signer.Surname + "\";" );
+                            // Names are escaped before being inserted between quotes, so a quote
+                            // in a name stays part of the string.
+                            sb.AppendLine( "global.imie = \"" + JavaScriptText.Escape( signer.Name ) + "\";" );
+                            sb.AppendLine( "global.nazwisko = \"" + JavaScriptText.Escape( signer.Surname ) + "\";" );
                         }
                         if ( showDigitallySigned ) {
                             sb.AppendLine( "global.podpis = \"Podpisane cyfrowo\";" );
