@@ -36,8 +36,8 @@ namespace eDeklaracje.TaxDeclarationForms.OrdW1_4
 
 				if (signer != null)
 				{
-					js.AppendLine("global.imie = \"" + signer.Name + "\";");
-					js.AppendLine("global.nazwisko = \"" + signer.Surname + "\";");
+					js.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+					js.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
 				}
 
 				if (showDigitallySigned == true)
