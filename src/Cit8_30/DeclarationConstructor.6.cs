@@ -288,6 +288,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                 else
                     p131 = p115.GetValueOrDefault(decimal.Zero) + p_126.GetValueOrDefault(decimal.Zero) + p_133.GetValueOrDefault(decimal.Zero) - p_128.GetValueOrDefault(decimal.Zero) - p_130.GetValueOrDefault(decimal.Zero);
 
+                detail.P_131 = p131.GetValueOrDefault(decimal.Zero);
+                detail.P_131Specified = p131.HasValue;
+
                 // P_136 is always written out as specified, with missing parts counted as zero.
                 decimal p_136value = p_136.GetValueOrDefault(decimal.Zero) + p_137.GetValueOrDefault(decimal.Zero) + p_139.GetValueOrDefault(decimal.Zero);
                 detail.P_136 = p_136value;
@@ -297,10 +300,10 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
 
                 if (p_119value > decimal.Zero)
                 {
-                    // When there is income after deductions, the base is P_119 plus P_136, rounded
+                    // When there is income after deductions, the base is P_130 plus P_136, rounded
                     // to whole units. A midpoint rounds away from zero, so 100.5 becomes 101.
                     // Convert.ToInt32 throws if the rounded value is outside the int range.
-                    p_137value = (Convert.ToInt32(Math.Round(p_119value + p_136value, MidpointRounding.AwayFromZero)));
+                    p_137value = (Convert.ToInt32(Math.Round(p_130value + p_136value, MidpointRounding.AwayFromZero)));
                 }
                 else
                     if (p_119value == decimal.Zero && p131.GetValueOrDefault(decimal.Zero) < p_136value)

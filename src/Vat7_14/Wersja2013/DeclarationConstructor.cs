@@ -80,10 +80,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2013
             naglowek.WariantFormularza = 14;
 
             naglowek.CelZlozenia = CelZlozenia();
-            // The default is the previous month. In January, Max(1, 0) gives month 1, while the
-            // default year still comes from the current year in P005.
-            naglowek.Miesiac = Convert.ToSByte(GetValue("P004", System.Math.Max(1, DateTime.Now.Month - 1)));
-            naglowek.Rok = GetValue("P005", DateTime.Now.Year).ToString();
+            // The default is the previous month together with its year, so in January the
+            // defaults are December of the previous year.
+            DateTime poprzedniMiesiac = DateTime.Now.AddMonths(-1);
+            naglowek.Miesiac = Convert.ToSByte(GetValue("P004", poprzedniMiesiac.Month));
+            naglowek.Rok = GetValue("P005", poprzedniMiesiac.Year).ToString();
 
             string kodUrzedustr = GetValue("P006", "");
             try
@@ -124,55 +125,55 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2013
             PozycjeSzczegolowe pozycjeSzczegolowe = new PozycjeSzczegolowe();
 
             decimal? d;
-            // The (int) cast drops the fraction of each entered amount, so 1234.56 is stored as
-            // "1234". A missing or null field leaves the element null, and SumUpFields then reads
+            // Each entered amount is rounded to whole units, halves away from zero, so 1234.56 is
+            // stored as "1235". A missing or null field leaves the element null, and SumUpFields then reads
             // it as zero.
-            d = GetValue<decimal?>("P010", null); if (d.HasValue) pozycjeSzczegolowe.P_10 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P011", null); if (d.HasValue) pozycjeSzczegolowe.P_11 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P012", null); if (d.HasValue) pozycjeSzczegolowe.P_12 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P013", null); if (d.HasValue) pozycjeSzczegolowe.P_13 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P014", null); if (d.HasValue) pozycjeSzczegolowe.P_14 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P015", null); if (d.HasValue) pozycjeSzczegolowe.P_15 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P016", null); if (d.HasValue) pozycjeSzczegolowe.P_16 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P017", null); if (d.HasValue) pozycjeSzczegolowe.P_17 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P018", null); if (d.HasValue) pozycjeSzczegolowe.P_18 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P019", null); if (d.HasValue) pozycjeSzczegolowe.P_19 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P020", null); if (d.HasValue) pozycjeSzczegolowe.P_20 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P021", null); if (d.HasValue) pozycjeSzczegolowe.P_21 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P022", null); if (d.HasValue) pozycjeSzczegolowe.P_22 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P023", null); if (d.HasValue) pozycjeSzczegolowe.P_23 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P024", null); if (d.HasValue) pozycjeSzczegolowe.P_24 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P025", null); if (d.HasValue) pozycjeSzczegolowe.P_25 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P026", null); if (d.HasValue) pozycjeSzczegolowe.P_26 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P027", null); if (d.HasValue) pozycjeSzczegolowe.P_27 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P028", null); if (d.HasValue) pozycjeSzczegolowe.P_28 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P029", null); if (d.HasValue) pozycjeSzczegolowe.P_29 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P030", null); if (d.HasValue) pozycjeSzczegolowe.P_30 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P031", null); if (d.HasValue) pozycjeSzczegolowe.P_31 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P032", null); if (d.HasValue) pozycjeSzczegolowe.P_32 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P033", null); if (d.HasValue) pozycjeSzczegolowe.P_33 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P034", null); if (d.HasValue) pozycjeSzczegolowe.P_34 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P035", null); if (d.HasValue) pozycjeSzczegolowe.P_35 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P036", null); if (d.HasValue) pozycjeSzczegolowe.P_36 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P037", null); if (d.HasValue) pozycjeSzczegolowe.P_37 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P038", null); if (d.HasValue) pozycjeSzczegolowe.P_38 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P039", null); if (d.HasValue) pozycjeSzczegolowe.P_39 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P040", null); if (d.HasValue) pozycjeSzczegolowe.P_40 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P041", null); if (d.HasValue) pozycjeSzczegolowe.P_41 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P042", null); if (d.HasValue) pozycjeSzczegolowe.P_42 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P043", null); if (d.HasValue) pozycjeSzczegolowe.P_43 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P044", null); if (d.HasValue) pozycjeSzczegolowe.P_44 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P045", null); if (d.HasValue) pozycjeSzczegolowe.P_45 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P046", null); if (d.HasValue) pozycjeSzczegolowe.P_46 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P047", null); if (d.HasValue) pozycjeSzczegolowe.P_47 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P048", null); if (d.HasValue) pozycjeSzczegolowe.P_48 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P049", null); if (d.HasValue) pozycjeSzczegolowe.P_49 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P050", null); if (d.HasValue) pozycjeSzczegolowe.P_50 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P051", null); if (d.HasValue) pozycjeSzczegolowe.P_51 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P052", null); if (d.HasValue) pozycjeSzczegolowe.P_52 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P053", null); if (d.HasValue) pozycjeSzczegolowe.P_53 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P054", null); if (d.HasValue) pozycjeSzczegolowe.P_54 = ((int)d.Value).ToString();
-            d = GetValue<decimal?>("P055", null); if (d.HasValue) pozycjeSzczegolowe.P_55 = ((int)d.Value).ToString();
+            d = GetValue<decimal?>("P010", null); if (d.HasValue) pozycjeSzczegolowe.P_10 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P011", null); if (d.HasValue) pozycjeSzczegolowe.P_11 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P012", null); if (d.HasValue) pozycjeSzczegolowe.P_12 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P013", null); if (d.HasValue) pozycjeSzczegolowe.P_13 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P014", null); if (d.HasValue) pozycjeSzczegolowe.P_14 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P015", null); if (d.HasValue) pozycjeSzczegolowe.P_15 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P016", null); if (d.HasValue) pozycjeSzczegolowe.P_16 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P017", null); if (d.HasValue) pozycjeSzczegolowe.P_17 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P018", null); if (d.HasValue) pozycjeSzczegolowe.P_18 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P019", null); if (d.HasValue) pozycjeSzczegolowe.P_19 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P020", null); if (d.HasValue) pozycjeSzczegolowe.P_20 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P021", null); if (d.HasValue) pozycjeSzczegolowe.P_21 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P022", null); if (d.HasValue) pozycjeSzczegolowe.P_22 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P023", null); if (d.HasValue) pozycjeSzczegolowe.P_23 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P024", null); if (d.HasValue) pozycjeSzczegolowe.P_24 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P025", null); if (d.HasValue) pozycjeSzczegolowe.P_25 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P026", null); if (d.HasValue) pozycjeSzczegolowe.P_26 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P027", null); if (d.HasValue) pozycjeSzczegolowe.P_27 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P028", null); if (d.HasValue) pozycjeSzczegolowe.P_28 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P029", null); if (d.HasValue) pozycjeSzczegolowe.P_29 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P030", null); if (d.HasValue) pozycjeSzczegolowe.P_30 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P031", null); if (d.HasValue) pozycjeSzczegolowe.P_31 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P032", null); if (d.HasValue) pozycjeSzczegolowe.P_32 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P033", null); if (d.HasValue) pozycjeSzczegolowe.P_33 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P034", null); if (d.HasValue) pozycjeSzczegolowe.P_34 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P035", null); if (d.HasValue) pozycjeSzczegolowe.P_35 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P036", null); if (d.HasValue) pozycjeSzczegolowe.P_36 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P037", null); if (d.HasValue) pozycjeSzczegolowe.P_37 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P038", null); if (d.HasValue) pozycjeSzczegolowe.P_38 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P039", null); if (d.HasValue) pozycjeSzczegolowe.P_39 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P040", null); if (d.HasValue) pozycjeSzczegolowe.P_40 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P041", null); if (d.HasValue) pozycjeSzczegolowe.P_41 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P042", null); if (d.HasValue) pozycjeSzczegolowe.P_42 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P043", null); if (d.HasValue) pozycjeSzczegolowe.P_43 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P044", null); if (d.HasValue) pozycjeSzczegolowe.P_44 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P045", null); if (d.HasValue) pozycjeSzczegolowe.P_45 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P046", null); if (d.HasValue) pozycjeSzczegolowe.P_46 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P047", null); if (d.HasValue) pozycjeSzczegolowe.P_47 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P048", null); if (d.HasValue) pozycjeSzczegolowe.P_48 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P049", null); if (d.HasValue) pozycjeSzczegolowe.P_49 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P050", null); if (d.HasValue) pozycjeSzczegolowe.P_50 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P051", null); if (d.HasValue) pozycjeSzczegolowe.P_51 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P052", null); if (d.HasValue) pozycjeSzczegolowe.P_52 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P053", null); if (d.HasValue) pozycjeSzczegolowe.P_53 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P054", null); if (d.HasValue) pozycjeSzczegolowe.P_54 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
+            d = GetValue<decimal?>("P055", null); if (d.HasValue) pozycjeSzczegolowe.P_55 = ((int)Math.Round(d.Value, MidpointRounding.AwayFromZero)).ToString();
 
             int? i;
             i = GetValue<int?>("P056", null);

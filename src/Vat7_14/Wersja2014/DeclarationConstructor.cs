@@ -120,12 +120,12 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2014 {
             // TNaglowekKodFormularza constructor.
             header.WariantFormularza = 14;
             header.CelZlozenia = CelZlozenia();
-            // The month defaults to the previous month, but it never goes below 1. In January, 1 -
-            // 1 gives 0, which becomes 1 rather than 12 of the previous year.
-            header.Miesiac = Convert.ToSByte(this.GetValue("P004", Math.Max(1, DateTime.Now.Month - 1)));
-            // The year defaults to the current one and is written as a string because the element
-            // has the gYear type.
-            header.Rok = this.GetValue("P005", DateTime.Now.Year).ToString();
+            // The month defaults to the previous month, so in January it is 12 of the previous
+            // year.
+            header.Miesiac = Convert.ToSByte(this.GetValue("P004", DateTime.Now.AddMonths(-1).Month));
+            // The year defaults to the year of that month and is written as a string because the
+            // element has the gYear type.
+            header.Rok = this.GetValue("P005", DateTime.Now.AddMonths(-1).Year).ToString();
 
             string kodUrzedu = this.GetValue("P006", "");
             try {
@@ -167,100 +167,101 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2014 {
             PozycjeSzczegolowe details = new PozycjeSzczegolowe();
             decimal? value;
             value = this.GetValue<decimal?>("P010", null);
-            // The cast truncates toward zero, so 123.99 is written as "123" and -5.7 as "-5". A
+            // The amount is rounded to whole units, halves away from zero, so 123.99 is written
+            // as "124" and -5.7 as "-6". A
             // value outside the int range throws OverflowException. A missing or empty field
             // leaves the element null.
-            if (value.HasValue) details.P_10 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_10 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P011", null);
-            if (value.HasValue) details.P_11 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_11 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P012", null);
-            if (value.HasValue) details.P_12 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_12 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P013", null);
-            if (value.HasValue) details.P_13 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_13 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P014", null);
-            if (value.HasValue) details.P_14 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_14 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P015", null);
-            if (value.HasValue) details.P_15 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_15 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P016", null);
-            if (value.HasValue) details.P_16 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_16 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P017", null);
-            if (value.HasValue) details.P_17 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_17 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P018", null);
-            if (value.HasValue) details.P_18 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_18 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P019", null);
-            if (value.HasValue) details.P_19 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_19 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P020", null);
-            if (value.HasValue) details.P_20 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_20 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P021", null);
-            if (value.HasValue) details.P_21 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_21 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P022", null);
-            if (value.HasValue) details.P_22 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_22 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P023", null);
-            if (value.HasValue) details.P_23 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_23 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P024", null);
-            if (value.HasValue) details.P_24 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_24 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P025", null);
-            if (value.HasValue) details.P_25 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_25 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P026", null);
-            if (value.HasValue) details.P_26 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_26 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P027", null);
-            if (value.HasValue) details.P_27 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_27 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P028", null);
-            if (value.HasValue) details.P_28 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_28 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P029", null);
-            if (value.HasValue) details.P_29 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_29 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P030", null);
-            if (value.HasValue) details.P_30 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_30 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P031", null);
-            if (value.HasValue) details.P_31 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_31 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P032", null);
-            if (value.HasValue) details.P_32 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_32 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P033", null);
-            if (value.HasValue) details.P_33 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_33 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P034", null);
-            if (value.HasValue) details.P_34 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_34 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P035", null);
-            if (value.HasValue) details.P_35 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_35 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P036", null);
-            if (value.HasValue) details.P_36 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_36 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P037", null);
-            if (value.HasValue) details.P_37 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_37 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P038", null);
-            if (value.HasValue) details.P_38 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_38 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P039", null);
-            if (value.HasValue) details.P_39 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_39 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P040", null);
-            if (value.HasValue) details.P_40 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_40 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P041", null);
-            if (value.HasValue) details.P_41 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_41 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P042", null);
-            if (value.HasValue) details.P_42 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_42 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P043", null);
-            if (value.HasValue) details.P_43 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_43 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P044", null);
-            if (value.HasValue) details.P_44 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_44 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P045", null);
-            if (value.HasValue) details.P_45 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_45 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P046", null);
-            if (value.HasValue) details.P_46 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_46 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P047", null);
-            if (value.HasValue) details.P_47 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_47 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P048", null);
-            if (value.HasValue) details.P_48 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_48 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P049", null);
-            if (value.HasValue) details.P_49 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_49 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P050", null);
-            if (value.HasValue) details.P_50 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_50 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P051", null);
-            if (value.HasValue) details.P_51 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_51 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P052", null);
-            if (value.HasValue) details.P_52 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_52 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P053", null);
-            if (value.HasValue) details.P_53 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_53 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P054", null);
-            if (value.HasValue) details.P_54 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_54 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             value = this.GetValue<decimal?>("P055", null);
-            if (value.HasValue) details.P_55 = ((int)value.Value).ToString();
+            if (value.HasValue) details.P_55 = ((int)Math.Round(value.Value, MidpointRounding.AwayFromZero)).ToString();
             int? valueInt = this.GetValue<int?>("P056", null);
             // The range 1..1 accepts only the value 1 for P56 to P59. Any other value, or an
             // absent one, sets the Specified flag to false so XmlSerializer omits the element.
