@@ -45,8 +45,8 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_7
 				if (signer != null)
 				{
 					// Names are escaped before being put inside JavaScript string literals.
-					js.AppendLine("global.imie = \"" + EscapeJavaScriptString(signer.Name) + "\";");
-					js.AppendLine("global.nazwisko = \"" + EscapeJavaScriptString(signer.Surname) + "\";");
+					js.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+					js.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
 				}
 
 				if (showDigitallySigned == true)
@@ -87,28 +87,6 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_7
 		#endregion
 
 		#region Private methods
-
-		private static string EscapeJavaScriptString(string value)
-		{
-			if (value == null)
-			{
-				return string.Empty;
-			}
-
-			StringBuilder sb = new StringBuilder(value.Length);
-			foreach (char c in value)
-			{
-				if (c == '"' || c == '\'' || c == '\\' || c < ' ' || c > '~')
-				{
-					sb.AppendFormat("\\u{0:x4}", (int)c);
-				}
-				else
-				{
-					sb.Append(c);
-				}
-			}
-			return sb.ToString();
-		}
 
 		private string GetNIP()
 		{

@@ -44,8 +44,8 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_6
                 {
                     // Values are escaped before being placed in a JavaScript string literal, so
                     // quotes and line breaks in a name stay part of the string.
-                    currentJS.AppendLine("global.imie = \"" + EscapeJavaScriptString(signer.Name) + "\";");
-                    currentJS.AppendLine("global.nazwisko = \"" + EscapeJavaScriptString(signer.Surname) + "\";");
+                    currentJS.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                    currentJS.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                 }
 
                 if (showDigallySigned)
@@ -96,39 +96,6 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_6
             }
 
             return nip;
-        }
-
-        private static string EscapeJavaScriptString(string value)
-        {
-            if (value == null)
-            {
-                return string.Empty;
-            }
-
-            var sb = new StringBuilder(value.Length);
-            foreach (var c in value)
-            {
-                switch (c)
-                {
-                    case '\\': sb.Append("\\\\"); break;
-                    case '"': sb.Append("\\\""); break;
-                    case '\'': sb.Append("\\'"); break;
-                    case '\n': sb.Append("\\n"); break;
-                    case '\r': sb.Append("\\r"); break;
-                    default:
-                        if (c < 0x20 || c == '\u2028' || c == '\u2029')
-                        {
-                            sb.Append("\\u").Append(((int)c).ToString("x4"));
-                        }
-                        else
-                        {
-                            sb.Append(c);
-                        }
-                        break;
-                }
-            }
-
-            return sb.ToString();
         }
     }
 

@@ -45,14 +45,14 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_12.Wersja2 {
 
                 if (signer is not null) {
                     // Signer values are escaped so they stay inside their script string literals.
-                    scriptBuilder.AppendLine($"global.imie = \"{EscapeScriptString(signer.Name)}\";");
-                    scriptBuilder.AppendLine($"global.nazwisko = \"{EscapeScriptString(signer.Surname)}\";");
+                    scriptBuilder.AppendLine($"global.imie = \"{JavaScriptText.Escape(signer.Name)}\";");
+                    scriptBuilder.AppendLine($"global.nazwisko = \"{JavaScriptText.Escape(signer.Surname)}\";");
                     if (!string.IsNullOrEmpty(signer.ReferenceNumber)) {
-                        scriptBuilder.AppendLine($"global.nrRef = \"{EscapeScriptString(signer.ReferenceNumber.Trim())}\";");
+                        scriptBuilder.AppendLine($"global.nrRef = \"{JavaScriptText.Escape(signer.ReferenceNumber.Trim())}\";");
                     }
 
                     if (!string.IsNullOrEmpty(signer.StatusNumber)) {
-                        scriptBuilder.AppendLine($"global.nrStatus = \"{EscapeScriptString(signer.StatusNumber.Trim())}\";");
+                        scriptBuilder.AppendLine($"global.nrStatus = \"{JavaScriptText.Escape(signer.StatusNumber.Trim())}\";");
                     }
 
                 }
@@ -85,25 +85,6 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_12.Wersja2 {
 
         public object GetProperty(string property) {
             return null;
-        }
-
-        private static string EscapeScriptString(string value) {
-            if (value is null) {
-                return string.Empty;
-            }
-            var sb = new StringBuilder(value.Length);
-            foreach (var c in value) {
-                switch (c) {
-                    case '\\': sb.Append("\\\\"); break;
-                    case '"': sb.Append("\\\""); break;
-                    case '\n': sb.Append("\\n"); break;
-                    case '\r': sb.Append("\\r"); break;
-                    case '\u2028': sb.Append("\\u2028"); break;
-                    case '\u2029': sb.Append("\\u2029"); break;
-                    default: sb.Append(c); break;
-                }
-            }
-            return sb.ToString();
         }
 
         private string GetNIP() {

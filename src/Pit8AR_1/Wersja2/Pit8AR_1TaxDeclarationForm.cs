@@ -58,8 +58,8 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_1.Wersja2
                     {
                         // Name and surname are put inside double-quoted script literals, escaped
                         // for that literal.
-                        script.AppendLine("global.imie = \"" + EscapeScriptString(signer.Name) + "\";");
-                        script.AppendLine("global.nazwisko = \"" + EscapeScriptString(signer.Surname) + "\";");
+                        script.AppendLine("global.imie = \"" + JavaScriptText.Escape(signer.Name) + "\";");
+                        script.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                     }
 
                     if (showDigallySigned)
@@ -100,16 +100,6 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_1.Wersja2
         public object GetProperty(string property)
         {
             return null;
-        }
-
-        private static string EscapeScriptString(string value)
-        {
-            if (value == null)
-            {
-                return value;
-            }
-            return value.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n")
-                .Replace("\u2028", "\\u2028").Replace("\u2029", "\\u2029");
         }
 
         private string GetNIP()
