@@ -167,8 +167,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_29
       pozycjeSzczegolowe.P_117Specified = true;
 
       decimal kosztyP138 = Math.Max(0, (p121 ?? 0) + (p125 ?? 0) + (p129 ?? 0) + (p133 ?? 0) + (p137 ?? 0));
-      // Rounded in decimal, the same way as the P_96
-      // and P_117 roundings.
+      // Rounded in decimal, the same way as the P_96 and P_117 roundings.
       kosztyP138 = Math.Round(kosztyP138, 0, MidpointRounding.AwayFromZero);
       pozycjeSzczegolowe.P_138 = kosztyP138;
       pozycjeSzczegolowe.P_138Specified = true;
