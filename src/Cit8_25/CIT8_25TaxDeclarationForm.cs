@@ -152,10 +152,10 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_25 {
             namespaces.AddNamespace("dek", "http://crd.gov.pl/wzor/2017/09/12/4401/");
             namespaces.AddNamespace("typy", "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/");
 
-            XmlNode nip = this.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_69", namespaces);
+            XmlNode amountNode = this.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_69", namespaces);
             string value = string.Empty;
-            if (nip != null) {
-                value = nip.InnerText;
+            if (amountNode != null) {
+                value = amountNode.InnerText;
             }
             if (!string.IsNullOrEmpty(value)) {
                 try {

@@ -154,725 +154,725 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_25
             PozycjeSzczegolowe pozycjeSzczegolowe = new PozycjeSzczegolowe();
 
             //--------- WYNIK FINANSOWY BILANSOWY --------//
-            int? P_20 = this.GetValue<int?>("P020", null);
-            if (P_20.HasValue)
+            int? intVal = this.GetValue<int?>("P020", null);
+            if (intVal.HasValue)
             {
                 // Convert.ToSByte throws OverflowException outside -128 to 127. Nothing here
                 // catches it, so an out-of-range value aborts Construct.
-                pozycjeSzczegolowe.P_20 = Convert.ToSByte(P_20.Value);
+                pozycjeSzczegolowe.P_20 = Convert.ToSByte(intVal.Value);
             }
 
-            decimal? P_21 = this.GetValue<decimal?>("P021", null);
-            if (P_21.HasValue)
+            decimal? decimalVal = this.GetValue<decimal?>("P021", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_21 = P_21.Value;
+                pozycjeSzczegolowe.P_21 = decimalVal.Value;
             }
             // Optional values carry a Specified flag. Without it the serialiser would omit the
             // element even when a value was set.
-            pozycjeSzczegolowe.P_21Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_21Specified = decimalVal.HasValue;
 
-            P_20 = this.GetValue<int?>("P022", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P022", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_22 = Convert.ToSByte(P_20.Value);
+                pozycjeSzczegolowe.P_22 = Convert.ToSByte(intVal.Value);
             }
-            P_20 = this.GetValue<int?>("P023", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P023", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_23 = Convert.ToSByte(P_20.Value);
+                pozycjeSzczegolowe.P_23 = Convert.ToSByte(intVal.Value);
             }
-            P_20 = this.GetValue<int?>("P024", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P024", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_24 = Convert.ToSByte(P_20.Value);
+                pozycjeSzczegolowe.P_24 = Convert.ToSByte(intVal.Value);
             }
-            P_20 = this.GetValue<int?>("P025", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P025", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_25 = Convert.ToSByte(P_20.Value);
+                pozycjeSzczegolowe.P_25 = Convert.ToSByte(intVal.Value);
             }
-            P_20 = this.GetValue<int?>("P026", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P026", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_26 = Convert.ToSByte(P_20.Value);
+                pozycjeSzczegolowe.P_26 = Convert.ToSByte(intVal.Value);
             }
-            P_20 = this.GetValue<int?>("P027", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P027", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_27 = Convert.ToSByte(P_20.Value);
+                pozycjeSzczegolowe.P_27 = Convert.ToSByte(intVal.Value);
             }
-            pozycjeSzczegolowe.P_27Specified = P_20.HasValue;
+            pozycjeSzczegolowe.P_27Specified = intVal.HasValue;
 
-            P_20 = this.GetValue<int?>("P028", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P028", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_28 = Convert.ToSByte(P_20.Value);
+                pozycjeSzczegolowe.P_28 = Convert.ToSByte(intVal.Value);
             }
-            pozycjeSzczegolowe.P_28Specified = P_20.HasValue;
+            pozycjeSzczegolowe.P_28Specified = intVal.HasValue;
 
-            P_20 = this.GetValue<int?>("P029", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P029", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_29 = Convert.ToSByte(P_20.Value);
+                pozycjeSzczegolowe.P_29 = Convert.ToSByte(intVal.Value);
             }
-            pozycjeSzczegolowe.P_29Specified = P_20.HasValue;
+            pozycjeSzczegolowe.P_29Specified = intVal.HasValue;
 
-            P_20 = this.GetValue<int?>("P030", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P030", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_30 = Convert.ToSByte(P_20.Value);
+                pozycjeSzczegolowe.P_30 = Convert.ToSByte(intVal.Value);
             }
-            pozycjeSzczegolowe.P_30Specified = P_20.HasValue;
+            pozycjeSzczegolowe.P_30Specified = intVal.HasValue;
 
-            P_20 = this.GetValue<int?>("P031", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P031", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_31 = Convert.ToString(P_20.Value);
+                pozycjeSzczegolowe.P_31 = Convert.ToString(intVal.Value);
             }
-            P_20 = this.GetValue<int?>("P032", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P032", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_32 = Convert.ToString(P_20.Value);
+                pozycjeSzczegolowe.P_32 = Convert.ToString(intVal.Value);
             }
-            P_20 = this.GetValue<int?>("P033", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P033", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_33 = Convert.ToSByte(P_20.Value);
+                pozycjeSzczegolowe.P_33 = Convert.ToSByte(intVal.Value);
             }
-            P_20 = this.GetValue<int?>("P034", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P034", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_34 = Convert.ToSByte(P_20.Value);
+                pozycjeSzczegolowe.P_34 = Convert.ToSByte(intVal.Value);
             }
-            pozycjeSzczegolowe.P_34Specified = P_20.HasValue;
+            pozycjeSzczegolowe.P_34Specified = intVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P035", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P035", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_35 = P_21.Value;
+                pozycjeSzczegolowe.P_35 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_35Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_35Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P036", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P036", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_36 = P_21.Value;
+                pozycjeSzczegolowe.P_36 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_36Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_36Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P037", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P037", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_37 = P_21.Value;
+                pozycjeSzczegolowe.P_37 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_37Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_37Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P038", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P038", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_38 = P_21.Value;
+                pozycjeSzczegolowe.P_38 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_38Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_38Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P039", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P039", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_39 = P_21.Value;
+                pozycjeSzczegolowe.P_39 = decimalVal.Value;
             }
 
-            P_21 = this.GetValue<decimal?>("P040", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P040", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_40 = P_21.Value;
+                pozycjeSzczegolowe.P_40 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_40Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_40Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P041", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P041", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_41 = P_21.Value;
+                pozycjeSzczegolowe.P_41 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_41Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_41Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P042", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P042", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_42 = P_21.Value;
+                pozycjeSzczegolowe.P_42 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_42Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_42Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P043", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P043", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_43 = P_21.Value;
+                pozycjeSzczegolowe.P_43 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_43Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_43Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P044", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P044", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_44 = P_21.Value;
+                pozycjeSzczegolowe.P_44 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_44Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_44Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P045", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P045", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_45 = P_21.Value;
+                pozycjeSzczegolowe.P_45 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_45Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_45Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P048", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P048", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_48 = P_21.Value;
+                pozycjeSzczegolowe.P_48 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_48Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_48Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P049", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P049", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_49 = P_21.Value;
+                pozycjeSzczegolowe.P_49 = decimalVal.Value;
             }
-            P_21 = this.GetValue<decimal?>("P050", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P050", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_50 = P_21.Value;
+                pozycjeSzczegolowe.P_50 = decimalVal.Value;
             }
 
             //------- DOCHÓD /STRATA DO OPODATKOWANIA -----//
-            P_21 = this.GetValue<decimal?>("P051", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P051", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_51 = P_21.Value;
+                pozycjeSzczegolowe.P_51 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_51Specified = P_21.HasValue;
-            P_21 = this.GetValue<decimal?>("P052", null);
-            if (P_21.HasValue)
+            pozycjeSzczegolowe.P_51Specified = decimalVal.HasValue;
+            decimalVal = this.GetValue<decimal?>("P052", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_52 = P_21.Value;
+                pozycjeSzczegolowe.P_52 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_52Specified = P_21.HasValue;
-            P_21 = this.GetValue<decimal?>("P053", null);
-            if (P_21.HasValue)
+            pozycjeSzczegolowe.P_52Specified = decimalVal.HasValue;
+            decimalVal = this.GetValue<decimal?>("P053", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_53 = P_21.Value;
+                pozycjeSzczegolowe.P_53 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_53Specified = P_21.HasValue;
-            P_21 = this.GetValue<decimal?>("P054", null);
-            if (P_21.HasValue)
+            pozycjeSzczegolowe.P_53Specified = decimalVal.HasValue;
+            decimalVal = this.GetValue<decimal?>("P054", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_54 = P_21.Value;
+                pozycjeSzczegolowe.P_54 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_54Specified = P_21.HasValue;
-            P_21 = this.GetValue<decimal?>("P055", null);
-            if (P_21.HasValue)
+            pozycjeSzczegolowe.P_54Specified = decimalVal.HasValue;
+            decimalVal = this.GetValue<decimal?>("P055", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_55 = P_21.Value;
+                pozycjeSzczegolowe.P_55 = decimalVal.Value;
             }
 
-            P_21 = this.GetValue<decimal?>("P056", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P056", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_56 = P_21.Value;
+                pozycjeSzczegolowe.P_56 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_56Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_56Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P057", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P057", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_57 = P_21.Value;
+                pozycjeSzczegolowe.P_57 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_57Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_57Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P058", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P058", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_58 = P_21.Value;
+                pozycjeSzczegolowe.P_58 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_58Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_58Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P059", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P059", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_59 = P_21.Value;
+                pozycjeSzczegolowe.P_59 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_59Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_59Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P060", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P060", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_60 = P_21.Value;
+                pozycjeSzczegolowe.P_60 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_60Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_60Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P061", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P061", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_61 = P_21.Value;
+                pozycjeSzczegolowe.P_61 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_61Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_61Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P062", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P062", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_62 = P_21.Value;
+                pozycjeSzczegolowe.P_62 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_62Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_62Specified = decimalVal.HasValue;
 
             // This is a text field, so a missing key leaves it null.
             pozycjeSzczegolowe.P_63 = this.GetValue<string>("P063", null);
 
-            P_21 = this.GetValue<decimal?>("P064", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P064", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_64 = P_21.Value;
+                pozycjeSzczegolowe.P_64 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_64Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_64Specified = decimalVal.HasValue;
 
-            P_21 = this.GetValue<decimal?>("P065", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P065", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_65 = P_21.Value;
+                pozycjeSzczegolowe.P_65 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_65Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_65Specified = decimalVal.HasValue;
 
-            P_20 = this.GetValue<int?>("P066", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P066", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_66 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_66 = intVal.Value.ToString();
             }
 
-            P_20 = this.GetValue<int?>("P067", null);
-            if(P_20.HasValue)
+            intVal = this.GetValue<int?>("P067", null);
+            if(intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_67 = P_20.Value;
+                pozycjeSzczegolowe.P_67 = intVal.Value;
             }
-            pozycjeSzczegolowe.P_67Specified = P_20.HasValue;
+            pozycjeSzczegolowe.P_67Specified = intVal.HasValue;
 
             // When P068 is missing, the default is 19. It is used as a percentage when P_69 and
             // P_150 are derived.
-            P_20 = this.GetValue<int?>("P068", 19);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P068", 19);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_68 = P_20.Value;
+                pozycjeSzczegolowe.P_68 = intVal.Value;
             }
 
-            P_21 = this.GetValue<decimal?>("P069", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P069", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_69 = P_21.Value;
+                pozycjeSzczegolowe.P_69 = decimalVal.Value;
             }
-            P_21 = this.GetValue<decimal?>("P070", null);
-            if (P_21.HasValue)
+            decimalVal = this.GetValue<decimal?>("P070", null);
+            if (decimalVal.HasValue)
             {
-                pozycjeSzczegolowe.P_70 = P_21.Value;
+                pozycjeSzczegolowe.P_70 = decimalVal.Value;
             }
-            pozycjeSzczegolowe.P_70Specified = P_21.HasValue;
+            pozycjeSzczegolowe.P_70Specified = decimalVal.HasValue;
 
-            P_20 = this.GetValue<int?>("P071", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P071", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_71 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_71 = intVal.Value.ToString();
             }
 
             //---------- STRATY Z LAT UBIEGŁYCH ----------//
-            P_20 = this.GetValue<int?>("P072", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P072", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_72 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_72 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P073", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P073", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_73 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_73 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P074", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P074", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_74 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_74 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P075", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P075", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_75 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_75 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P076", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P076", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_76 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_76 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P077", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P077", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_77 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_77 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P078", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P078", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_78 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_78 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P079", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P079", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_79 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_79 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P080", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P080", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_80 = P_20.Value.ToString();
-            }
-
-            P_20 = this.GetValue<int?>("P081", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_81 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P082", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_82 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P083", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_83 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P084", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_84 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P085", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_85 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P086", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_86 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P087", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_87 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_80 = intVal.Value.ToString();
             }
 
-            P_20 = this.GetValue<int?>("P088", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P081", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_88 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_81 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P089", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P082", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_89 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_82 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P090", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P083", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_90 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_83 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P091", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P084", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_91 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_84 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P092", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P085", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_92 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_85 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P093", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P086", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_93 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_86 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P094", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P087", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_94 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P095", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_95 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P096", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_96 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P097", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_97 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P100", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_100 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P103", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_103 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P104", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_104 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P105", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_105 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P106", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_106 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_87 = intVal.Value.ToString();
             }
 
-            P_20 = this.GetValue<int?>("P107", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P088", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_107 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_88 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P108", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P089", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_108 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_89 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P109", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P090", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_109 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_90 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P110", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P091", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_110 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_91 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P111", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P092", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_111 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_92 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P112", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P093", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_112 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_93 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P113", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P094", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_113 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_94 = intVal.Value.ToString();
             }
-
-            P_20 = this.GetValue<int?>("P114", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P095", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_114 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_95 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P115", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P096", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_115 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_96 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P116", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P097", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_116 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_97 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P117", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P100", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_117 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_100 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P118", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P103", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_118 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_103 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P119", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P104", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_119 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_104 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P120", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P105", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_120 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_105 = intVal.Value.ToString();
             }
-
-            P_20 = this.GetValue<int?>("P121", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P106", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_121 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P122", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_122 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P123", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_123 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P124", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_124 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P125", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_125 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P126", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_126 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P127", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_127 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P128", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_128 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_106 = intVal.Value.ToString();
             }
 
-            P_20 = this.GetValue<int?>("P129", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P107", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_129 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_107 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P130", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P108", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_130 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_108 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P131", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P109", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_131 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_109 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P132", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P110", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_132 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_110 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P133", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P111", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_133 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_111 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P134", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P112", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_134 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_112 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P135", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P113", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_135 = P_20.Value.ToString();
-            }
-            P_20 = this.GetValue<int?>("P136", null);
-            if (P_20.HasValue)
-            {
-                pozycjeSzczegolowe.P_136 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_113 = intVal.Value.ToString();
             }
 
-            P_20 = this.GetValue<int?>("P137", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P114", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_137 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_114 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P138", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P115", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_138 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_115 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P139", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P116", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_139 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_116 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P140", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P117", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_140 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_117 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P141", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P118", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_141 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_118 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P142", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P119", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_142 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_119 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P143", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P120", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_143 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_120 = intVal.Value.ToString();
             }
 
-            P_20 = this.GetValue<int?>("P144", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P121", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_144 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_121 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P145", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P122", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_145 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_122 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P146", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P123", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_146 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_123 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P147", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P124", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_147 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_124 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P148", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P125", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_148 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_125 = intVal.Value.ToString();
             }
-            P_21 = this.GetValue<decimal?>("P149", null);
-            if (P_21.HasValue)
+            intVal = this.GetValue<int?>("P126", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_149 = P_21.Value;
+                pozycjeSzczegolowe.P_126 = intVal.Value.ToString();
             }
-            pozycjeSzczegolowe.P_149Specified = P_21.HasValue;
-            P_20 = this.GetValue<int?>("P150", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P127", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_150 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_127 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P128", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_128 = intVal.Value.ToString();
+            }
+
+            intVal = this.GetValue<int?>("P129", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_129 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P130", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_130 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P131", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_131 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P132", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_132 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P133", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_133 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P134", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_134 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P135", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_135 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P136", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_136 = intVal.Value.ToString();
+            }
+
+            intVal = this.GetValue<int?>("P137", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_137 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P138", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_138 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P139", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_139 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P140", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_140 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P141", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_141 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P142", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_142 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P143", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_143 = intVal.Value.ToString();
+            }
+
+            intVal = this.GetValue<int?>("P144", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_144 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P145", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_145 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P146", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_146 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P147", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_147 = intVal.Value.ToString();
+            }
+            intVal = this.GetValue<int?>("P148", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_148 = intVal.Value.ToString();
+            }
+            decimalVal = this.GetValue<decimal?>("P149", null);
+            if (decimalVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_149 = decimalVal.Value;
+            }
+            pozycjeSzczegolowe.P_149Specified = decimalVal.HasValue;
+            intVal = this.GetValue<int?>("P150", null);
+            if (intVal.HasValue)
+            {
+                pozycjeSzczegolowe.P_150 = intVal.Value.ToString();
             }
 
 
             //----------- OŚWIADCZENIE ------------------//
-            P_20 = this.GetValue<int?>("P151", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P151", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_151 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_151 = intVal.Value.ToString();
             }
-            P_20 = this.GetValue<int?>("P152", null);
-            if (P_20.HasValue)
+            intVal = this.GetValue<int?>("P152", null);
+            if (intVal.HasValue)
             {
-                pozycjeSzczegolowe.P_152 = P_20.Value.ToString();
+                pozycjeSzczegolowe.P_152 = intVal.Value.ToString();
             }
 
             return pozycjeSzczegolowe;

@@ -190,11 +190,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                 // floored at zero and rounded half away from zero, for example 1000.50 - 0 gives
                 // 1001 and 300 - 500 gives 0. The rounded value is reused in every later
                 // income/loss comparison.
-                decimal P_107_rounded = Math.Round(Math.Max(0, P_107 - P_108.GetValueOrDefault() + 0), 0, MidpointRounding.AwayFromZero);
-                declaration.PozycjeSzczegolowe.P_109 = P_107_rounded;
+                decimal P_109 = Math.Round(Math.Max(0, P_107 - P_108.GetValueOrDefault() + 0), 0, MidpointRounding.AwayFromZero);
+                declaration.PozycjeSzczegolowe.P_109 = P_109;
 
                 // P_189:
-                int? suma_108_do_114_rounded =
+                int? P_189 =
                     P_112 ??
                     P_113 ??
                     P_114 ??
@@ -221,13 +221,13 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                 // The ?? chain is only a presence test: it is non-null exactly when at least one
                 // of the 23 fields was entered. When none was entered, P_189 stays empty instead
                 // of showing 0.
-                if (suma_108_do_114_rounded.HasValue)
+                if (P_189.HasValue)
                 {
                     // Once at least one field is present, the real total treats every missing
                     // field as 0. The arithmetic is int in the default unchecked context, so a
                     // total past int.MaxValue wraps to a negative number and the next check then
                     // treats it as negative.
-                    suma_108_do_114_rounded =
+                    P_189 =
                         P_112.GetValueOrDefault() +
                         P_113.GetValueOrDefault() +
                         P_114.GetValueOrDefault() +
@@ -254,14 +254,14 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                     // A negative total clears both the output field and the local. Later steps
                     // read the local through GetValueOrDefault, so they use 0 in place of a
                     // negative sum.
-                    if (suma_108_do_114_rounded.Value < 0)
-                    { suma_108_do_114_rounded = null; declaration.PozycjeSzczegolowe.P_189 = null; } else { declaration.PozycjeSzczegolowe.P_189 = suma_108_do_114_rounded.Value.ToString(); }
+                    if (P_189.Value < 0)
+                    { P_189 = null; declaration.PozycjeSzczegolowe.P_189 = null; } else { declaration.PozycjeSzczegolowe.P_189 = P_189.Value.ToString(); }
                 }
                 else
                 { declaration.PozycjeSzczegolowe.P_189 = null; }
 
                 // P_195:
-                int? suma_118_do_128_rounded =
+                int? P_195 =
                     P_118 ??
                     P_119 ??
                     P_120 ??
@@ -287,9 +287,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                     P_194;
                 // This follows the same rule as the P_189 group: the field stays empty unless some
                 // member was entered, missing members count as 0, and a negative total is cleared.
-                if (suma_118_do_128_rounded.HasValue)
+                if (P_195.HasValue)
                 {
-                    suma_118_do_128_rounded =
+                    P_195 =
                         P_118.GetValueOrDefault() +
                         P_119.GetValueOrDefault() +
                         P_120.GetValueOrDefault() +
@@ -315,14 +315,14 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                         P_194.GetValueOrDefault() + 0;
                     // Clearing the local here only affects P_195 itself, because nothing below
                     // reads this total.
-                    if (suma_118_do_128_rounded.Value < 0)
-                    { suma_118_do_128_rounded = null; declaration.PozycjeSzczegolowe.P_195 = null; } else { declaration.PozycjeSzczegolowe.P_195 = suma_118_do_128_rounded.Value.ToString(); }
+                    if (P_195.Value < 0)
+                    { P_195 = null; declaration.PozycjeSzczegolowe.P_195 = null; } else { declaration.PozycjeSzczegolowe.P_195 = P_195.Value.ToString(); }
                 }
                 else
                 { declaration.PozycjeSzczegolowe.P_195 = null; }
 
                 // P_201:
-                int? suma_129_do_136_rounded =
+                int? P_201 =
                     P_124 ??
                     P_125 ??
                     P_126 ??
@@ -348,9 +348,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                     P_200;
                 // This follows the same presence-then-sum rule. This total feeds P_211, so
                 // clearing it on a negative value makes it count as 0 there.
-                if (suma_129_do_136_rounded.HasValue)
+                if (P_201.HasValue)
                 {
-                    suma_129_do_136_rounded =
+                    P_201 =
                         P_124.GetValueOrDefault() +
                         P_125.GetValueOrDefault() +
                         P_126.GetValueOrDefault() +
@@ -376,14 +376,14 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                         P_200.GetValueOrDefault() + 0;
                     // A negative total is nulled here, so it contributes 0 to P_211 rather than
                     // lowering it.
-                    if (suma_129_do_136_rounded.Value < 0)
-                    { suma_129_do_136_rounded = null; declaration.PozycjeSzczegolowe.P_201 = null; } else { declaration.PozycjeSzczegolowe.P_201 = suma_129_do_136_rounded.Value.ToString(); }
+                    if (P_201.Value < 0)
+                    { P_201 = null; declaration.PozycjeSzczegolowe.P_201 = null; } else { declaration.PozycjeSzczegolowe.P_201 = P_201.Value.ToString(); }
                 }
                 else
                 { declaration.PozycjeSzczegolowe.P_201 = null; }
 
                 // P_207:
-                int? suma_137_do_148_rounded =
+                int? P_207 =
                     P_130 ??
                     P_131 ??
                     P_132 ??
@@ -409,9 +409,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                     P_206;
                 // This follows the same presence-then-sum rule. It is the second operand of P_211
                 // and is treated the same way when negative.
-                if (suma_137_do_148_rounded.HasValue)
+                if (P_207.HasValue)
                 {
-                    suma_137_do_148_rounded =
+                    P_207 =
                         P_130.GetValueOrDefault() +
                         P_131.GetValueOrDefault() +
                         P_132.GetValueOrDefault() +
@@ -436,8 +436,8 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                         P_205.GetValueOrDefault() +
                         P_206.GetValueOrDefault() + 0;
                     // A negative total is nulled here, so it contributes 0 to P_211.
-                    if (suma_137_do_148_rounded.Value < 0)
-                    { suma_137_do_148_rounded = null; declaration.PozycjeSzczegolowe.P_207 = null; } else { declaration.PozycjeSzczegolowe.P_207 = suma_137_do_148_rounded.Value.ToString(); }
+                    if (P_207.Value < 0)
+                    { P_207 = null; declaration.PozycjeSzczegolowe.P_207 = null; } else { declaration.PozycjeSzczegolowe.P_207 = P_207.Value.ToString(); }
                 }
                 else
                 { declaration.PozycjeSzczegolowe.P_207 = null; }
@@ -449,12 +449,12 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                 // P_111 - P_189, with missing values counted as 0. A result of exactly zero goes
                 // to P_208. For example, 1000 + 200 - 1500 = -300, so P_209 = 300 and P_208 stays
                 // empty.
-                if (P_107_rounded + P_111.GetValueOrDefault() - suma_108_do_114_rounded.GetValueOrDefault() >= 0)
+                if (P_109 + P_111.GetValueOrDefault() - P_189.GetValueOrDefault() >= 0)
                 {
                     // The operands are already whole numbers, so the rounding does not change the
                     // value. The explicit decimal-to-int conversion throws OverflowException if
                     // the result is outside the int range.
-                    P_208 = (int)Math.Round(P_107_rounded + P_111.GetValueOrDefault() - suma_108_do_114_rounded.GetValueOrDefault(), 0, MidpointRounding.AwayFromZero);
+                    P_208 = (int)Math.Round(P_109 + P_111.GetValueOrDefault() - P_189.GetValueOrDefault(), 0, MidpointRounding.AwayFromZero);
                     // Item2 is an XML choice element. ElementName decides which tag is emitted, so
                     // it must be set together with the value or the number is serialised under the
                     // wrong field.
@@ -465,13 +465,13 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                 {
                     // The loss is stored as a positive magnitude with the operands reversed, never
                     // as a negative P_208.
-                    P_209 = (int)Math.Round(suma_108_do_114_rounded.GetValueOrDefault() - P_107_rounded - P_111.GetValueOrDefault(), 0, MidpointRounding.AwayFromZero);
+                    P_209 = (int)Math.Round(P_189.GetValueOrDefault() - P_109 - P_111.GetValueOrDefault(), 0, MidpointRounding.AwayFromZero);
                     declaration.PozycjeSzczegolowe.Item2ElementName = TaxDeclarationForms.Cit8_26.Item2ChoiceType.P_209;
                     declaration.PozycjeSzczegolowe.Item2 = P_209.Value.ToString();
                 }
 
                 // P_211:
-                int P_211 = suma_129_do_136_rounded.GetValueOrDefault() + suma_137_do_148_rounded.GetValueOrDefault();
+                int P_211 = P_201.GetValueOrDefault() + P_207.GetValueOrDefault();
                 // P_211 is always written, even when both group totals are empty or negative, and
                 // in that case it is "0".
                 declaration.PozycjeSzczegolowe.P_211 = P_211.ToString();
@@ -492,18 +492,18 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                     // Otherwise the sign of P_109 + P_111 + P_212 - P_211 picks the choice
                     // element, and zero goes to P_213. For example, 1000 + 0 + 100 - 1500 = -400,
                     // so P_214 = 400.
-                    if (P_107_rounded + P_111.GetValueOrDefault() + P_212.GetValueOrDefault() - P_211 >= 0)
+                    if (P_109 + P_111.GetValueOrDefault() + P_212.GetValueOrDefault() - P_211 >= 0)
                     {
                         // The same int conversion applies here, so it throws OverflowException
                         // outside the int range.
-                        P_213 = (int)Math.Round(P_107_rounded + P_111.GetValueOrDefault() + P_212.GetValueOrDefault() - P_211, 0, MidpointRounding.AwayFromZero);
+                        P_213 = (int)Math.Round(P_109 + P_111.GetValueOrDefault() + P_212.GetValueOrDefault() - P_211, 0, MidpointRounding.AwayFromZero);
                         declaration.PozycjeSzczegolowe.Item3ElementName = TaxDeclarationForms.Cit8_26.Item3ChoiceType.P_213;
                         declaration.PozycjeSzczegolowe.Item3 = P_213.Value.ToString();
                     }
                     else
                     {
                         // P_214 holds the shortfall as a positive number.
-                        P_214 = (int)Math.Round(P_211 - P_107_rounded - P_111.GetValueOrDefault() - P_212.GetValueOrDefault(), 0, MidpointRounding.AwayFromZero);
+                        P_214 = (int)Math.Round(P_211 - P_109 - P_111.GetValueOrDefault() - P_212.GetValueOrDefault(), 0, MidpointRounding.AwayFromZero);
                         declaration.PozycjeSzczegolowe.Item3ElementName = TaxDeclarationForms.Cit8_26.Item3ChoiceType.P_214;
                         declaration.PozycjeSzczegolowe.Item3 = P_214.Value.ToString();
                     }

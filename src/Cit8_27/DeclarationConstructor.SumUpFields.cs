@@ -102,51 +102,51 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
 
         private void SumUpFieldsCIT8FromP1toP74(Deklaracja declaration)
         {
-            var sd5 = declaration.PozycjeSzczegolowe;
+            var pozycjeSzczegolowe = declaration.PozycjeSzczegolowe;
 
-            if (sd5 != null)
+            if (pozycjeSzczegolowe != null)
             {
-                sbyte P_19 = sd5.P_19;
+                sbyte P_19 = pozycjeSzczegolowe.P_19;
 
-                decimal? P37 = sd5.P_39Specified ? sd5.P_39 : null as decimal?;
-                decimal? P41 = sd5.P_41Specified ? sd5.P_41 : null as decimal?;
-                decimal? P43 = sd5.P_43Specified ? sd5.P_43 : null as decimal?;
-                decimal? P45 = sd5.P_45Specified ? sd5.P_45 : null as decimal?;
+                decimal? P39 = pozycjeSzczegolowe.P_39Specified ? pozycjeSzczegolowe.P_39 : null as decimal?;
+                decimal? P41 = pozycjeSzczegolowe.P_41Specified ? pozycjeSzczegolowe.P_41 : null as decimal?;
+                decimal? P43 = pozycjeSzczegolowe.P_43Specified ? pozycjeSzczegolowe.P_43 : null as decimal?;
+                decimal? P45 = pozycjeSzczegolowe.P_45Specified ? pozycjeSzczegolowe.P_45 : null as decimal?;
 
-                decimal? P38 = sd5.P_40Specified ? sd5.P_40 : null as decimal?;
-                decimal? P42 = sd5.P_42Specified ? sd5.P_42 : null as decimal?;
-                decimal? P44 = sd5.P_44Specified ? sd5.P_44 : null as decimal?;
-                decimal? P46 = sd5.P_46Specified ? sd5.P_46 : null as decimal?;
+                decimal? P40 = pozycjeSzczegolowe.P_40Specified ? pozycjeSzczegolowe.P_40 : null as decimal?;
+                decimal? P42 = pozycjeSzczegolowe.P_42Specified ? pozycjeSzczegolowe.P_42 : null as decimal?;
+                decimal? P44 = pozycjeSzczegolowe.P_44Specified ? pozycjeSzczegolowe.P_44 : null as decimal?;
+                decimal? P46 = pozycjeSzczegolowe.P_46Specified ? pozycjeSzczegolowe.P_46 : null as decimal?;
 
-                decimal? P49 = sd5.P_49Specified ? sd5.P_49 : null as decimal?;
-                decimal? P51 = sd5.P_51Specified ? sd5.P_51 : null as decimal?;
-                decimal? P53 = sd5.P_53Specified ? sd5.P_53 : null as decimal?;
-                decimal? P55 = sd5.P_55Specified ? sd5.P_55 : null as decimal?;
-                decimal? P57 = sd5.P_57Specified ? sd5.P_57 : null as decimal?;
-                decimal? P59 = sd5.P_59Specified ? sd5.P_59 : null as decimal?;
-                decimal? P61 = sd5.P_61Specified ? sd5.P_61 : null as decimal?;
+                decimal? P49 = pozycjeSzczegolowe.P_49Specified ? pozycjeSzczegolowe.P_49 : null as decimal?;
+                decimal? P51 = pozycjeSzczegolowe.P_51Specified ? pozycjeSzczegolowe.P_51 : null as decimal?;
+                decimal? P53 = pozycjeSzczegolowe.P_53Specified ? pozycjeSzczegolowe.P_53 : null as decimal?;
+                decimal? P55 = pozycjeSzczegolowe.P_55Specified ? pozycjeSzczegolowe.P_55 : null as decimal?;
+                decimal? P57 = pozycjeSzczegolowe.P_57Specified ? pozycjeSzczegolowe.P_57 : null as decimal?;
+                decimal? P59 = pozycjeSzczegolowe.P_59Specified ? pozycjeSzczegolowe.P_59 : null as decimal?;
+                decimal? P61 = pozycjeSzczegolowe.P_61Specified ? pozycjeSzczegolowe.P_61 : null as decimal?;
 
 
 
-                decimal? P50 = sd5.P_50Specified ? sd5.P_50 : null as decimal?;
-                decimal? P52 = sd5.P_52Specified ? sd5.P_52 : null as decimal?;
-                decimal? P54 = sd5.P_54Specified ? sd5.P_54 : null as decimal?;
-                decimal? P56 = sd5.P_56Specified ? sd5.P_56 : null as decimal?;
-                decimal? P58 = sd5.P_58Specified ? sd5.P_58 : null as decimal?;
-                decimal? P60 = sd5.P_60Specified ? sd5.P_60 : null as decimal?;
-                decimal? P62 = sd5.P_62Specified ? sd5.P_62 : null as decimal?;
+                decimal? P50 = pozycjeSzczegolowe.P_50Specified ? pozycjeSzczegolowe.P_50 : null as decimal?;
+                decimal? P52 = pozycjeSzczegolowe.P_52Specified ? pozycjeSzczegolowe.P_52 : null as decimal?;
+                decimal? P54 = pozycjeSzczegolowe.P_54Specified ? pozycjeSzczegolowe.P_54 : null as decimal?;
+                decimal? P56 = pozycjeSzczegolowe.P_56Specified ? pozycjeSzczegolowe.P_56 : null as decimal?;
+                decimal? P58 = pozycjeSzczegolowe.P_58Specified ? pozycjeSzczegolowe.P_58 : null as decimal?;
+                decimal? P60 = pozycjeSzczegolowe.P_60Specified ? pozycjeSzczegolowe.P_60 : null as decimal?;
+                decimal? P62 = pozycjeSzczegolowe.P_62Specified ? pozycjeSzczegolowe.P_62 : null as decimal?;
 
-                decimal? P69 = sd5.P_69Specified ? sd5.P_69 : null as decimal?;
-                decimal? P70 = sd5.P_70Specified ? sd5.P_70 : null as decimal?;
+                decimal? P69 = pozycjeSzczegolowe.P_69Specified ? pozycjeSzczegolowe.P_69 : null as decimal?;
+                decimal? P70 = pozycjeSzczegolowe.P_70Specified ? pozycjeSzczegolowe.P_70 : null as decimal?;
 
                 // Revenue and cost totals are floored at zero. For example, items 100 and -300
                 // give 0, not -200.
-                decimal d1 = Math.Max(0, (P37 ?? 0) + (P41 ?? 0) + (P43 ?? 0) + (P45 ?? 0));
-                sd5.P_47 = d1;
-                sd5.P_47Specified = true;
-                decimal d2 = Math.Max(0, (P38 ?? 0) + (P42 ?? 0) + (P44 ?? 0) + (P46 ?? 0));
-                sd5.P_48 = d2;
-                sd5.P_48Specified = true;
+                decimal d1 = Math.Max(0, (P39 ?? 0) + (P41 ?? 0) + (P43 ?? 0) + (P45 ?? 0));
+                pozycjeSzczegolowe.P_47 = d1;
+                pozycjeSzczegolowe.P_47Specified = true;
+                decimal d2 = Math.Max(0, (P40 ?? 0) + (P42 ?? 0) + (P44 ?? 0) + (P46 ?? 0));
+                pozycjeSzczegolowe.P_48 = d2;
+                pozycjeSzczegolowe.P_48Specified = true;
 
                 // When P_19 is not 1, P_57 and P_58 are forced to a specified zero. When P_19 is
                 // 1, a negative entry is cleared and counts as zero in the totals below. A
@@ -154,34 +154,34 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                 if (P_19 != 1)
                 {
                     P57 = (decimal?)(decimal)0;
-                    sd5.P_57 = (decimal)P57;
-                    sd5.P_57Specified = true;
+                    pozycjeSzczegolowe.P_57 = (decimal)P57;
+                    pozycjeSzczegolowe.P_57Specified = true;
                 }
                 else
                     if (P57 < 0)
                     {
                         P57 = null;
-                        sd5.P_57Specified = false;
+                        pozycjeSzczegolowe.P_57Specified = false;
                     }
                 if (P_19 != 1)
                 {
                     P58 = (decimal?)(decimal)0;
-                    sd5.P_58 = (decimal)P58;
-                    sd5.P_58Specified = true;
+                    pozycjeSzczegolowe.P_58 = (decimal)P58;
+                    pozycjeSzczegolowe.P_58Specified = true;
                 }
                 else
                     if (P58 < 0)
                     {
                         P58 = null;
-                        sd5.P_58Specified = false;
+                        pozycjeSzczegolowe.P_58Specified = false;
                     }
 
                 decimal d3 = Math.Max(0, (P49 ?? 0) + (P51 ?? 0) + (P53 ?? 0) + (P55 ?? 0) + (P57 ?? 0));
-                sd5.P_63 = d3;
-                sd5.P_63Specified = true;
+                pozycjeSzczegolowe.P_63 = d3;
+                pozycjeSzczegolowe.P_63Specified = true;
                 decimal d4 = Math.Max(0, (P50 ?? 0) + (P52 ?? 0) + (P54 ?? 0) + (P56 ?? 0) + (P58 ?? 0));
-                sd5.P_64 = d4;
-                sd5.P_64Specified = true;
+                pozycjeSzczegolowe.P_64 = d4;
+                pozycjeSzczegolowe.P_64Specified = true;
 
                 decimal? p_65 = null, p_67 = null;
                 // Only one element of each choice pair is filled in. P_65 holds income when
@@ -190,28 +190,28 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                 if (d1 - d3 >= 0)
                 {
                     p_65 = d1 - d3;
-                    sd5.ItemElementName = ItemChoiceType.P_65;
-                    sd5.Item = p_65.Value;
+                    pozycjeSzczegolowe.ItemElementName = ItemChoiceType.P_65;
+                    pozycjeSzczegolowe.Item = p_65.Value;
                 }
                 else
                 {
                     p_67 = (d3 - d1);
-                    sd5.ItemElementName = ItemChoiceType.P_67;
-                    sd5.Item = p_67.Value;
+                    pozycjeSzczegolowe.ItemElementName = ItemChoiceType.P_67;
+                    pozycjeSzczegolowe.Item = p_67.Value;
                 }
 
                 decimal? p_66 = null, p_68 = null;
                 if (d2 - d4 >= 0)
                 {
                     p_66 = d2 - d4;
-                    sd5.Item1ElementName = Item1ChoiceType.P_66;
-                    sd5.Item1 = p_66.Value;
+                    pozycjeSzczegolowe.Item1ElementName = Item1ChoiceType.P_66;
+                    pozycjeSzczegolowe.Item1 = p_66.Value;
                 }
                 else
                 {
                     p_68 = (d4 - d2);
-                    sd5.Item1ElementName = Item1ChoiceType.P_68;
-                    sd5.Item1 = p_68.Value;
+                    pozycjeSzczegolowe.Item1ElementName = Item1ChoiceType.P_68;
+                    pozycjeSzczegolowe.Item1 = p_68.Value;
                 }
 
                 // With income, P_71 is income plus P_69. With a loss, P_71 is P_69 minus the loss,
@@ -219,63 +219,63 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                 // with P_69 200 gives P_71 0 and P_73 100; income of 1000 with P_69 200 gives P_71
                 // 1200.
                 decimal p_71 = !p_67.HasValue ? (decimal)p_65 + (P69 ?? 0) : Math.Max(0, (P69 ?? 0) - (decimal)p_67);
-                sd5.P_71 = p_71;
-                sd5.P_71Specified = true;
+                pozycjeSzczegolowe.P_71 = p_71;
+                pozycjeSzczegolowe.P_71Specified = true;
                 decimal p_72 = !p_68.HasValue ? (decimal)p_66 + (P70 ?? 0) : Math.Max(0, (P70 ?? 0) - (decimal)p_68);
-                sd5.P_72 = p_72;
-                sd5.P_72Specified = true;
+                pozycjeSzczegolowe.P_72 = p_72;
+                pozycjeSzczegolowe.P_72Specified = true;
                 decimal p_73 = p_67.HasValue ? Math.Max(0, (decimal)p_67 - (P69 ?? 0)) : 0;
-                sd5.P_73 = p_73;
-                sd5.P_73Specified = true;
+                pozycjeSzczegolowe.P_73 = p_73;
+                pozycjeSzczegolowe.P_73Specified = true;
                 decimal p_74 = p_68.HasValue ? Math.Max(0, (decimal)p_68 - (P70 ?? 0)) : 0;
-                sd5.P_74 = p_74;
-                sd5.P_74Specified = true;
+                pozycjeSzczegolowe.P_74 = p_74;
+                pozycjeSzczegolowe.P_74Specified = true;
             }
         }
 
         private void SumUpFieldsCIT8FromP75toP107(Deklaracja declaration)
         {
-            var sd5 = declaration.PozycjeSzczegolowe;
+            var pozycjeSzczegolowe = declaration.PozycjeSzczegolowe;
 
-            if (sd5 != null)
+            if (pozycjeSzczegolowe != null)
             {
-                if (sd5.ItemElementName == ItemChoiceType.P_67)
-                { decimal? p_67 = sd5.Item; }
+                if (pozycjeSzczegolowe.ItemElementName == ItemChoiceType.P_67)
+                { decimal? p_67 = pozycjeSzczegolowe.Item; }
 
-                if (sd5.P_69Specified)
-                { decimal? P_69 = sd5.P_69; }
+                if (pozycjeSzczegolowe.P_69Specified)
+                { decimal? P_69 = pozycjeSzczegolowe.P_69; }
 
-                decimal? p_71 = sd5.P_71Specified ? sd5.P_71 : null as decimal?;
-                decimal? p_72 = sd5.P_72Specified ? sd5.P_72 : null as decimal?;
-                decimal? p_73 = sd5.P_73Specified ? sd5.P_73 : null as decimal?;
-                decimal? p_74 = sd5.P_74Specified ? sd5.P_74 : null as decimal?;
-                decimal? p_75 = sd5.P_75Specified ? sd5.P_75 : null as decimal?;
-                decimal? p_76 = sd5.P_76Specified ? sd5.P_76 : null as decimal?;
+                decimal? p_71 = pozycjeSzczegolowe.P_71Specified ? pozycjeSzczegolowe.P_71 : null as decimal?;
+                decimal? p_72 = pozycjeSzczegolowe.P_72Specified ? pozycjeSzczegolowe.P_72 : null as decimal?;
+                decimal? p_73 = pozycjeSzczegolowe.P_73Specified ? pozycjeSzczegolowe.P_73 : null as decimal?;
+                decimal? p_74 = pozycjeSzczegolowe.P_74Specified ? pozycjeSzczegolowe.P_74 : null as decimal?;
+                decimal? p_75 = pozycjeSzczegolowe.P_75Specified ? pozycjeSzczegolowe.P_75 : null as decimal?;
+                decimal? p_76 = pozycjeSzczegolowe.P_76Specified ? pozycjeSzczegolowe.P_76 : null as decimal?;
 
-                decimal? p_87 = sd5.P_87Specified ? sd5.P_87 : null as decimal?;
-                decimal? p_88 = sd5.P_88Specified ? sd5.P_88 : null as decimal?;
-                decimal? p_89 = sd5.P_89Specified ? sd5.P_89 : null as decimal?;
-                decimal? p_90 = sd5.P_90Specified ? sd5.P_90 : null as decimal?;
-                decimal? p_95 = sd5.P_95Specified ? sd5.P_95 : null as decimal?;
-                decimal? p_96 = sd5.P_96Specified ? sd5.P_96 : null as decimal?;
-                decimal? p_98 = sd5.P_98Specified ? sd5.P_98 : null as decimal?;
-                decimal? p_99 = sd5.P_99Specified ? sd5.P_99 : null as decimal?;
-                decimal? p_100 = sd5.P_100Specified ? sd5.P_100 : null as decimal?;
-                decimal? p_102 = sd5.P_102Specified ? sd5.P_102 : null as decimal?;
+                decimal? p_87 = pozycjeSzczegolowe.P_87Specified ? pozycjeSzczegolowe.P_87 : null as decimal?;
+                decimal? p_88 = pozycjeSzczegolowe.P_88Specified ? pozycjeSzczegolowe.P_88 : null as decimal?;
+                decimal? p_89 = pozycjeSzczegolowe.P_89Specified ? pozycjeSzczegolowe.P_89 : null as decimal?;
+                decimal? p_90 = pozycjeSzczegolowe.P_90Specified ? pozycjeSzczegolowe.P_90 : null as decimal?;
+                decimal? p_95 = pozycjeSzczegolowe.P_95Specified ? pozycjeSzczegolowe.P_95 : null as decimal?;
+                decimal? p_96 = pozycjeSzczegolowe.P_96Specified ? pozycjeSzczegolowe.P_96 : null as decimal?;
+                decimal? p_98 = pozycjeSzczegolowe.P_98Specified ? pozycjeSzczegolowe.P_98 : null as decimal?;
+                decimal? p_99 = pozycjeSzczegolowe.P_99Specified ? pozycjeSzczegolowe.P_99 : null as decimal?;
+                decimal? p_100 = pozycjeSzczegolowe.P_100Specified ? pozycjeSzczegolowe.P_100 : null as decimal?;
+                decimal? p_102 = pozycjeSzczegolowe.P_102Specified ? pozycjeSzczegolowe.P_102 : null as decimal?;
                 // P_106 has no Specified check here, so its stored value is used as is.
-                decimal p_106 = sd5.P_106;
+                decimal p_106 = pozycjeSzczegolowe.P_106;
 
                 // P_91 stays unspecified only when P_75, P_87 and P_89 are all unspecified.
                 // Otherwise the missing ones count as zero.
                 decimal? p_91 = (p_75.HasValue || p_87.HasValue || p_89.HasValue) ? ((p_75 ?? 0) + (p_87 ?? 0) + (p_89 ?? 0)) : null as decimal?;
-                sd5.P_91Specified = p_91.HasValue;
+                pozycjeSzczegolowe.P_91Specified = p_91.HasValue;
                 if (p_91.HasValue)
-                    sd5.P_91 = p_91.Value;
+                    pozycjeSzczegolowe.P_91 = p_91.Value;
 
                 decimal? p_92 = (p_76.HasValue || p_88.HasValue || p_90.HasValue) ? ((p_76 ?? 0) + (p_88 ?? 0) + (p_90 ?? 0)) : null as decimal?;
-                sd5.P_92Specified = p_92.HasValue;
+                pozycjeSzczegolowe.P_92Specified = p_92.HasValue;
                 if (p_92.HasValue)
-                    sd5.P_92 = p_92.Value;
+                    pozycjeSzczegolowe.P_92 = p_92.Value;
 
                 decimal d71_72 = ((p_71 ?? 0) + (p_72 ?? 0));
                 decimal d72_92 = ((p_72 ?? 0) - (p_92 ?? 0));
@@ -304,7 +304,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                     p_93 = 0;
                 }
                 p_93 = Math.Max(0, p_93);
-                sd5.P_93 = p_93;
+                pozycjeSzczegolowe.P_93 = p_93;
 
                 decimal d73_74 = ((p_73 ?? 0) + (p_74 ?? 0));
                 decimal d74_92_72 = ((p_74 ?? 0) + (p_92 ?? 0) - (p_72 ?? 0));
@@ -322,17 +322,17 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                     p_94 = 0;
                 }
                 p_94 = Math.Max(0, (decimal)p_94);
-                sd5.P_94 = (decimal)p_94;
-                sd5.P_94Specified = true;
+                pozycjeSzczegolowe.P_94 = (decimal)p_94;
+                pozycjeSzczegolowe.P_94Specified = true;
 
                 // P_97 is P_95 plus P_96, with unspecified values counting as zero.
                 decimal p_97 = ((p_96 ?? 0) + (p_95 ?? 0));
-                sd5.P_97 = p_97;
-                sd5.P_97Specified = true;
+                pozycjeSzczegolowe.P_97 = p_97;
+                pozycjeSzczegolowe.P_97Specified = true;
 
                 decimal p_103 = ((p_98 ?? 0) + (p_99 ?? 0) + (p_100 ?? 0) + (p_102 ?? 0));
-                sd5.P_103 = p_103;
-                sd5.P_103Specified = true;
+                pozycjeSzczegolowe.P_103 = p_103;
+                pozycjeSzczegolowe.P_103Specified = true;
 
                 int p_104;
                 // When P_93 is positive, P_104 is P_93 minus P_97 plus P_103, floored at zero and
@@ -349,7 +349,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                 }
                 else
                     p_104 = 0;
-                sd5.P_104 = p_104.ToString();
+                pozycjeSzczegolowe.P_104 = p_104.ToString();
 
                 decimal? p_105;
                 // P_105 is set and specified only when P_94 plus P_97 exceeds P_93 plus P_103. For
@@ -357,19 +357,19 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                 if (((decimal)p_94 + p_97 - p_93 - p_103) > 0)
                 {
                     p_105 = (decimal?)((decimal)p_94 + p_97 - p_93 - p_103);
-                    sd5.P_105Specified = true;
-                    sd5.P_105 = (decimal)p_105;
+                    pozycjeSzczegolowe.P_105Specified = true;
+                    pozycjeSzczegolowe.P_105 = (decimal)p_105;
                 }
                 else
                 {
-                    sd5.P_105Specified = false;
+                    pozycjeSzczegolowe.P_105Specified = false;
                     p_105 = null;
                 }
 
                 // P_106 is read as a percentage whether or not it is specified. For example, P_104
                 // 1000 with P_106 19 gives 190. The result is not rounded.
                 decimal p_107 = Convert.ToDecimal(p_104) * (p_106 / 100);
-                sd5.P_107 = p_107;
+                pozycjeSzczegolowe.P_107 = p_107;
             }
         }
     }

@@ -25,41 +25,41 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                 {
                     // A value counts only when its Specified flag is set, not merely when it is
                     // non-zero.
-                    decimal? p16 = items.P_163Specified
+                    decimal? p163 = items.P_163Specified
                         ? new decimal?(items.P_163)
                         : null;
 
-                    decimal? value165 = p16;
+                    decimal? value163 = p163;
                     
-                    decimal? p17 = items.P_164Specified
+                    decimal? p164 = items.P_164Specified
                         ? new decimal?(items.P_164)
                         : null;
                     
-                    decimal? value166 = p17;
+                    decimal? value164 = p164;
                     
-                    decimal? p18 = items.P_166Specified
+                    decimal? p166 = items.P_166Specified
                         ? new decimal?(items.P_166)
                         : null;
                     
-                    decimal? value168 = p18;
+                    decimal? value166 = p166;
                     
-                    decimal? p19 = items.P_169Specified
+                    decimal? p169 = items.P_169Specified
                         ? new decimal?(items.P_169)
                         : null;
                     
-                    decimal? value171 = p19;
+                    decimal? value169 = p169;
                     
-                    decimal? p20 = items.P_172Specified
+                    decimal? p172 = items.P_172Specified
                         ? new decimal?(items.P_172)
                         : null;
                     
-                    decimal? value174 = p20;
+                    decimal? value172 = p172;
                     
-                    decimal? p21 = items.P_173Specified
+                    decimal? p173 = items.P_173Specified
                         ? new decimal?(items.P_173)
                         : null;
                     
-                    decimal? value175 = p21;
+                    decimal? value173 = p173;
                     
                     // Read without a null check, so PozycjeSzczegolowe on the main return must
                     // already exist.
@@ -68,12 +68,12 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                     // Each missing item counts as 0; with P_163 = 50, P_173 = 30 and the rest
                     // unspecified, the sum is 80.
                     decimal input = (
-                        ( value165?? 0) +
+                        ( value163?? 0) +
+                        (value164 ?? 0) +
                         (value166 ?? 0) +
-                        (value168 ?? 0) +
-                        (value171 ?? 0) +
-                        (value174 ?? 0)) +
-                        (value175??0);
+                        (value169 ?? 0) +
+                        (value172 ?? 0)) +
+                        (value173??0);
                    
                     // Caps the total at the tax due, P_107 in this edition; sum 80 with P_107 = 60 gives
                     // 60.

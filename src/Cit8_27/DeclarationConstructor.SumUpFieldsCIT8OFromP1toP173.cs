@@ -319,13 +319,13 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                     // figure the user entered, unless P_154 still equals the total this method
                     // stored on an earlier run. A stored zero in both counts as nothing entered, so
                     // a deliberate zero is not told apart from an empty field.
-                    var poz_37_39 = (poz.P_154 != 0m || poz.P_155 != 0m) && !prevP_154Computed;
+                    var enteredByUser = (poz.P_154 != 0m || poz.P_155 != 0m) && !prevP_154Computed;
 
                     var P_154 = P_96 + P_117 + P_152;
                     // The computed P_96 + P_117 + P_152 replaces the stored P_154 only when
                     // nothing was entered or the entered figure already matches. Otherwise the
                     // entered P_154 is left as it is.
-                    if (poz_37_39 && P_154 != poz.P_154)
+                    if (enteredByUser && P_154 != poz.P_154)
                     {
                         // The user's figure is kept and the field is not written, so a later run
                         // sees the same figure and keeps it again.

@@ -184,7 +184,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
         /// <returns>Sekcja opisująca podmiot.</returns>
         private DeklaracjaPodmiot1 Podmiot1()
         {
-            var pd = new DeklaracjaPodmiot1
+            var podmiot = new DeklaracjaPodmiot1
             {
                 OsobaNiefizyczna = this.IdentyfikatorOsobyNiefizycznej()
             };
@@ -207,9 +207,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                 adresSiedziby.Item = this.AdresZagraniczny();
             }
 
-            pd.AdresSiedziby = adresSiedziby;
+            podmiot.AdresSiedziby = adresSiedziby;
 
-            return pd;
+            return podmiot;
         }
         #endregion Methods
     }

@@ -232,13 +232,13 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_21.Wersja2_1
 
         private Zalacznik_ORDZU WypelnijOrdZu()
         {
-            Zalacznik_ORDZU zzlozeniaNaglowek = new Zalacznik_ORDZU();
-            zzlozeniaNaglowek.Naglowek = NaglowekORDZU();
-            zzlozeniaNaglowek.PozycjeSzczegolowe = new Zalacznik_ORDZUPozycjeSzczegolowe();
-            zzlozeniaNaglowek.PozycjeSzczegolowe.P_13 = new Zalacznik_ORDZUPozycjeSzczegoloweP_13();
-            zzlozeniaNaglowek.PozycjeSzczegolowe.P_13.Value = this.GetValue<string>("PZ1013");
+            Zalacznik_ORDZU ordZu = new Zalacznik_ORDZU();
+            ordZu.Naglowek = NaglowekORDZU();
+            ordZu.PozycjeSzczegolowe = new Zalacznik_ORDZUPozycjeSzczegolowe();
+            ordZu.PozycjeSzczegolowe.P_13 = new Zalacznik_ORDZUPozycjeSzczegoloweP_13();
+            ordZu.PozycjeSzczegolowe.P_13.Value = this.GetValue<string>("PZ1013");
             
-            return zzlozeniaNaglowek;
+            return ordZu;
         }
 
         private TNaglowek_ORDZU NaglowekORDZU()

@@ -117,11 +117,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_21.Wersja3_2
             namesp.AddNamespace("dek", "http://crd.gov.pl/wzor/2014/01/02/1446/");
             namesp.AddNamespace("typy", "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2011/06/21/eD/DefinicjeTypy/");
 
-            XmlNode nipNode = this.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_54", namesp);
+            XmlNode amountNode = this.XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_54", namesp);
             string amountStr = string.Empty;
-            if (nipNode != null)
+            if (amountNode != null)
             {
-                amountStr = nipNode.InnerText;
+                amountStr = amountNode.InnerText;
             }
 
             if (!string.IsNullOrEmpty(amountStr))
