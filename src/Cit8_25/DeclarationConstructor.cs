@@ -1014,8 +1014,8 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_25
             TNaglowek_CIT8_O naglowek = new TNaglowek_CIT8_O();
             naglowek.KodFormularza = new TNaglowek_CIT8_OKodFormularza();
             naglowek.WariantFormularza = 12;
-            naglowek.OkresOd = this.NaglowekCIT80OkresOd();
-            naglowek.OkresDo = this.NaglowekCIT80OkresDo();
+            naglowek.OkresOd = this.NaglowekCIT8OOkresOd();
+            naglowek.OkresDo = this.NaglowekCIT8OOkresDo();
 
             return naglowek;
         }
@@ -1023,7 +1023,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_25
         /// <summary>
         /// Uses the same P004 field and default rule as the main header, so both periods match.
         /// </summary>
-        private TNaglowek_CIT8_OOkresOd NaglowekCIT80OkresOd()
+        private TNaglowek_CIT8_OOkresOd NaglowekCIT8OOkresOd()
         {
             TNaglowek_CIT8_OOkresOd okresOd = new TNaglowek_CIT8_OOkresOd();
             DateTime defValue = new DateTime(DateTime.Now.Year - 1, 1, 1);
@@ -1036,7 +1036,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_25
         /// <summary>
         /// Uses the same P005 field and default rule as the main header.
         /// </summary>
-        private TNaglowek_CIT8_OOkresDo NaglowekCIT80OkresDo()
+        private TNaglowek_CIT8_OOkresDo NaglowekCIT8OOkresDo()
         {
             TNaglowek_CIT8_OOkresDo okresDo = new TNaglowek_CIT8_OOkresDo();
             DateTime defValue = new DateTime(DateTime.Now.Year - 1, 12, 31);

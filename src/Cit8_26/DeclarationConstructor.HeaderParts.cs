@@ -213,13 +213,13 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                 KodFormularza = new TNaglowek_CIT8_OKodFormularza(),
                 WariantFormularza = 13,
               
-                OkresOd = NaglowekCIT80OkresOd(),
-                OkresDo = NaglowekCIT80OkresDo(),
+                OkresOd = NaglowekCIT8OOkresOd(),
+                OkresDo = NaglowekCIT8OOkresDo(),
               
             };
         }
 
-        private TNaglowek_CIT8_OOkresOd NaglowekCIT80OkresOd()
+        private TNaglowek_CIT8_OOkresOd NaglowekCIT8OOkresOd()
         {
             TNaglowek_CIT8_OOkresOd tNaglowekOkresOd = new TNaglowek_CIT8_OOkresOd();
             // Domyślna data sprzed roku
@@ -234,7 +234,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
             return tNaglowekOkresOd;
         }
 
-        private TNaglowek_CIT8_OOkresDo NaglowekCIT80OkresDo()
+        private TNaglowek_CIT8_OOkresDo NaglowekCIT8OOkresDo()
         {
             TNaglowek_CIT8_OOkresDo tNaglowekOkresDo = new TNaglowek_CIT8_OOkresDo();
             // Domyślna wartość - ostatni dzień roku poprzedniego

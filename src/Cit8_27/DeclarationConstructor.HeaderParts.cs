@@ -135,12 +135,12 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             {
                 KodFormularza = new TNaglowek_CIT8_OKodFormularza(),
                 WariantFormularza = 14,
-                OkresOd = NaglowekCIT80OkresOd(),
-                OkresDo = NaglowekCIT80OkresDo()
+                OkresOd = NaglowekCIT8OOkresOd(),
+                OkresDo = NaglowekCIT8OOkresDo()
             };
         }
 
-        private TNaglowek_CIT8_OOkresOd NaglowekCIT80OkresOd()
+        private TNaglowek_CIT8_OOkresOd NaglowekCIT8OOkresOd()
         {
             var okresOd = new TNaglowek_CIT8_OOkresOd();
             // Uses the same defaults and the same P004 and P005 fields as OkresOd and OkresDo, so
@@ -151,7 +151,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             return okresOd;
         }
 
-        private TNaglowek_CIT8_OOkresDo NaglowekCIT80OkresDo()
+        private TNaglowek_CIT8_OOkresDo NaglowekCIT8OOkresDo()
         {
             var okresDo = new TNaglowek_CIT8_OOkresDo();
             var defaultValue = new DateTime(DateTime.Now.Year-1, 12, 31);

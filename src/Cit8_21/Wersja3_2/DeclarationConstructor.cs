@@ -683,8 +683,8 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_21.Wersja3_2
             TNaglowek_CIT8_O naglowek = new TNaglowek_CIT8_O();
             naglowek.KodFormularza = new TNaglowek_CIT8_OKodFormularza();
             naglowek.WariantFormularza = 8;
-            naglowek.OkresOd = this.NaglowekCIT80OkresOd();
-            naglowek.OkresDo = this.NaglowekCIT80OkresDo();
+            naglowek.OkresOd = this.NaglowekCIT8OOkresOd();
+            naglowek.OkresDo = this.NaglowekCIT8OOkresDo();
             return naglowek;
         }
 
@@ -692,7 +692,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_21.Wersja3_2
         /// Uses the same P004 field and previous-year default as the CIT-8 header, so the
         /// attachment period follows the declaration period.
         /// </summary>
-        private TNaglowek_CIT8_OOkresOd NaglowekCIT80OkresOd()
+        private TNaglowek_CIT8_OOkresOd NaglowekCIT8OOkresOd()
         {
             TNaglowek_CIT8_OOkresOd naglowekOkresOd = new TNaglowek_CIT8_OOkresOd();
             DateTime defaultOkresOd = new DateTime(DateTime.Now.Year - 1, 1, 1);
@@ -700,7 +700,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_21.Wersja3_2
             return naglowekOkresOd;
         }
 
-        private TNaglowek_CIT8_OOkresDo NaglowekCIT80OkresDo()
+        private TNaglowek_CIT8_OOkresDo NaglowekCIT8OOkresDo()
         {
             TNaglowek_CIT8_OOkresDo naglowekOkresDo = new TNaglowek_CIT8_OOkresDo();
             DateTime defaultOkresDo = new DateTime(DateTime.Now.Year - 1, 12, 31);
