@@ -444,9 +444,9 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2076", null);
             if (tempInt.HasValue)
             {
-                // The cast to int is a no-op on an int value. ToString uses the current culture,
-                // though for a plain integer with no sign the text is just the digits.
-                newData.P_76 = ((int)tempInt.Value).ToString();
+                // ToString uses the current culture, though for a plain integer with no sign the
+                // text is just the digits.
+                newData.P_76 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2077", null);
             if(tempDecimal.HasValue)
@@ -469,7 +469,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2080", null);
             if (tempInt.HasValue)
             {
-                newData.P_80 = ((int)tempInt.Value).ToString();
+                newData.P_80 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2081", null);
             if(tempDecimal.HasValue)
@@ -492,7 +492,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2084", null);
             if (tempInt.HasValue)
             {
-                newData.P_84 = ((int)tempInt.Value).ToString();
+                newData.P_84 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2085", null);
             if(tempDecimal.HasValue)
@@ -515,7 +515,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2088", null);
             if (tempInt.HasValue)
             {
-                newData.P_88 = ((int)tempInt.Value).ToString();
+                newData.P_88 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2089", null);
             if(tempDecimal.HasValue)
@@ -538,7 +538,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2092", null);
             if (tempInt.HasValue)
             {
-                newData.P_92 = ((int)tempInt.Value).ToString();
+                newData.P_92 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2093", null);
             if(tempDecimal.HasValue)
@@ -561,12 +561,12 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2096", null);
             if (tempInt.HasValue)
             {
-                newData.P_96 = ((int)tempInt.Value).ToString();
+                newData.P_96 = tempInt.Value.ToString();
             }
             tempInt = GetValue<int?>("PZ2097", null);
             if (tempInt.HasValue)
             {
-                newData.P_97 = ((int)tempInt.Value).ToString();
+                newData.P_97 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2098", null);
             if(tempDecimal.HasValue)
@@ -589,7 +589,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2101", null);
             if (tempInt.HasValue)
             {
-                newData.P_101 = ((int)tempInt.Value).ToString();
+                newData.P_101 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2102", null);
             if(tempDecimal.HasValue)
@@ -612,7 +612,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2105", null);
             if (tempInt.HasValue)
             {
-                newData.P_105 = ((int)tempInt.Value).ToString();
+                newData.P_105 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2106", null);
             if(tempDecimal.HasValue)
@@ -635,7 +635,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2109", null);
             if (tempInt.HasValue)
             {
-                newData.P_109 = ((int)tempInt.Value).ToString();
+                newData.P_109 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2110", null);
             if(tempDecimal.HasValue)
@@ -658,7 +658,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2113", null);
             if (tempInt.HasValue)
             {
-                newData.P_113 = ((int)tempInt.Value).ToString();
+                newData.P_113 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2114", null);
             if(tempDecimal.HasValue)
@@ -681,12 +681,12 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2117", null);
             if (tempInt.HasValue)
             {
-                newData.P_117 = ((int)tempInt.Value).ToString();
+                newData.P_117 = tempInt.Value.ToString();
             }
             tempInt = GetValue<int?>("PZ2118", null);
             if (tempInt.HasValue)
             {
-                newData.P_118 = ((int)tempInt.Value).ToString();
+                newData.P_118 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2119", null);
             if(tempDecimal.HasValue)
@@ -709,7 +709,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2122", null);
             if (tempInt.HasValue)
             {
-                newData.P_122 = ((int)tempInt.Value).ToString();
+                newData.P_122 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2123", null);
             if(tempDecimal.HasValue)
@@ -732,7 +732,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2126", null);
             if (tempInt.HasValue)
             {
-                newData.P_126 = ((int)tempInt.Value).ToString();
+                newData.P_126 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2127", null);
             if(tempDecimal.HasValue)
@@ -755,7 +755,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2130", null);
             if (tempInt.HasValue)
             {
-                newData.P_130 = ((int)tempInt.Value).ToString();
+                newData.P_130 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2131", null);
             if(tempDecimal.HasValue)
@@ -778,7 +778,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2134", null);
             if (tempInt.HasValue)
             {
-                newData.P_134 = ((int)tempInt.Value).ToString();
+                newData.P_134 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2135", null);
             if(tempDecimal.HasValue)
@@ -801,7 +801,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2138", null);
             if (tempInt.HasValue)
             {
-                newData.P_138 = ((int)tempInt.Value).ToString();
+                newData.P_138 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2139", null);
             if(tempDecimal.HasValue)
@@ -1036,12 +1036,12 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2178", null);
             if (tempInt.HasValue)
             {
-                newData.P_178 = ((int)tempInt.Value).ToString();
+                newData.P_178 = tempInt.Value.ToString();
             }
             tempInt = GetValue<int?>("PZ2179", null);
             if (tempInt.HasValue)
             {
-                newData.P_179 = ((int)tempInt.Value).ToString();
+                newData.P_179 = tempInt.Value.ToString();
             }
             tempDecimal = GetValue<decimal?>("PZ2180", null);
             if(tempDecimal.HasValue)
@@ -1052,12 +1052,12 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
             tempInt = GetValue<int?>("PZ2181", null);
             if (tempInt.HasValue)
             {
-                newData.P_181 = ((int)tempInt.Value).ToString();
+                newData.P_181 = tempInt.Value.ToString();
             }
             tempInt = GetValue<int?>("PZ2182", null);
             if (tempInt.HasValue)
             {
-                newData.P_182 = ((int)tempInt.Value).ToString();
+                newData.P_182 = tempInt.Value.ToString();
             }
             // The object is returned with every field either copied from the form or left at its
             // construction default. Nothing in this method validates ranges, totals or signs.

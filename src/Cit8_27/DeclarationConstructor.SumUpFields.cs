@@ -290,14 +290,14 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_27
                 {
                     if ((p_71 ?? 0) == 0)
                     {
-                        p_93 = (d72_92 > 0) ? (decimal)d72_92 : 0;
+                        p_93 = (d72_92 > 0) ? d72_92 : 0;
                     }
                     else if ((p_72 ?? 0) == 0)
                     {
-                        p_93 = (d71_91 > 0) ? (decimal)d71_91 : 0;
+                        p_93 = (d71_91 > 0) ? d71_91 : 0;
                     }
                     else
-                        p_93 = (d71_72_91_92 > 0) ? (decimal)d71_72_91_92 : 0;
+                        p_93 = (d71_72_91_92 > 0) ? d71_72_91_92 : 0;
                 }
                 else
                 {
