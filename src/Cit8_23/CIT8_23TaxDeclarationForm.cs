@@ -29,7 +29,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_23
 
         public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned, string pdfFileName)
         {
-            string resultPdf = PDFCreator.GetPDF("CIT-8(23)_v1-0E.pdf", (stamper) =>
+            return PDFCreator.GetPDF("CIT-8(23)_v1-0E.pdf", (stamper) =>
             {
                 // Replaces the form's XFA data with the whole Deklaracja element; only the first
                 // element of that name is used, and an XML without one makes the indexer return
@@ -69,8 +69,6 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_23
 
                 stamper.JavaScript = javaScript.ToString();
             }, pdfFileName);
-
-            return resultPdf;
         }
 
         public string[] Validate()

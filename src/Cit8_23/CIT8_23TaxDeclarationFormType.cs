@@ -250,8 +250,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_23
 		public int SelectVersion(Dictionary<String, String> values)
         {
 			// The values are not read; any dictionary, including null or empty, selects Version.
-			int ret = Version;
-			return ret;
+			return Version;
         }
 
 		// Wybór wersji formularza  na podstawie deklaracji przesłanej w formacie XML

@@ -301,7 +301,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_24
             // in sections 0, A and B; P022 is the one field in section B with false. The capacity
             // of 100 is only a starting size, and the list grows past it because there are more
             // entries than that.
-            var fieldsList = new List<TaxDeclarationField>(100) {
+            return new List<TaxDeclarationField>(100) {
 new TaxDeclarationField("P001", "P001", "NIP podatnika", "0", new NipDT(), true), // 0
 new TaxDeclarationField("P004", "P004", "Okres od", "0", new DateDT(), true), // 0
 new TaxDeclarationField("P005", "P005", "Okres do", "0", new DateDT(), true), // 0
@@ -531,7 +531,6 @@ new TaxDeclarationField("PZ2089", "PZ2089", "Suma dochodów uzyskanych w roku po
 new TaxDeclarationField("PZ2090", "PZ2090", "Kwoty, o których mowa w art.21 ustawy", "Z2 F", new IntegerDT(), false), // Z2 F
 new TaxDeclarationField("PZ2091", "PZ2091", "Podatek potrącony od wypłat z poz.71 - art.26 ust.1 ustawy", "Z2 F", new IntegerDT(), false)
 };
-            return fieldsList;
         }
 
         #endregion

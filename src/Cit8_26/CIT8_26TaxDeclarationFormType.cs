@@ -102,8 +102,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
             else if (sumUpFields) xml = constructorFromDict.SumUpFields(xml);
             // The form keeps a reference back to this type, so it can reach the field and section
             // definitions.
-            CIT8_26TaxDeclarationForm dict = new CIT8_26TaxDeclarationForm(this, xml);
-            return dict;
+            return new CIT8_26TaxDeclarationForm(this, xml);
         }
 
         /// <summary>
@@ -113,8 +112,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
         {
             // Unlike CreateFromXML, this skips summing. A fresh empty document has nothing to
             // total, and the result is the same form that a null document gives.
-            var dict = new CIT8_26TaxDeclarationForm(this, new XmlDocument());
-            return dict;
+            return new CIT8_26TaxDeclarationForm(this, new XmlDocument());
         }
 
 

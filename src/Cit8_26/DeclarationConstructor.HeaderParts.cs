@@ -147,8 +147,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
         private TNaglowekKodFormularza KodFormularza()
         {
             // Returned with all default values; nothing from the form is read.
-            TNaglowekKodFormularza tNaglowekKodFormularza = new TNaglowekKodFormularza();
-            return tNaglowekKodFormularza;
+            return new TNaglowekKodFormularza();
         }
         #endregion
         #endregion
@@ -160,7 +159,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
         private Zalacznik_ORDZU WypelnijOrdZu()
         {
             // Only item P_13 of the attachment is filled, from PZ1013.
-            Zalacznik_ORDZU zal = new Zalacznik_ORDZU
+            return new Zalacznik_ORDZU
             {
 
                 Naglowek = NaglowekORDZU(),
@@ -172,8 +171,6 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
                     },
                 },
             };
-
-            return zal;
         }
 
         private TNaglowek_ORDZU NaglowekORDZU()
@@ -196,13 +193,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
         /// </summary>
         private Zalacznik_CIT8_O WypelnijCIT8O()
         {
-            Zalacznik_CIT8_O zal = new Zalacznik_CIT8_O
+            return new Zalacznik_CIT8_O
             {
                 Naglowek = NaglowekCIT8O(),
               PozycjeSzczegolowe = PozycjeSzczegoloweCIT8O()
             };
-
-            return zal;
         }
 
         private TNaglowek_CIT8_O NaglowekCIT8O()

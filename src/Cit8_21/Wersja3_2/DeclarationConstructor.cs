@@ -640,8 +640,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_21.Wersja3_2
 
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         #region Załącznik ORD_ZU
