@@ -24,15 +24,15 @@ namespace eDeklaracje.TaxDeclarationForms.Cit10Z_7
         public XmlDocument Construct(Dictionary<string, string> taxDeclarationFields)
         {
             this.taxDeclarationFields = taxDeclarationFields;
-            Deklaracja deklaracha = new Deklaracja();
+            Deklaracja deklaracja = new Deklaracja();
 
-            deklaracha.Naglowek = Naglowek();
-            deklaracha.Podmiot1 = Podmiot1();
-            deklaracha.PozycjeSzczegolowe = PozycjeSzczegolowe();
+            deklaracja.Naglowek = Naglowek();
+            deklaracja.Podmiot1 = Podmiot1();
+            deklaracja.PozycjeSzczegolowe = PozycjeSzczegolowe();
             // The instruction element is always written as 1 whatever was entered.
-            deklaracha.Pouczenia = 1;
+            deklaracja.Pouczenia = 1;
 
-            return xmlCreator.Create(deklaracha);
+            return xmlCreator.Create(deklaracja);
         }
 
         #endregion

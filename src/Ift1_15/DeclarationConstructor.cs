@@ -186,9 +186,9 @@ namespace eDeklaracje.TaxDeclarationForms.Ift1_15
             i.NIP = GetValue<string>("P001");
             i.PelnaNazwa = GetValue<string>("P009");
             // A non-empty P009_1 replaces any P009 value as the full name.
-            string firstName = GetValue<string>("P009_1");
-            if (!string.IsNullOrEmpty(firstName))
-                i.PelnaNazwa = firstName;
+            string pelnaNazwa = GetValue<string>("P009_1");
+            if (!string.IsNullOrEmpty(pelnaNazwa))
+                i.PelnaNazwa = pelnaNazwa;
 
             return i;
         }

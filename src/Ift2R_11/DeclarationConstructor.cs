@@ -88,17 +88,17 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_11
 		
 		private DeklaracjaPodmiot1 Podmiot1()
 		{
-			DeklaracjaPodmiot1 travel = new DeklaracjaPodmiot1();
+			DeklaracjaPodmiot1 podmiot1 = new DeklaracjaPodmiot1();
 			// Field P008 chooses the filer type: 1, or a missing field, gives a company
 			// identifier, 2 a person; any other value leaves the identifier unset.
 			int type = GetValue<int>("P008", 1);
 			if (type == 1)
 			{
-				travel.Item = IdentyfikatorOsobyNiefizycznej();
+				podmiot1.Item = IdentyfikatorOsobyNiefizycznej();
 			}
 			else if (type == 2)
 			{
-				travel.Item = IdentyfikatorOsobyFizycznej();
+				podmiot1.Item = IdentyfikatorOsobyFizycznej();
 				
 			}
 			
@@ -115,8 +115,8 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_11
 				address.Item = AdresZagraniczny();
 			}
 			
-			travel.AdresZamieszkaniaSiedziby = address;
-			return travel;
+			podmiot1.AdresZamieszkaniaSiedziby = address;
+			return podmiot1;
 		}
 		
 		private TAdresPolski1 AdresPolski()
@@ -159,9 +159,9 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_11
 		
 		private DeklaracjaPodmiot2 Podmiot2()
 		{
-			var destination = new DeklaracjaPodmiot2();
-			destination.OsobaNieFizZagr = IdentyfikatorOsobyNieFizZagrPodatnik();
-			return destination;
+			var podmiot2 = new DeklaracjaPodmiot2();
+			podmiot2.OsobaNieFizZagr = IdentyfikatorOsobyNieFizZagrPodatnik();
+			return podmiot2;
 		}
 		
 		
@@ -271,11 +271,11 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_11
 	
 		private Zalacznik_ORDZU WypelnijOrdZu()
 		{
-			var report = new Zalacznik_ORDZU();
-			report.Naglowek = NaglowekORDZU();
-			report.PozycjeSzczegolowe = new Zalacznik_ORDZUPozycjeSzczegolowe();
+			var zalacznik = new Zalacznik_ORDZU();
+			zalacznik.Naglowek = NaglowekORDZU();
+			zalacznik.PozycjeSzczegolowe = new Zalacznik_ORDZUPozycjeSzczegolowe();
 			
-			return report;
+			return zalacznik;
 		}
 
 		private TNaglowek_ORDZU NaglowekORDZU()

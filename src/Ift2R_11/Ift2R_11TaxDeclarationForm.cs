@@ -91,10 +91,10 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_11
             // local-name() matches the elements whatever their namespace, and the middle wildcard
             // accepts any child of Podmiot1, so the taxpayer NIP is read from whichever
             // identification element holds it.
-            XmlNode pesNode = XML.SelectSingleNode("/*[local-name()='Deklaracja']/*[local-name()='Podmiot1']/*/*[local-name()='NIP']");
+            XmlNode nipNode = XML.SelectSingleNode("/*[local-name()='Deklaracja']/*[local-name()='Podmiot1']/*/*[local-name()='NIP']");
             // A missing node yields an empty string, never null, so callers can compare without a
             // null check.
-            if (pesNode != null) { result = pesNode.InnerText; }
+            if (nipNode != null) { result = nipNode.InnerText; }
             return result;
         }
     }

@@ -95,11 +95,11 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_12
 
             // Payer type defaults to 1. Only 1 and 2 set the identifier, and any other value
             // leaves Item unset.
-            int identyfikionyPodatnik = GetValue<int>("P008", 1);
-            if (identyfikionyPodatnik == 1)
+            int rodzajPlatnika = GetValue<int>("P008", 1);
+            if (rodzajPlatnika == 1)
                 podmiot1.Item = IdentyfikatorOsobyNiefizycznej();
 
-            if (identyfikionyPodatnik == 2)
+            if (rodzajPlatnika == 2)
                 podmiot1.Item = IdentyfikatorOsobyFizycznej();
 
             DeklaracjaPodmiot1AdresZamieszkaniaSiedziby adres = new DeklaracjaPodmiot1AdresZamieszkaniaSiedziby();
@@ -252,8 +252,8 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_12
         }
         private TNaglowekKodFormularza KodFormularza()
         {
-            var thisForm = new TNaglowekKodFormularza();
-            return thisForm;
+            var kodFormularza = new TNaglowekKodFormularza();
+            return kodFormularza;
         }
 
         private Zalacznik_ORDZU WypelnijOrdZu()

@@ -310,11 +310,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat27_2
 		/// </summary>
 		void SumUpFields(Deklaracja declaration)
 		{
-			var taxDeclaration = declaration.PozycjeSzczegolowe;
-			if (taxDeclaration == null)
+			var pozycjeSzczegolowe = declaration.PozycjeSzczegolowe;
+			if (pozycjeSzczegolowe == null)
 				return;
 
-			var grupaC = taxDeclaration.Grupa_C;
+			var grupaC = pozycjeSzczegolowe.Grupa_C;
 			if (grupaC != null && grupaC.Length > 0)
 			{
 				decimal sumC = 0;
@@ -323,14 +323,14 @@ namespace eDeklaracje.TaxDeclarationForms.Vat27_2
 					sumC += gc.P_C4;
 				}
 
-				taxDeclaration.P_10 = sumC;
+				pozycjeSzczegolowe.P_10 = sumC;
 			}
 			else
 			{
-				taxDeclaration.P_10 = 0m;
+				pozycjeSzczegolowe.P_10 = 0m;
 			}
 
-			var grupaD = taxDeclaration.Grupa_D;
+			var grupaD = pozycjeSzczegolowe.Grupa_D;
 			if (grupaD != null && grupaD.Length > 0)
 			{
 				decimal sumD = 0;
@@ -339,11 +339,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat27_2
 					sumD += gc.P_D4;
 				}
 
-				taxDeclaration.P_11 = sumD;
+				pozycjeSzczegolowe.P_11 = sumD;
 			}
 			else
 			{
-				taxDeclaration.P_11 = 0m;
+				pozycjeSzczegolowe.P_11 = 0m;
 			}
 		}
 	}
