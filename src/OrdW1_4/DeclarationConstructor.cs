@@ -38,8 +38,7 @@ namespace eDeklaracje.TaxDeclarationForms.OrdW1_4
         {
             string stringVal = null;
             taxDeclarationFields.TryGetValue(fieldName, out stringVal);
-            T val = valueConverter.GetValue<T>(fieldName, stringVal);
-            return val;
+            return valueConverter.GetValue<T>(fieldName, stringVal);
         }
 
         private T GetValue<T>(string fieldName, T defaultValue)
