@@ -125,12 +125,12 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_16
         {
             string nip = string.Empty;
 
-            var xnmspcmngr = new XmlNamespaceManager(XML.NameTable);
-            var nipElement = XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaNiefizyczna/NIP", xnmspcmngr);
+            var nsmgr = new XmlNamespaceManager(XML.NameTable);
+            var nipElement = XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaNiefizyczna/NIP", nsmgr);
 
             if (nipElement == null)
             {
-                nipElement = XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaFizyczna/NIP", xnmspcmngr);
+                nipElement = XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaFizyczna/NIP", nsmgr);
             }
 
             if (nipElement != null)
@@ -147,10 +147,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_16
 
             XmlNode nodeP_83 = null;
             XmlNode nodeP_84 = null;
-            var xnmspcmngr = new XmlNamespaceManager(XML.NameTable);
+            var nsmgr = new XmlNamespaceManager(XML.NameTable);
 
-            nodeP_83 = XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_83", xnmspcmngr);
-            nodeP_84 = XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_84", xnmspcmngr);
+            nodeP_83 = XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_83", nsmgr);
+            nodeP_84 = XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_84", nsmgr);
 
             string P_83 = "0", P_84 = "0";
             if (nodeP_83 != null)

@@ -125,12 +125,12 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_17
         {
             string nip = string.Empty;
 
-            var xnmspcmngr = new XmlNamespaceManager(XML.NameTable);
-            var nipElement = XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaNiefizyczna/NIP", xnmspcmngr);
+            var nsmgr = new XmlNamespaceManager(XML.NameTable);
+            var nipElement = XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaNiefizyczna/NIP", nsmgr);
 
             if (nipElement == null)
             {
-                nipElement = XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaFizyczna/NIP", xnmspcmngr);
+                nipElement = XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaFizyczna/NIP", nsmgr);
             }
 
             if (nipElement != null)
@@ -147,10 +147,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_17
 
             XmlNode nodeP_81 = null;
             XmlNode nodeP_82 = null;
-            var xnmspcmngr = new XmlNamespaceManager(XML.NameTable);
+            var nsmgr = new XmlNamespaceManager(XML.NameTable);
 
-            nodeP_81 = XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_81", xnmspcmngr);
-            nodeP_82 = XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_82", xnmspcmngr);
+            nodeP_81 = XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_81", nsmgr);
+            nodeP_82 = XML.SelectSingleNode("/Deklaracja/PozycjeSzczegolowe/P_82", nsmgr);
 
             string P_81 = "0", P_82 = "0";
             if (nodeP_81 != null)

@@ -1545,14 +1545,14 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_20
         {
             string nip = string.Empty;
 
-            var xnmspcmngr = new XmlNamespaceManager(XML.NameTable);
-            xnmspcmngr.AddNamespace("dek", "http://crd.gov.pl/wzor/2014/12/12/1921/");
-            xnmspcmngr.AddNamespace("typy", "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2011/06/21/eD/DefinicjeTypy/");
-            var nipElement = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaNiefizyczna/typy:NIP", xnmspcmngr);
+            var nsmgr = new XmlNamespaceManager(XML.NameTable);
+            nsmgr.AddNamespace("dek", "http://crd.gov.pl/wzor/2014/12/12/1921/");
+            nsmgr.AddNamespace("typy", "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2011/06/21/eD/DefinicjeTypy/");
+            var nipElement = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaNiefizyczna/typy:NIP", nsmgr);
 
             if (nipElement == null)
             {
-                nipElement = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaFizyczna/typy:NIP", xnmspcmngr);
+                nipElement = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaFizyczna/typy:NIP", nsmgr);
             }
 
             if (nipElement != null)
@@ -1569,12 +1569,12 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_20
 
             XmlNode nodeP_72 = null;
             XmlNode nodeP_73 = null;
-            var xnmspcmngr = new XmlNamespaceManager(XML.NameTable);
+            var nsmgr = new XmlNamespaceManager(XML.NameTable);
 
-            xnmspcmngr.AddNamespace("dek", "http://crd.gov.pl/wzor/2014/12/12/1921/");
+            nsmgr.AddNamespace("dek", "http://crd.gov.pl/wzor/2014/12/12/1921/");
 
-            nodeP_72 = XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_72", xnmspcmngr);
-            nodeP_73 = XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_73", xnmspcmngr);
+            nodeP_72 = XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_72", nsmgr);
+            nodeP_73 = XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_73", nsmgr);
 
             string P_72 = "0", P_73 = "0";
             if (nodeP_72 != null)

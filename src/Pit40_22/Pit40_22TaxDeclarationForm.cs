@@ -125,14 +125,14 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_22
         {
             string nip = string.Empty;
 
-            var xnmspcmngr = new XmlNamespaceManager(XML.NameTable);
-            xnmspcmngr.AddNamespace("dek", "http://crd.gov.pl/wzor/2016/01/07/3063/");
-            xnmspcmngr.AddNamespace("typy", "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2011/06/21/eD/DefinicjeTypy/");
-            var nipElement = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaNiefizyczna/typy:NIP", xnmspcmngr);
+            var nsmgr = new XmlNamespaceManager(XML.NameTable);
+            nsmgr.AddNamespace("dek", "http://crd.gov.pl/wzor/2016/01/07/3063/");
+            nsmgr.AddNamespace("typy", "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2011/06/21/eD/DefinicjeTypy/");
+            var nipElement = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaNiefizyczna/typy:NIP", nsmgr);
 
             if (nipElement == null)
             {
-                nipElement = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaFizyczna/typy:NIP", xnmspcmngr);
+                nipElement = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaFizyczna/typy:NIP", nsmgr);
             }
 
             if (nipElement != null)
@@ -149,12 +149,12 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_22
 
             XmlNode nodeP_76 = null;
             XmlNode nodeP_77 = null;
-            var xnmspcmngr = new XmlNamespaceManager(XML.NameTable);
+            var nsmgr = new XmlNamespaceManager(XML.NameTable);
 
-            xnmspcmngr.AddNamespace("dek", "http://crd.gov.pl/wzor/2016/01/07/3063/");
+            nsmgr.AddNamespace("dek", "http://crd.gov.pl/wzor/2016/01/07/3063/");
 
-            nodeP_76 = XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_76", xnmspcmngr);
-            nodeP_77 = XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_77", xnmspcmngr);
+            nodeP_76 = XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_76", nsmgr);
+            nodeP_77 = XML.SelectSingleNode("/dek:Deklaracja/dek:PozycjeSzczegolowe/dek:P_77", nsmgr);
 
             string P_76 = "0", P_77 = "0";
             if (nodeP_76 != null)
