@@ -455,7 +455,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_26
         /// </summary>
         private DeklaracjaPodmiot2OsobaFizyczna IdentyfikatorOsobyFizycznejPodatnik()
         {
-            DeklaracjaPodmiot2OsobaFizyczna over1 = new DeklaracjaPodmiot2OsobaFizyczna();
+            DeklaracjaPodmiot2OsobaFizyczna osobaFizyczna = new DeklaracjaPodmiot2OsobaFizyczna();
 
 
             string p012 = GetValue<string>("P012");
@@ -464,28 +464,28 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_26
                 p012 = p012.Replace("-", "");
                 if (p012.Length == 11)
                 {
-                    over1.ItemElementName = ItemChoiceType.PESEL;
+                    osobaFizyczna.ItemElementName = ItemChoiceType.PESEL;
                 }
                 else
                 {
-                    over1.ItemElementName = ItemChoiceType.NIP;
+                    osobaFizyczna.ItemElementName = ItemChoiceType.NIP;
                 }
-                over1.Item = p012;
+                osobaFizyczna.Item = p012;
             }
 
             String s = GetValue<string>("P013");
             if (!String.IsNullOrEmpty(s))
             {
-                over1.NrId = new DeklaracjaPodmiot2OsobaFizycznaNrId();
-                over1.NrId.Value = s;
+                osobaFizyczna.NrId = new DeklaracjaPodmiot2OsobaFizycznaNrId();
+                osobaFizyczna.NrId.Value = s;
             }
             // The identifier kind is emitted only when entered, and Convert.ToSByte throws outside
             // -128..127.
             int? rodzajNrId = GetValue<int?>("P014", null);
             if (rodzajNrId.HasValue)
             {
-                over1.RodzajNrId = new DeklaracjaPodmiot2OsobaFizycznaRodzajNrId();
-                over1.RodzajNrId.Value = Convert.ToSByte(rodzajNrId.Value);
+                osobaFizyczna.RodzajNrId = new DeklaracjaPodmiot2OsobaFizycznaRodzajNrId();
+                osobaFizyczna.RodzajNrId.Value = Convert.ToSByte(rodzajNrId.Value);
             }
             s = GetValue<string>("P015");
             if (!String.IsNullOrEmpty(s))
@@ -496,15 +496,15 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_26
                     // An unknown issuing-country code is swallowed. The element is assigned only
                     // after a successful parse, so nothing partial is left behind.
                     kodKrajuWydania.Value = (TKodKrajuWydania)Enum.Parse(typeof(TKodKrajuWydania), s);
-                    over1.KodKrajuWydania = kodKrajuWydania;
+                    osobaFizyczna.KodKrajuWydania = kodKrajuWydania;
                 }
                 catch { }
             }
-            over1.Nazwisko = GetValue<string>("P016");
-            over1.ImiePierwsze = GetValue<string>("P017");
-            over1.DataUrodzenia = GetValue<DateTime>("P018");
+            osobaFizyczna.Nazwisko = GetValue<string>("P016");
+            osobaFizyczna.ImiePierwsze = GetValue<string>("P017");
+            osobaFizyczna.DataUrodzenia = GetValue<DateTime>("P018");
 
-            return over1;
+            return osobaFizyczna;
         }
 
 
@@ -514,23 +514,23 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_26
         /// </summary>
         private TIdentyfikatorOsobyNiefizycznej IdentyfikatorOsobyNiefizycznej()
         {
-            TIdentyfikatorOsobyNiefizycznej over1 = new TIdentyfikatorOsobyNiefizycznej();
+            TIdentyfikatorOsobyNiefizycznej osobaNiefizyczna = new TIdentyfikatorOsobyNiefizycznej();
 
             string s = GetValue<string>("P001");
             if (s != null)
                 s = s.Replace("-", "");
-            over1.NIP = s;
+            osobaNiefizyczna.NIP = s;
 
-            over1.PelnaNazwa = GetValue<string>("P009");
+            osobaNiefizyczna.PelnaNazwa = GetValue<string>("P009");
             // A non-empty P009_1 replaces the name read from P009. When it is empty or missing,
             // P009 stays.
             s = GetValue<string>("P009_1");
             if (!String.IsNullOrEmpty(s))
             {
-                over1.PelnaNazwa = s;
+                osobaNiefizyczna.PelnaNazwa = s;
             }
 
-            return over1;
+            return osobaNiefizyczna;
         }
 
 
@@ -580,13 +580,13 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_26
         {
             // The attachment's form variant is fixed at 3, independently of the main form's
             // variant of 26.
-            TNaglowek_ORDZU over = new TNaglowek_ORDZU()
+            TNaglowek_ORDZU naglowek = new TNaglowek_ORDZU()
             {
                 KodFormularza =new TNaglowek_ORDZUKodFormularza(),
                 WariantFormularza = 3
             };
 
-            return over;
+            return naglowek;
         }
 
         Zalacznik_PITR WypelnijPITR()
@@ -601,13 +601,13 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_26
         TNaglowek_PITR NaglowekPITR()
         {
             // The attachment's form variant is fixed at 20.
-            TNaglowek_PITR over = new TNaglowek_PITR()
+            TNaglowek_PITR naglowek = new TNaglowek_PITR()
             {
                 KodFormularza = new TNaglowek_PITRKodFormularza(),
                 WariantFormularza = 20
             };
 
-            return over;
+            return naglowek;
         }
 
         /// <summary>

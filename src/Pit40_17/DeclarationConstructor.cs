@@ -472,16 +472,16 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_17
         private TIdentyfikatorOsobyFizycznej1 IdentyfikatorOsobyFizycznejPodatnik()
         {
             TIdentyfikatorOsobyFizycznej1 ido = new TIdentyfikatorOsobyFizycznej1();
-            var nabirz = GetValue<String>("P019");
-            if (nabirz != null)
+            var identifierValue = GetValue<String>("P019");
+            if (identifierValue != null)
             {
                 // An identifier of exactly 11 characters is written as PESEL and any other length
                 // as NIP. If the key is missing, Item and ItemElementName stay unset.
-                if (nabirz.Length == 11)
+                if (identifierValue.Length == 11)
                     ido.ItemElementName = ItemChoiceType.PESEL;
                 else
                     ido.ItemElementName = ItemChoiceType.NIP;
-                ido.Item = nabirz;
+                ido.Item = identifierValue;
             }
             ido.DataUrodzenia = GetValue<DateTime>("P020");
             ido.Nazwisko = GetValue<string>("P021");

@@ -599,150 +599,150 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_20
         /// </summary>
         void SumUpFields(Deklaracja declaration)
         {
-            PozycjeSzczegolowe pnz = declaration.PozycjeSzczegolowe;
-            if (pnz != null)
+            PozycjeSzczegolowe poz = declaration.PozycjeSzczegolowe;
+            if (poz != null)
             {
-                decimal P_25 = (pnz.P_25Specified ? pnz.P_25 : 0);
-                decimal P_26 = (pnz.P_26Specified ? pnz.P_26 : 0);
+                decimal P_25 = (poz.P_25Specified ? poz.P_25 : 0);
+                decimal P_26 = (poz.P_26Specified ? poz.P_26 : 0);
                 // Integer fields are kept as strings. A null string counts as 0. decimal.Parse
                 // uses the current culture, and it throws if the string is not numeric.
-                decimal P_28 = (pnz.P_28 == null ? 0 : decimal.Parse(pnz.P_28));
-                decimal P_29 = (pnz.P_29Specified ? pnz.P_29 : 0);
-                decimal P_30 = (pnz.P_30Specified ? pnz.P_30 : 0);
-                decimal P_31 = (pnz.P_31Specified ? pnz.P_31 : 0);
-                decimal P_33 = (pnz.P_33 == null ? 0 : decimal.Parse(pnz.P_33));
-                decimal P_34 = (pnz.P_34Specified ? pnz.P_34 : 0);
-                decimal P_36 = (pnz.P_36 == null ? 0 : decimal.Parse(pnz.P_36));
-                decimal P_37 = (pnz.P_37Specified ? pnz.P_37 : 0);
-                decimal P_39 = (pnz.P_39 == null ? 0 : decimal.Parse(pnz.P_39));
-                decimal P_40 = (pnz.P_40Specified ? pnz.P_40 : 0);
-                decimal P_41 = (pnz.P_41Specified ? pnz.P_41 : 0);
-                decimal P_43 = (pnz.P_43 == null ? 0 : decimal.Parse(pnz.P_43));
-                decimal P_44 = (pnz.P_44Specified ? pnz.P_44 : 0);
-                decimal P_46 = (pnz.P_46 == null ? 0 : decimal.Parse(pnz.P_46));
-                decimal P_47 = pnz.P_47;
-                decimal P_48 = (pnz.P_48Specified ? pnz.P_48 : 0);
-                decimal P_49 = (pnz.P_49Specified ? pnz.P_49 : 0);
-                decimal P_50 = (pnz.P_50Specified ? pnz.P_50 : 0);
-                decimal P_52 = (pnz.P_52 == null ? 0 : decimal.Parse(pnz.P_52));
-                decimal P_57 = (pnz.P_57Specified ? pnz.P_57 : 0);
-                decimal P_59 = (pnz.P_59Specified ? pnz.P_59 : 0);
-                decimal P_61 = (pnz.P_61Specified ? pnz.P_61 : 0);
-                decimal P_64 = (pnz.P_64Specified ? pnz.P_64 : 0);
-                decimal P_68 = (pnz.P_68Specified ? pnz.P_68 : 0);
-                decimal P_70 = (pnz.P_70Specified ? pnz.P_70 : 0);
+                decimal P_28 = (poz.P_28 == null ? 0 : decimal.Parse(poz.P_28));
+                decimal P_29 = (poz.P_29Specified ? poz.P_29 : 0);
+                decimal P_30 = (poz.P_30Specified ? poz.P_30 : 0);
+                decimal P_31 = (poz.P_31Specified ? poz.P_31 : 0);
+                decimal P_33 = (poz.P_33 == null ? 0 : decimal.Parse(poz.P_33));
+                decimal P_34 = (poz.P_34Specified ? poz.P_34 : 0);
+                decimal P_36 = (poz.P_36 == null ? 0 : decimal.Parse(poz.P_36));
+                decimal P_37 = (poz.P_37Specified ? poz.P_37 : 0);
+                decimal P_39 = (poz.P_39 == null ? 0 : decimal.Parse(poz.P_39));
+                decimal P_40 = (poz.P_40Specified ? poz.P_40 : 0);
+                decimal P_41 = (poz.P_41Specified ? poz.P_41 : 0);
+                decimal P_43 = (poz.P_43 == null ? 0 : decimal.Parse(poz.P_43));
+                decimal P_44 = (poz.P_44Specified ? poz.P_44 : 0);
+                decimal P_46 = (poz.P_46 == null ? 0 : decimal.Parse(poz.P_46));
+                decimal P_47 = poz.P_47;
+                decimal P_48 = (poz.P_48Specified ? poz.P_48 : 0);
+                decimal P_49 = (poz.P_49Specified ? poz.P_49 : 0);
+                decimal P_50 = (poz.P_50Specified ? poz.P_50 : 0);
+                decimal P_52 = (poz.P_52 == null ? 0 : decimal.Parse(poz.P_52));
+                decimal P_57 = (poz.P_57Specified ? poz.P_57 : 0);
+                decimal P_59 = (poz.P_59Specified ? poz.P_59 : 0);
+                decimal P_61 = (poz.P_61Specified ? poz.P_61 : 0);
+                decimal P_64 = (poz.P_64Specified ? poz.P_64 : 0);
+                decimal P_68 = (poz.P_68Specified ? poz.P_68 : 0);
+                decimal P_70 = (poz.P_70Specified ? poz.P_70 : 0);
 
                 //расчет P_27 = P_25 + P_29 - P_26 - P_30, но не меньше 0
                 decimal P_27 = 0;
                 // A derived field is emitted only when at least one of its inputs is present, so
                 // an empty section stays out of the XML instead of showing 0.
-                if (!pnz.P_25Specified && !pnz.P_26Specified && !pnz.P_29Specified && !pnz.P_30Specified)
+                if (!poz.P_25Specified && !poz.P_26Specified && !poz.P_29Specified && !poz.P_30Specified)
                 {
-                    pnz.P_27Specified = false;
+                    poz.P_27Specified = false;
                 }
                 else
                 {
                     // The result is clamped at zero. For example, 1000 + 0 − 1200 − 0 gives 0, not
                     // −200.
                     P_27 = Math.Max(P_25 + P_29 - P_26 - P_30, 0);
-                    pnz.P_27Specified = true;
-                    pnz.P_27 = P_27;
+                    poz.P_27Specified = true;
+                    poz.P_27 = P_27;
                 }
                 //расчет P_32
                 decimal P_32 = 0;
                 // An integer field alone, without an amount, is also enough for the derived field
                 // to be emitted.
-                if (!pnz.P_31Specified && pnz.P_33 == null)
+                if (!poz.P_31Specified && poz.P_33 == null)
                 {
-                    pnz.P_32Specified = false;
+                    poz.P_32Specified = false;
                 }
                 else
                 {
                     P_32 = Math.Max(P_31, 0);
-                    pnz.P_32Specified = true;
-                    pnz.P_32 = P_32;
+                    poz.P_32Specified = true;
+                    poz.P_32 = P_32;
                 }
                 //расчет P_35
                 decimal P_35 = 0;
-                if (!pnz.P_34Specified && pnz.P_36 == null)
+                if (!poz.P_34Specified && poz.P_36 == null)
                 {
-                    pnz.P_35Specified = false;
+                    poz.P_35Specified = false;
                 }
                 else
                 {
                     P_35 = Math.Max(P_34, 0);
-                    pnz.P_35Specified = true;
-                    pnz.P_35 = P_35;
+                    poz.P_35Specified = true;
+                    poz.P_35 = P_35;
                 }
                 //расчет P_38
                 decimal P_38 = 0;
-                if (!pnz.P_37Specified && pnz.P_39 == null)
+                if (!poz.P_37Specified && poz.P_39 == null)
                 {
-                    pnz.P_38Specified = false;
+                    poz.P_38Specified = false;
                 }
                 else
                 {
                     P_38 = Math.Max(P_37, 0);
-                    pnz.P_38Specified = true;
-                    pnz.P_38 = P_38;
+                    poz.P_38Specified = true;
+                    poz.P_38 = P_38;
                 }
                 //расчет P_42
                 decimal P_42 = 0;
-                if (!pnz.P_40Specified && !pnz.P_41Specified && pnz.P_43 == null)
+                if (!poz.P_40Specified && !poz.P_41Specified && poz.P_43 == null)
                 {
-                    pnz.P_42Specified = false;
+                    poz.P_42Specified = false;
                 }
                 else
                 {
                     P_42 = Math.Max(P_40 - P_41, 0);
-                    pnz.P_42Specified = true;
-                    pnz.P_42 = P_42;
+                    poz.P_42Specified = true;
+                    poz.P_42 = P_42;
                 }
                 //расчет P_45
                 decimal P_45 = 0;
                 // This section's presence test looks at P_44, P_47 and P_48 together.
-                if (!pnz.P_44Specified && !pnz.P_47Specified && !pnz.P_48Specified)
+                if (!poz.P_44Specified && !poz.P_47Specified && !poz.P_48Specified)
                 {
-                    pnz.P_45Specified = false;
+                    poz.P_45Specified = false;
                 }
                 else
                 {
                     P_45 = Math.Max(P_44 + P_47 - P_48, 0);
-                    pnz.P_45Specified = true;
-                    pnz.P_45 = P_45;
+                    poz.P_45Specified = true;
+                    poz.P_45 = P_45;
                 }
                 //расчет P_51
                 decimal P_51 = 0;
-                if (!pnz.P_49Specified && !pnz.P_50Specified && pnz.P_52 == null)
+                if (!poz.P_49Specified && !poz.P_50Specified && poz.P_52 == null)
                 {
-                    pnz.P_51Specified = false;
+                    poz.P_51Specified = false;
                 }
                 else
                 {
                     P_51 = Math.Max(P_49 - P_50, 0);
-                    pnz.P_51Specified = true;
-                    pnz.P_51 = P_51;
+                    poz.P_51Specified = true;
+                    poz.P_51 = P_51;
                 }
                 //расчет P_53
                 decimal P_53 = P_25 + P_29 + P_31 + P_34 + P_37 + P_40 + P_44 + P_47 + P_49;
-                pnz.P_53 = P_53;
+                poz.P_53 = P_53;
 
                 //расчет P_54
                 decimal P_54 = P_26 + P_30 + P_41 + P_48 + P_50;
-                pnz.P_54 = P_54;
-                pnz.P_54Specified = true;
+                poz.P_54 = P_54;
+                poz.P_54Specified = true;
 
                 //расчет P_55
                 decimal P_55 = Math.Max(P_53 - P_54, 0);
-                pnz.P_55 = P_55;
+                poz.P_55 = P_55;
 
                 //расчет P_56
                 decimal P_56 = P_28 + P_33 + P_36 + P_39 + P_43 + P_46 + P_52;
-                pnz.P_56 = ((int)P_56).ToString();
+                poz.P_56 = ((int)P_56).ToString();
 
                 //расчет P_62 
                 decimal P_62 = Math.Max(0, Math.Round(P_55 - P_57 - P_59 - P_61, MidpointRounding.AwayFromZero));
-                pnz.P_62 = ((int)P_62).ToString();
+                poz.P_62 = ((int)P_62).ToString();
 
                 //расчет P_63
                 decimal P_63 = 0;
@@ -761,15 +761,15 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_20
                     // dropping below zero.
                     P_63 = Math.Max(0, Math.Round((P_62 - 85528M) * 0.32M + 14839.02M, 2, MidpointRounding.AwayFromZero));
                 }
-                pnz.P_63 = P_63;
+                poz.P_63 = P_63;
 
                 //расчет P_65
                 decimal P_65 = P_63 + P_64;
-                pnz.P_65 = P_65;
+                poz.P_65 = P_65;
 
                 //расчет P_71
                 decimal P_71 = Math.Max(Math.Round(P_65 - P_68 - P_70, MidpointRounding.AwayFromZero), 0);
-                pnz.P_71 = ((int)P_71).ToString();
+                poz.P_71 = ((int)P_71).ToString();
 
                 //расчет P_72/P_73
                 decimal P_72 = P_71 - P_56;
@@ -779,13 +779,13 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_20
                 // the source data made in PozycjeSzczegolowe is overwritten here.
                 if (P_72 >= 0)
                 {
-                    pnz.ItemElementName = ItemChoiceType1.P_72;
-                    pnz.Item = ((int)P_72).ToString();
+                    poz.ItemElementName = ItemChoiceType1.P_72;
+                    poz.Item = ((int)P_72).ToString();
                 }
                 else
                 {
-                    pnz.ItemElementName = ItemChoiceType1.P_73;
-                    pnz.Item = ((int)P_73).ToString();
+                    poz.ItemElementName = ItemChoiceType1.P_73;
+                    poz.Item = ((int)P_73).ToString();
                 }
             }
         }

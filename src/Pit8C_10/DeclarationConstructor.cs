@@ -249,14 +249,14 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8C_10
         TIdentyfikatorOsobyFizycznej1 IdentyfikatorOsobyFizycznejPodatnik()
         {
             TIdentyfikatorOsobyFizycznej1 result = new TIdentyfikatorOsobyFizycznej1();
-            string enumPI = GetValue<string>("P010");
+            string identifierValue = GetValue<string>("P010");
             // Without P010 both the identifier and its element name stay unset.
-            if (enumPI != null)
+            if (identifierValue != null)
             {
                 // Dashes are removed before checking the length. Exactly 11 remaining characters
                 // are tagged as PESEL; any other length is tagged as NIP.
-                enumPI = enumPI.Replace("-", "");
-                if (enumPI.Length == 11)
+                identifierValue = identifierValue.Replace("-", "");
+                if (identifierValue.Length == 11)
                 {
                     result.ItemElementName = ItemChoiceType.PESEL;
                 }
@@ -264,7 +264,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8C_10
                 {
                     result.ItemElementName = ItemChoiceType.NIP;
                 }
-                result.Item = enumPI;
+                result.Item = identifierValue;
             }
             result.Nazwisko = GetValue<string>("P011");
             result.ImiePierwsze = GetValue<string>("P012");
@@ -278,11 +278,11 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8C_10
             result.NIP = GetValue<string>("P001");
             result.PelnaNazwa = GetValue<string>("P008");
 
-            string enumNazwaSkr = this.GetValue<string>("P008_1");
+            string pelnaNazwa = this.GetValue<string>("P008_1");
             // A non-empty P008_1 replaces the value read from P008 in PelnaNazwa.
-            if (!string.IsNullOrEmpty(enumNazwaSkr))
+            if (!string.IsNullOrEmpty(pelnaNazwa))
             {
-                result.PelnaNazwa = enumNazwaSkr;
+                result.PelnaNazwa = pelnaNazwa;
             }
 
             return result;

@@ -356,17 +356,17 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja4_0
             TIdentyfikatorOsobyFizycznej1 result = new TIdentyfikatorOsobyFizycznej1();
 
             // NIP lub PESEL
-            string requestForRefundValue = GetValue<string>("P001");
-            if (requestForRefundValue != null)
+            string identifierValue = GetValue<string>("P001");
+            if (identifierValue != null)
             {
                 // Dashes are stripped before the length check. An 11-digit result is written as a
                 // PESEL, and any other length is written as a NIP.
-                requestForRefundValue = requestForRefundValue.Replace("-", "");
+                identifierValue = identifierValue.Replace("-", "");
 
-                if (requestForRefundValue.Length == 11) { result.ItemElementName = ItemChoiceType.PESEL; }
+                if (identifierValue.Length == 11) { result.ItemElementName = ItemChoiceType.PESEL; }
                 else { result.ItemElementName = ItemChoiceType.NIP; }
 
-                result.Item = requestForRefundValue;
+                result.Item = identifierValue;
             }
 
             result.Nazwisko = GetValue<string>("P010_1");
@@ -381,15 +381,15 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja4_0
         private DeklaracjaPodmiot2OsobaFizyczna IdentyfikatorOsobyFizycznejPodatnik()
         {
             DeklaracjaPodmiot2OsobaFizyczna result = new DeklaracjaPodmiot2OsobaFizyczna();
-            string requestForRefundValue = GetValue<string>("P012");
-            if (requestForRefundValue != null)
+            string identifierValue = GetValue<string>("P012");
+            if (identifierValue != null)
             {
-                requestForRefundValue = requestForRefundValue.Replace("-", "");
+                identifierValue = identifierValue.Replace("-", "");
 
-                if (requestForRefundValue.Length == 11) { result.ItemElementName = ItemChoiceType1.PESEL; }
+                if (identifierValue.Length == 11) { result.ItemElementName = ItemChoiceType1.PESEL; }
                 else { result.ItemElementName = ItemChoiceType1.NIP; }
 
-                result.Item = requestForRefundValue;
+                result.Item = identifierValue;
             }
 
             string strValue = GetValue<string>("P013");
@@ -433,11 +433,11 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja4_0
         {
             TIdentyfikatorOsobyNiefizycznej result = new TIdentyfikatorOsobyNiefizycznej();
 
-            string requestForRefundValue = GetValue<string>("P001");
+            string nip = GetValue<string>("P001");
             // Dashes are removed here too, but the value is always stored as a NIP with no length
             // check.
-            if (requestForRefundValue != null) { requestForRefundValue = requestForRefundValue.Replace("-", ""); }
-            result.NIP = requestForRefundValue;
+            if (nip != null) { nip = nip.Replace("-", ""); }
+            result.NIP = nip;
 
             result.PelnaNazwa = GetValue<string>("P009");
             string fullNameValue = GetValue<string>("P009_1");
