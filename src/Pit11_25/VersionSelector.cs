@@ -9,8 +9,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_25
 
         internal static int SelectVersion(Dictionary<string, string> values)
         {
-            int version = 2;
-            return version;
+            return 2;
         }
 
         internal static int SelectVersion(XmlDocument xml)

@@ -131,16 +131,14 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_26 {
 		/// The input is ignored. Any dictionary gives Version, currently 1.
 		/// </summary>
 		public int SelectVersion(Dictionary<string, string> values) {
-			int newVersion = Version;
-			return newVersion;
+			return Version;
 		}
 
 		/// <summary>
 		/// The document is ignored, so a null document also gives Version.
 		/// </summary>
 		public int SelectVersion(System.Xml.XmlDocument xml) {
-			int newVersion = Version;
-			return newVersion;
+			return Version;
 		}
 		/// <summary>
 		/// No extra properties are defined for this form. Every name, including null, returns null.
