@@ -130,17 +130,17 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_17
         {
             DeklaracjaPodmiot1 podmiot1 = new DeklaracjaPodmiot1();
 
-            const int defaultIsJST = 1;
+            const int defaultRodzajPlatnika = 1;
 
             // A missing P008 defaults to 1, the non-natural-person identifier. Any value other
             // than 1 or 2 leaves Item null, and the payer is then serialized without an
             // identifier.
-            int isJST = GetValue("P008", defaultIsJST);
-            if (isJST == 1)
+            int rodzajPlatnika = GetValue("P008", defaultRodzajPlatnika);
+            if (rodzajPlatnika == 1)
             {
                 podmiot1.Item = IdentyfikatorOsobyNiefizycznej();
             }
-            else if (isJST == 2)
+            else if (rodzajPlatnika == 2)
             {
                 podmiot1.Item = IdentyfikatorOsobyFizycznej();
             }
