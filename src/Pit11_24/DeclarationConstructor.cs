@@ -895,7 +895,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_24
                     decimal? P_57 = ps.P_57Specified ? ps.P_57 : (decimal?)null;
                     decimal? P_58 = ps.P_58Specified ? ps.P_58 : (decimal?)null;
 
-                    decimal sumP_15 = 0;
+                    decimal sumP60 = 0;
                     // A row result is written only if at least one of its three inputs is
                     // specified. Otherwise the row keeps whatever value it already had and adds
                     // nothing to the sum.
@@ -906,77 +906,77 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_24
                         // example, P_12 = 500, P_13 = 200, P_14 = 400 give P_15 = -100, and that
                         // negative value also enters the P_60 sum.
                         ps.P_15 = (P_12 ?? 0) - (P_13 ?? 0) - (P_14 ?? 0);
-                        sumP_15 += ps.P_15;
+                        sumP60 += ps.P_15;
                     }
                     if (P_16 != null || P_17 != null || P_18 != null)
                     {
                         ps.P_19Specified = true;
                         ps.P_19 = (P_16 ?? 0) - (P_17 ?? 0) - (P_18 ?? 0);
-                        sumP_15 += ps.P_19;
+                        sumP60 += ps.P_19;
                     }
                     if (P_20 != null || P_21 != null || P_22 != null)
                     {
                         ps.P_23Specified = true;
                         ps.P_23 = (P_20 ?? 0) - (P_21 ?? 0) - (P_22 ?? 0);
-                        sumP_15 += ps.P_23;
+                        sumP60 += ps.P_23;
                     }
                     if (P_24 != null || P_25 != null || P_26 != null)
                     {
                         ps.P_27Specified = true;
                         ps.P_27 = (P_24 ?? 0) - (P_25 ?? 0) - (P_26 ?? 0);
-                        sumP_15 += ps.P_27;
+                        sumP60 += ps.P_27;
                     }
                     if (P_28 != null || P_29 != null || P_30 != null)
                     {
                         ps.P_31Specified = true;
                         ps.P_31 = (P_28 ?? 0) - (P_29 ?? 0) - (P_30 ?? 0);
-                        sumP_15 += ps.P_31;
+                        sumP60 += ps.P_31;
                     }
                     if (P_32 != null || P_33 != null || P_34 != null)
                     {
                         ps.P_35Specified = true;
                         ps.P_35 = (P_32 ?? 0) - (P_33 ?? 0) - (P_34 ?? 0);
-                        sumP_15 += ps.P_35;
+                        sumP60 += ps.P_35;
                     }
                     if (P_36 != null || P_37 != null || P_38 != null)
                     {
                         ps.P_39Specified = true;
                         ps.P_39 = (P_36 ?? 0) - (P_37 ?? 0) - (P_38 ?? 0);
-                        sumP_15 += ps.P_39;
+                        sumP60 += ps.P_39;
                     }
                     if (P_40 != null || P_41 != null || P_42 != null)
                     {
                         ps.P_43Specified = true;
                         ps.P_43 = (P_40 ?? 0) - (P_41 ?? 0) - (P_42 ?? 0);
-                        sumP_15 += ps.P_43;
+                        sumP60 += ps.P_43;
                     }
                     if (P_44 != null || P_45 != null || P_46 != null)
                     {
                         ps.P_47Specified = true;
                         ps.P_47 = (P_44 ?? 0) - (P_45 ?? 0) - (P_46 ?? 0);
-                        sumP_15 += ps.P_47;
+                        sumP60 += ps.P_47;
                     }
                     if (P_48 != null || P_49 != null || P_50 != null)
                     {
                         ps.P_51Specified = true;
                         ps.P_51 = (P_48 ?? 0) - (P_49 ?? 0) - (P_50 ?? 0);
-                        sumP_15 += ps.P_51;
+                        sumP60 += ps.P_51;
                     }
                     if (P_52 != null || P_53 != null || P_54 != null)
                     {
                         ps.P_55Specified = true;
                         ps.P_55 = (P_52 ?? 0) - (P_53 ?? 0) - (P_54 ?? 0);
-                        sumP_15 += ps.P_55;
+                        sumP60 += ps.P_55;
                     }
                     if (P_56 != null || P_57 != null || P_58 != null)
                     {
                         ps.P_59Specified = true;
                         ps.P_59 = (P_56 ?? 0) - (P_57 ?? 0) - (P_58 ?? 0);
-                        sumP_15 += ps.P_59;
+                        sumP60 += ps.P_59;
                     }
 
                     //obliczenie P_60
-                    ps.P_60 = sumP_15;
+                    ps.P_60 = sumP60;
                 }
             }
         }

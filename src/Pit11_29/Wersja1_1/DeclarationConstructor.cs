@@ -1367,82 +1367,82 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja1_1
 
 				// Only groups with at least one input present add to the total; the others add
 				// nothing.
-				decimal sumOfP15 = 0;
+				decimal sumP60 = 0;
 				if (p12 != null || p13 != null || p14 != null)
 				{
 					ps.P_15Specified = true;
 					ps.P_15 = (p12 ?? 0) - (p13 ?? 0) - (p14 ?? 0);
-					sumOfP15 += ps.P_15;
+					sumP60 += ps.P_15;
 				}
 				if (p16 != null || p17 != null || p18 != null)
 				{
 					ps.P_19Specified = true;
 					ps.P_19 = (p16 ?? 0) - (p17 ?? 0) - (p18 ?? 0);
-					sumOfP15 += ps.P_19;
+					sumP60 += ps.P_19;
 				}
 				if (p20 != null || p21 != null || p22 != null)
 				{
 					ps.P_23Specified = true;
 					ps.P_23 = (p20 ?? 0) - (p21 ?? 0) - (p22 ?? 0);
-					sumOfP15 += ps.P_23;
+					sumP60 += ps.P_23;
 				}
 				if (p24 != null || p25 != null || p26 != null)
 				{
 					ps.P_27Specified = true;
 					ps.P_27 = (p24 ?? 0) - (p25 ?? 0) - (p26 ?? 0);
-					sumOfP15 += ps.P_27;
+					sumP60 += ps.P_27;
 				}
 				if (p28 != null || p29 != null || p30 != null)
 				{
 					ps.P_31Specified = true;
 					ps.P_31 = (p28 ?? 0) - (p29 ?? 0) - (p30 ?? 0);
-					sumOfP15 += ps.P_31;
+					sumP60 += ps.P_31;
 				}
 				if (p32 != null || p33 != null || p34 != null)
 				{
 					ps.P_35Specified = true;
 					ps.P_35 = (p32 ?? 0) - (p33 ?? 0) - (p34 ?? 0);
-					sumOfP15 += ps.P_35;
+					sumP60 += ps.P_35;
 				}
 				if (p36 != null || p37 != null || p38 != null)
 				{
 					ps.P_39Specified = true;
 					ps.P_39 = (p36 ?? 0) - (p37 ?? 0) - (p38 ?? 0);
-					sumOfP15 += ps.P_39;
+					sumP60 += ps.P_39;
 				}
 				if (p40 != null || p41 != null || p42 != null)
 				{
 					ps.P_43Specified = true;
 					ps.P_43 = (p40 ?? 0) - (p41 ?? 0) - (p42 ?? 0);
-					sumOfP15 += ps.P_43;
+					sumP60 += ps.P_43;
 				}
 				if (p44 != null || p45 != null || p46 != null)
 				{
 					ps.P_47Specified = true;
 					ps.P_47 = (p44 ?? 0) - (p45 ?? 0) - (p46 ?? 0);
-					sumOfP15 += ps.P_47;
+					sumP60 += ps.P_47;
 				}
 				if (p48 != null || p49 != null || p50 != null)
 				{
 					ps.P_51Specified = true;
 					ps.P_51 = (p48 ?? 0) - (p49 ?? 0) - (p50 ?? 0);
-					sumOfP15 += ps.P_51;
+					sumP60 += ps.P_51;
 				}
 				if (p52 != null || p53 != null || p54 != null)
 				{
 					ps.P_55Specified = true;
 					ps.P_55 = (p52 ?? 0) - (p53 ?? 0) - (p54 ?? 0);
-					sumOfP15 += ps.P_55;
+					sumP60 += ps.P_55;
 				}
 				if (p56 != null || p57 != null || p58 != null)
 				{
 					ps.P_59Specified = true;
 					ps.P_59 = (p56 ?? 0) - (p57 ?? 0) - (p58 ?? 0);
-					sumOfP15 += ps.P_59;
+					sumP60 += ps.P_59;
 				}
 				// P_60 is always overwritten, with 0 when no group has inputs. It does not depend
 				// on any Specified flag.
-				ps.P_60 = sumOfP15;
+				ps.P_60 = sumP60;
 			}
 		}
 	}
