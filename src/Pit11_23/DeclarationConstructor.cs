@@ -88,12 +88,12 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_23
 
         private TNaglowek Naglowek()
         {
-            TNaglowek niagl = new TNaglowek();
-            niagl.KodFormularza = KodFormularza();
-            niagl.WariantFormularza = 23;
+            TNaglowek naglowek = new TNaglowek();
+            naglowek.KodFormularza = KodFormularza();
+            naglowek.WariantFormularza = 23;
             // When P004 is absent, the year defaults to the previous calendar year. For example,
             // running in 2024 gives "2023".
-            niagl.Rok = GetValue<int>("P004", (DateTime.Now.Year - 1)).ToString();
+            naglowek.Rok = GetValue<int>("P004", (DateTime.Now.Year - 1)).ToString();
 
             string kodUrzedu = GetValue<string>("P005", "");
             try
@@ -104,13 +104,13 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_23
                     kodUrzedu = "Item" + kodUrzedu;
                 // Enum.Parse throws on an unknown code. The empty catch then leaves KodUrzedu at
                 // its default enum value rather than failing the whole declaration.
-                niagl.KodUrzedu = (TKodUS)Enum.Parse(typeof(TKodUS), kodUrzedu);
+                naglowek.KodUrzedu = (TKodUS)Enum.Parse(typeof(TKodUS), kodUrzedu);
             }
             catch { }
 
-            niagl.CelZlozenia = CelZlozenia();
+            naglowek.CelZlozenia = CelZlozenia();
 
-            return niagl;
+            return naglowek;
         }
 
         private DeklaracjaPodmiot1 Podmiot1()
