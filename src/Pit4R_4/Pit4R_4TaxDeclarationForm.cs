@@ -125,15 +125,15 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_4
             // An empty string is returned when neither path matches, including when the root is
             // not in the dek namespace.
             string nipValue = string.Empty;
-            XmlNamespaceManager xmldsnmsmgr = new XmlNamespaceManager(XML.NameTable);
-            xmldsnmsmgr.AddNamespace("dek", "http://crd.gov.pl/wzor/2013/11/21/1378/");
-            xmldsnmsmgr.AddNamespace("typy", "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2011/06/21/eD/DefinicjeTypy/");
+            XmlNamespaceManager nsmgr = new XmlNamespaceManager(XML.NameTable);
+            nsmgr.AddNamespace("dek", "http://crd.gov.pl/wzor/2013/11/21/1378/");
+            nsmgr.AddNamespace("typy", "http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2011/06/21/eD/DefinicjeTypy/");
             // Entity taxpayers carry the NIP under OsobaNiefizyczna and individuals under
             // OsobaFizyczna; the entity path is tried first.
-            XmlNode nip = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaNiefizyczna/typy:NIP", xmldsnmsmgr);
+            XmlNode nip = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaNiefizyczna/typy:NIP", nsmgr);
             
             if(nip == null) {
-                nip = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaFizyczna/typy:NIP", xmldsnmsmgr);
+                nip = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaFizyczna/typy:NIP", nsmgr);
             }
             
             if(nip != null) {

@@ -258,40 +258,40 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_5
             {
                 // Unlike the neighbouring blocks, P021 to P026 are read as int? and written
                 // directly with ToString, with no cast.
-                var fieldDecimalValue = this.GetValue<int?>("P021");
-                if (fieldDecimalValue != null)
+                var fieldIntValue = this.GetValue<int?>("P021");
+                if (fieldIntValue != null)
                 {
-                    poz.P_21 = fieldDecimalValue.ToString();
+                    poz.P_21 = fieldIntValue.ToString();
                 }
 
-                fieldDecimalValue = this.GetValue<int?>("P022");
-                if (fieldDecimalValue != null)
+                fieldIntValue = this.GetValue<int?>("P022");
+                if (fieldIntValue != null)
                 {
-                    poz.P_22 = fieldDecimalValue.ToString();
+                    poz.P_22 = fieldIntValue.ToString();
                 }
 
-                fieldDecimalValue = this.GetValue<int?>("P023");
-                if (fieldDecimalValue != null)
+                fieldIntValue = this.GetValue<int?>("P023");
+                if (fieldIntValue != null)
                 {
-                    poz.P_23 = fieldDecimalValue.ToString();
+                    poz.P_23 = fieldIntValue.ToString();
                 }
 
-                fieldDecimalValue = this.GetValue<int?>("P024");
-                if (fieldDecimalValue != null)
+                fieldIntValue = this.GetValue<int?>("P024");
+                if (fieldIntValue != null)
                 {
-                    poz.P_24 = fieldDecimalValue.ToString();
+                    poz.P_24 = fieldIntValue.ToString();
                 }
 
-                fieldDecimalValue = this.GetValue<int?>("P025");
-                if (fieldDecimalValue != null)
+                fieldIntValue = this.GetValue<int?>("P025");
+                if (fieldIntValue != null)
                 {
-                    poz.P_25 = fieldDecimalValue.ToString();
+                    poz.P_25 = fieldIntValue.ToString();
                 }
 
-                fieldDecimalValue = this.GetValue<int?>("P026");
-                if (fieldDecimalValue != null)
+                fieldIntValue = this.GetValue<int?>("P026");
+                if (fieldIntValue != null)
                 {
-                    poz.P_26 = fieldDecimalValue.ToString();
+                    poz.P_26 = fieldIntValue.ToString();
                 }
             }
 

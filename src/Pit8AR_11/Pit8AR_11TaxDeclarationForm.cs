@@ -55,7 +55,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_11
                                          // Starts from the document's existing JavaScript so the
                                          // added global variables are appended to it rather than
                                          // replacing the form's own scripts.
-                                         var createdDoc = new System.Text.StringBuilder(stamper.Reader.JavaScript);
+                                         var js = new System.Text.StringBuilder(stamper.Reader.JavaScript);
 
                                          if (signer != null)
                                          {
@@ -63,37 +63,37 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_11
                                              // double-quoted JavaScript literal; a name such as
                                              // Jan "J" Kowalski becomes Jan \"J\" Kowalski and
                                              // stays one string.
-                                             createdDoc.AppendLine("global.imie = \"" + EscapeJavaScript(signer.Name) + "\";");
-                                             createdDoc.AppendLine("global.nazwisko = \"" + EscapeJavaScript(signer.Surname) + "\";");
+                                             js.AppendLine("global.imie = \"" + EscapeJavaScript(signer.Name) + "\";");
+                                             js.AppendLine("global.nazwisko = \"" + EscapeJavaScript(signer.Surname) + "\";");
 
                                              // Reference and status numbers are optional: empty or
                                              // null values add no variable, and set values are
                                              // trimmed.
                                              if (!string.IsNullOrEmpty(signer.ReferenceNumber))
                                              {
-                                                 createdDoc.AppendLine("global.nrRef = \"" + EscapeJavaScript(signer.ReferenceNumber.Trim()) + "\";");
+                                                 js.AppendLine("global.nrRef = \"" + EscapeJavaScript(signer.ReferenceNumber.Trim()) + "\";");
                                              }
 
                                              if (!string.IsNullOrEmpty(signer.StatusNumber))
                                              {
-                                                 createdDoc.AppendLine("global.nrStatus = \"" + EscapeJavaScript(signer.StatusNumber.Trim()) + "\";");
+                                                 js.AppendLine("global.nrStatus = \"" + EscapeJavaScript(signer.StatusNumber.Trim()) + "\";");
                                              }
                                          }
 
                                          ////jeżeli ma zostać wyświetlony symbol "Podpisano cyfrowo", to ustawiamy zmienną global.podpis na true
                                          if (showDigallySigned)
                                          {
-                                             createdDoc.AppendLine("global.podpis = \"Podpisane cyfrowo\";");
+                                             js.AppendLine("global.podpis = \"Podpisane cyfrowo\";");
                                          }
 
                                          if (isLicensed)
                                          {
-                                             createdDoc.AppendLine("global.licencja = true;");
+                                             js.AppendLine("global.licencja = true;");
                                          }
 
                                          // Assigning the built script is the last step, after all
                                          // globals have been appended.
-                                         stamper.JavaScript = createdDoc.ToString();
+                                         stamper.JavaScript = js.ToString();
                                      },
                                      pdfFileName);
         }

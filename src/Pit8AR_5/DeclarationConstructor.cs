@@ -500,203 +500,203 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
                 // decimal.Parse uses the current culture. Strings written by int.ToString hold
                 // only digits and an optional minus sign, so they read back correctly; text taken
                 // from external XML that is not a plain number throws a FormatException.
-                decimal azu9 = szczegoly.P_9 != null ? decimal.Parse(szczegoly.P_9) : decimal.Zero;
-                decimal azu10 = szczegoly.P_10 != null ? decimal.Parse(szczegoly.P_10) : decimal.Zero;
-                decimal azu11 = szczegoly.P_11 != null ? decimal.Parse(szczegoly.P_11) : decimal.Zero;
-                decimal azu12 = szczegoly.P_12 != null ? decimal.Parse(szczegoly.P_12) : decimal.Zero;
-                decimal azu13 = szczegoly.P_13 != null ? decimal.Parse(szczegoly.P_13) : decimal.Zero;
-                decimal azu14 = szczegoly.P_14 != null ? decimal.Parse(szczegoly.P_14) : decimal.Zero;
-                decimal azu15 = szczegoly.P_15 != null ? decimal.Parse(szczegoly.P_15) : decimal.Zero;
-                decimal azu16 = szczegoly.P_16 != null ? decimal.Parse(szczegoly.P_16) : decimal.Zero;
-                decimal azu17 = szczegoly.P_17 != null ? decimal.Parse(szczegoly.P_17) : decimal.Zero;
-                decimal azu18 = szczegoly.P_18 != null ? decimal.Parse(szczegoly.P_18) : decimal.Zero;
-                decimal azu19 = szczegoly.P_19 != null ? decimal.Parse(szczegoly.P_19) : decimal.Zero;
-                decimal azu20 = szczegoly.P_20 != null ? decimal.Parse(szczegoly.P_20) : decimal.Zero;
-                decimal azu21 = szczegoly.P_21 != null ? decimal.Parse(szczegoly.P_21) : decimal.Zero;
-                decimal azu22 = szczegoly.P_22 != null ? decimal.Parse(szczegoly.P_22) : decimal.Zero;
-                decimal azu23 = szczegoly.P_23 != null ? decimal.Parse(szczegoly.P_23) : decimal.Zero;
-                decimal azu24 = szczegoly.P_24 != null ? decimal.Parse(szczegoly.P_24) : decimal.Zero;
-                decimal azu25 = szczegoly.P_25 != null ? decimal.Parse(szczegoly.P_25) : decimal.Zero;
-                decimal azu26 = szczegoly.P_26 != null ? decimal.Parse(szczegoly.P_26) : decimal.Zero;
-                decimal azu27 = szczegoly.P_27 != null ? decimal.Parse(szczegoly.P_27) : decimal.Zero;
-                decimal azu28 = szczegoly.P_28 != null ? decimal.Parse(szczegoly.P_28) : decimal.Zero;
-                decimal azu29 = szczegoly.P_29 != null ? decimal.Parse(szczegoly.P_29) : decimal.Zero;
-                decimal azu30 = szczegoly.P_30 != null ? decimal.Parse(szczegoly.P_30) : decimal.Zero;
-                decimal azu31 = szczegoly.P_31 != null ? decimal.Parse(szczegoly.P_31) : decimal.Zero;
-                decimal azu32 = szczegoly.P_32 != null ? decimal.Parse(szczegoly.P_32) : decimal.Zero;
-                decimal azu33 = szczegoly.P_33 != null ? decimal.Parse(szczegoly.P_33) : decimal.Zero;
-                decimal azu34 = szczegoly.P_34 != null ? decimal.Parse(szczegoly.P_34) : decimal.Zero;
-                decimal azu35 = szczegoly.P_35 != null ? decimal.Parse(szczegoly.P_35) : decimal.Zero;
-                decimal azu36 = szczegoly.P_36 != null ? decimal.Parse(szczegoly.P_36) : decimal.Zero;
-                decimal azu37 = szczegoly.P_37 != null ? decimal.Parse(szczegoly.P_37) : decimal.Zero;
-                decimal azu38 = szczegoly.P_38 != null ? decimal.Parse(szczegoly.P_38) : decimal.Zero;
-                decimal azu39 = szczegoly.P_39 != null ? decimal.Parse(szczegoly.P_39) : decimal.Zero;
-                decimal azu40 = szczegoly.P_40 != null ? decimal.Parse(szczegoly.P_40) : decimal.Zero;
-                decimal azu41 = szczegoly.P_41 != null ? decimal.Parse(szczegoly.P_41) : decimal.Zero;
-                decimal azu42 = szczegoly.P_42 != null ? decimal.Parse(szczegoly.P_42) : decimal.Zero;
-                decimal azu43 = szczegoly.P_43 != null ? decimal.Parse(szczegoly.P_43) : decimal.Zero;
-                decimal azu44 = szczegoly.P_44 != null ? decimal.Parse(szczegoly.P_44) : decimal.Zero;
-                decimal azu45 = szczegoly.P_45 != null ? decimal.Parse(szczegoly.P_45) : decimal.Zero;
-                decimal azu46 = szczegoly.P_46 != null ? decimal.Parse(szczegoly.P_46) : decimal.Zero;
-                decimal azu47 = szczegoly.P_47 != null ? decimal.Parse(szczegoly.P_47) : decimal.Zero;
-                decimal azu48 = szczegoly.P_48 != null ? decimal.Parse(szczegoly.P_48) : decimal.Zero;
-                decimal azu49 = szczegoly.P_49 != null ? decimal.Parse(szczegoly.P_49) : decimal.Zero;
-                decimal azu50 = szczegoly.P_50 != null ? decimal.Parse(szczegoly.P_50) : decimal.Zero;
-                decimal azu51 = szczegoly.P_51 != null ? decimal.Parse(szczegoly.P_51) : decimal.Zero;
-                decimal azu52 = szczegoly.P_52 != null ? decimal.Parse(szczegoly.P_52) : decimal.Zero;
-                decimal azu53 = szczegoly.P_53 != null ? decimal.Parse(szczegoly.P_53) : decimal.Zero;
-                decimal azu54 = szczegoly.P_54 != null ? decimal.Parse(szczegoly.P_54) : decimal.Zero;
-                decimal azu55 = szczegoly.P_55 != null ? decimal.Parse(szczegoly.P_55) : decimal.Zero;
-                decimal azu56 = szczegoly.P_56 != null ? decimal.Parse(szczegoly.P_56) : decimal.Zero;
-                decimal azu57 = szczegoly.P_57 != null ? decimal.Parse(szczegoly.P_57) : decimal.Zero;
-                decimal azu58 = szczegoly.P_58 != null ? decimal.Parse(szczegoly.P_58) : decimal.Zero;
-                decimal azu59 = szczegoly.P_59 != null ? decimal.Parse(szczegoly.P_59) : decimal.Zero;
-                decimal azu60 = szczegoly.P_60 != null ? decimal.Parse(szczegoly.P_60) : decimal.Zero;
-                decimal azu61 = szczegoly.P_61 != null ? decimal.Parse(szczegoly.P_61) : decimal.Zero;
-                decimal azu62 = szczegoly.P_62 != null ? decimal.Parse(szczegoly.P_62) : decimal.Zero;
-                decimal azu63 = szczegoly.P_63 != null ? decimal.Parse(szczegoly.P_63) : decimal.Zero;
-                decimal azu64 = szczegoly.P_64 != null ? decimal.Parse(szczegoly.P_64) : decimal.Zero;
-                decimal azu65 = szczegoly.P_65 != null ? decimal.Parse(szczegoly.P_65) : decimal.Zero;
-                decimal azu66 = szczegoly.P_66 != null ? decimal.Parse(szczegoly.P_66) : decimal.Zero;
-                decimal azu67 = szczegoly.P_67 != null ? decimal.Parse(szczegoly.P_67) : decimal.Zero;
-                decimal azu68 = szczegoly.P_68 != null ? decimal.Parse(szczegoly.P_68) : decimal.Zero;
-                decimal azu69 = szczegoly.P_69 != null ? decimal.Parse(szczegoly.P_69) : decimal.Zero;
-                decimal azu70 = szczegoly.P_70 != null ? decimal.Parse(szczegoly.P_70) : decimal.Zero;
-                decimal azu71 = szczegoly.P_71 != null ? decimal.Parse(szczegoly.P_71) : decimal.Zero;
-                decimal azu72 = szczegoly.P_72 != null ? decimal.Parse(szczegoly.P_72) : decimal.Zero;
-                decimal azu73 = szczegoly.P_73 != null ? decimal.Parse(szczegoly.P_73) : decimal.Zero;
-                decimal azu74 = szczegoly.P_74 != null ? decimal.Parse(szczegoly.P_74) : decimal.Zero;
-                decimal azu75 = szczegoly.P_75 != null ? decimal.Parse(szczegoly.P_75) : decimal.Zero;
-                decimal azu76 = szczegoly.P_76 != null ? decimal.Parse(szczegoly.P_76) : decimal.Zero;
-                decimal azu77 = szczegoly.P_77 != null ? decimal.Parse(szczegoly.P_77) : decimal.Zero;
-                decimal azu78 = szczegoly.P_78 != null ? decimal.Parse(szczegoly.P_78) : decimal.Zero;
-                decimal azu79 = szczegoly.P_79 != null ? decimal.Parse(szczegoly.P_79) : decimal.Zero;
-                decimal azu80 = szczegoly.P_80 != null ? decimal.Parse(szczegoly.P_80) : decimal.Zero;
+                decimal p_9 = szczegoly.P_9 != null ? decimal.Parse(szczegoly.P_9) : decimal.Zero;
+                decimal p_10 = szczegoly.P_10 != null ? decimal.Parse(szczegoly.P_10) : decimal.Zero;
+                decimal p_11 = szczegoly.P_11 != null ? decimal.Parse(szczegoly.P_11) : decimal.Zero;
+                decimal p_12 = szczegoly.P_12 != null ? decimal.Parse(szczegoly.P_12) : decimal.Zero;
+                decimal p_13 = szczegoly.P_13 != null ? decimal.Parse(szczegoly.P_13) : decimal.Zero;
+                decimal p_14 = szczegoly.P_14 != null ? decimal.Parse(szczegoly.P_14) : decimal.Zero;
+                decimal p_15 = szczegoly.P_15 != null ? decimal.Parse(szczegoly.P_15) : decimal.Zero;
+                decimal p_16 = szczegoly.P_16 != null ? decimal.Parse(szczegoly.P_16) : decimal.Zero;
+                decimal p_17 = szczegoly.P_17 != null ? decimal.Parse(szczegoly.P_17) : decimal.Zero;
+                decimal p_18 = szczegoly.P_18 != null ? decimal.Parse(szczegoly.P_18) : decimal.Zero;
+                decimal p_19 = szczegoly.P_19 != null ? decimal.Parse(szczegoly.P_19) : decimal.Zero;
+                decimal p_20 = szczegoly.P_20 != null ? decimal.Parse(szczegoly.P_20) : decimal.Zero;
+                decimal p_21 = szczegoly.P_21 != null ? decimal.Parse(szczegoly.P_21) : decimal.Zero;
+                decimal p_22 = szczegoly.P_22 != null ? decimal.Parse(szczegoly.P_22) : decimal.Zero;
+                decimal p_23 = szczegoly.P_23 != null ? decimal.Parse(szczegoly.P_23) : decimal.Zero;
+                decimal p_24 = szczegoly.P_24 != null ? decimal.Parse(szczegoly.P_24) : decimal.Zero;
+                decimal p_25 = szczegoly.P_25 != null ? decimal.Parse(szczegoly.P_25) : decimal.Zero;
+                decimal p_26 = szczegoly.P_26 != null ? decimal.Parse(szczegoly.P_26) : decimal.Zero;
+                decimal p_27 = szczegoly.P_27 != null ? decimal.Parse(szczegoly.P_27) : decimal.Zero;
+                decimal p_28 = szczegoly.P_28 != null ? decimal.Parse(szczegoly.P_28) : decimal.Zero;
+                decimal p_29 = szczegoly.P_29 != null ? decimal.Parse(szczegoly.P_29) : decimal.Zero;
+                decimal p_30 = szczegoly.P_30 != null ? decimal.Parse(szczegoly.P_30) : decimal.Zero;
+                decimal p_31 = szczegoly.P_31 != null ? decimal.Parse(szczegoly.P_31) : decimal.Zero;
+                decimal p_32 = szczegoly.P_32 != null ? decimal.Parse(szczegoly.P_32) : decimal.Zero;
+                decimal p_33 = szczegoly.P_33 != null ? decimal.Parse(szczegoly.P_33) : decimal.Zero;
+                decimal p_34 = szczegoly.P_34 != null ? decimal.Parse(szczegoly.P_34) : decimal.Zero;
+                decimal p_35 = szczegoly.P_35 != null ? decimal.Parse(szczegoly.P_35) : decimal.Zero;
+                decimal p_36 = szczegoly.P_36 != null ? decimal.Parse(szczegoly.P_36) : decimal.Zero;
+                decimal p_37 = szczegoly.P_37 != null ? decimal.Parse(szczegoly.P_37) : decimal.Zero;
+                decimal p_38 = szczegoly.P_38 != null ? decimal.Parse(szczegoly.P_38) : decimal.Zero;
+                decimal p_39 = szczegoly.P_39 != null ? decimal.Parse(szczegoly.P_39) : decimal.Zero;
+                decimal p_40 = szczegoly.P_40 != null ? decimal.Parse(szczegoly.P_40) : decimal.Zero;
+                decimal p_41 = szczegoly.P_41 != null ? decimal.Parse(szczegoly.P_41) : decimal.Zero;
+                decimal p_42 = szczegoly.P_42 != null ? decimal.Parse(szczegoly.P_42) : decimal.Zero;
+                decimal p_43 = szczegoly.P_43 != null ? decimal.Parse(szczegoly.P_43) : decimal.Zero;
+                decimal p_44 = szczegoly.P_44 != null ? decimal.Parse(szczegoly.P_44) : decimal.Zero;
+                decimal p_45 = szczegoly.P_45 != null ? decimal.Parse(szczegoly.P_45) : decimal.Zero;
+                decimal p_46 = szczegoly.P_46 != null ? decimal.Parse(szczegoly.P_46) : decimal.Zero;
+                decimal p_47 = szczegoly.P_47 != null ? decimal.Parse(szczegoly.P_47) : decimal.Zero;
+                decimal p_48 = szczegoly.P_48 != null ? decimal.Parse(szczegoly.P_48) : decimal.Zero;
+                decimal p_49 = szczegoly.P_49 != null ? decimal.Parse(szczegoly.P_49) : decimal.Zero;
+                decimal p_50 = szczegoly.P_50 != null ? decimal.Parse(szczegoly.P_50) : decimal.Zero;
+                decimal p_51 = szczegoly.P_51 != null ? decimal.Parse(szczegoly.P_51) : decimal.Zero;
+                decimal p_52 = szczegoly.P_52 != null ? decimal.Parse(szczegoly.P_52) : decimal.Zero;
+                decimal p_53 = szczegoly.P_53 != null ? decimal.Parse(szczegoly.P_53) : decimal.Zero;
+                decimal p_54 = szczegoly.P_54 != null ? decimal.Parse(szczegoly.P_54) : decimal.Zero;
+                decimal p_55 = szczegoly.P_55 != null ? decimal.Parse(szczegoly.P_55) : decimal.Zero;
+                decimal p_56 = szczegoly.P_56 != null ? decimal.Parse(szczegoly.P_56) : decimal.Zero;
+                decimal p_57 = szczegoly.P_57 != null ? decimal.Parse(szczegoly.P_57) : decimal.Zero;
+                decimal p_58 = szczegoly.P_58 != null ? decimal.Parse(szczegoly.P_58) : decimal.Zero;
+                decimal p_59 = szczegoly.P_59 != null ? decimal.Parse(szczegoly.P_59) : decimal.Zero;
+                decimal p_60 = szczegoly.P_60 != null ? decimal.Parse(szczegoly.P_60) : decimal.Zero;
+                decimal p_61 = szczegoly.P_61 != null ? decimal.Parse(szczegoly.P_61) : decimal.Zero;
+                decimal p_62 = szczegoly.P_62 != null ? decimal.Parse(szczegoly.P_62) : decimal.Zero;
+                decimal p_63 = szczegoly.P_63 != null ? decimal.Parse(szczegoly.P_63) : decimal.Zero;
+                decimal p_64 = szczegoly.P_64 != null ? decimal.Parse(szczegoly.P_64) : decimal.Zero;
+                decimal p_65 = szczegoly.P_65 != null ? decimal.Parse(szczegoly.P_65) : decimal.Zero;
+                decimal p_66 = szczegoly.P_66 != null ? decimal.Parse(szczegoly.P_66) : decimal.Zero;
+                decimal p_67 = szczegoly.P_67 != null ? decimal.Parse(szczegoly.P_67) : decimal.Zero;
+                decimal p_68 = szczegoly.P_68 != null ? decimal.Parse(szczegoly.P_68) : decimal.Zero;
+                decimal p_69 = szczegoly.P_69 != null ? decimal.Parse(szczegoly.P_69) : decimal.Zero;
+                decimal p_70 = szczegoly.P_70 != null ? decimal.Parse(szczegoly.P_70) : decimal.Zero;
+                decimal p_71 = szczegoly.P_71 != null ? decimal.Parse(szczegoly.P_71) : decimal.Zero;
+                decimal p_72 = szczegoly.P_72 != null ? decimal.Parse(szczegoly.P_72) : decimal.Zero;
+                decimal p_73 = szczegoly.P_73 != null ? decimal.Parse(szczegoly.P_73) : decimal.Zero;
+                decimal p_74 = szczegoly.P_74 != null ? decimal.Parse(szczegoly.P_74) : decimal.Zero;
+                decimal p_75 = szczegoly.P_75 != null ? decimal.Parse(szczegoly.P_75) : decimal.Zero;
+                decimal p_76 = szczegoly.P_76 != null ? decimal.Parse(szczegoly.P_76) : decimal.Zero;
+                decimal p_77 = szczegoly.P_77 != null ? decimal.Parse(szczegoly.P_77) : decimal.Zero;
+                decimal p_78 = szczegoly.P_78 != null ? decimal.Parse(szczegoly.P_78) : decimal.Zero;
+                decimal p_79 = szczegoly.P_79 != null ? decimal.Parse(szczegoly.P_79) : decimal.Zero;
+                decimal p_80 = szczegoly.P_80 != null ? decimal.Parse(szczegoly.P_80) : decimal.Zero;
                 // Decimal rows use the generated Specified flag instead of null, because a decimal
                 // property cannot be null. A row whose value was set but whose flag is false
                 // counts as zero.
-                decimal azu81 = szczegoly.P_81Specified ? szczegoly.P_81 : decimal.Zero;
-                decimal azu82 = szczegoly.P_82Specified ? szczegoly.P_82 : decimal.Zero;
-                decimal azu83 = szczegoly.P_83Specified ? szczegoly.P_83 : decimal.Zero;
-                decimal azu84 = szczegoly.P_84Specified ? szczegoly.P_84 : decimal.Zero;
-                decimal azu85 = szczegoly.P_85Specified ? szczegoly.P_85 : decimal.Zero;
-                decimal azu86 = szczegoly.P_86Specified ? szczegoly.P_86 : decimal.Zero;
-                decimal azu87 = szczegoly.P_87Specified ? szczegoly.P_87 : decimal.Zero;
-                decimal azu88 = szczegoly.P_88Specified ? szczegoly.P_88 : decimal.Zero;
-                decimal azu89 = szczegoly.P_89Specified ? szczegoly.P_89 : decimal.Zero;
-                decimal azu90 = szczegoly.P_90Specified ? szczegoly.P_90 : decimal.Zero;
-                decimal azu91 = szczegoly.P_91Specified ? szczegoly.P_91 : decimal.Zero;
-                decimal azu92 = szczegoly.P_92Specified ? szczegoly.P_92 : decimal.Zero;
-                decimal azu93 = szczegoly.P_93Specified ? szczegoly.P_93 : decimal.Zero;
-                decimal azu94 = szczegoly.P_94Specified ? szczegoly.P_94 : decimal.Zero;
-                decimal azu95 = szczegoly.P_95Specified ? szczegoly.P_95 : decimal.Zero;
-                decimal azu96 = szczegoly.P_96Specified ? szczegoly.P_96 : decimal.Zero;
-                decimal azu97 = szczegoly.P_97Specified ? szczegoly.P_97 : decimal.Zero;
-                decimal azu98 = szczegoly.P_98Specified ? szczegoly.P_98 : decimal.Zero;
-                decimal azu99 = szczegoly.P_99Specified ? szczegoly.P_99 : decimal.Zero;
-                decimal azu100 = szczegoly.P_100Specified ? szczegoly.P_100 : decimal.Zero;
-                decimal azu101 = szczegoly.P_101Specified ? szczegoly.P_101 : decimal.Zero;
-                decimal azu102 = szczegoly.P_102Specified ? szczegoly.P_102 : decimal.Zero;
-                decimal azu103 = szczegoly.P_103Specified ? szczegoly.P_103 : decimal.Zero;
-                decimal azu104 = szczegoly.P_104Specified ? szczegoly.P_104 : decimal.Zero;
-                decimal azu105 = szczegoly.P_105 != null ? decimal.Parse(szczegoly.P_105) : decimal.Zero;
-                decimal azu106 = szczegoly.P_106 != null ? decimal.Parse(szczegoly.P_106) : decimal.Zero;
-                decimal azu107 = szczegoly.P_107 != null ? decimal.Parse(szczegoly.P_107) : decimal.Zero;
-                decimal azu108 = szczegoly.P_108 != null ? decimal.Parse(szczegoly.P_108) : decimal.Zero;
-                decimal azu109 = szczegoly.P_109 != null ? decimal.Parse(szczegoly.P_109) : decimal.Zero;
-                decimal azu110 = szczegoly.P_110 != null ? decimal.Parse(szczegoly.P_110) : decimal.Zero;
-                decimal azu111 = szczegoly.P_111 != null ? decimal.Parse(szczegoly.P_111) : decimal.Zero;
-                decimal azu112 = szczegoly.P_112 != null ? decimal.Parse(szczegoly.P_112) : decimal.Zero;
-                decimal azu113 = szczegoly.P_113 != null ? decimal.Parse(szczegoly.P_113) : decimal.Zero;
-                decimal azu114 = szczegoly.P_114 != null ? decimal.Parse(szczegoly.P_114) : decimal.Zero;
-                decimal azu115 = szczegoly.P_115 != null ? decimal.Parse(szczegoly.P_115) : decimal.Zero;
-                decimal azu116 = szczegoly.P_116 != null ? decimal.Parse(szczegoly.P_116) : decimal.Zero;
-                decimal azu117 = szczegoly.P_117 != null ? decimal.Parse(szczegoly.P_117) : decimal.Zero;
-                decimal azu118 = szczegoly.P_118 != null ? decimal.Parse(szczegoly.P_118) : decimal.Zero;
-                decimal azu119 = szczegoly.P_119 != null ? decimal.Parse(szczegoly.P_119) : decimal.Zero;
-                decimal azu120 = szczegoly.P_120 != null ? decimal.Parse(szczegoly.P_120) : decimal.Zero;
-                decimal azu121 = szczegoly.P_121 != null ? decimal.Parse(szczegoly.P_121) : decimal.Zero;
-                decimal azu122 = szczegoly.P_122 != null ? decimal.Parse(szczegoly.P_122) : decimal.Zero;
-                decimal azu123 = szczegoly.P_123 != null ? decimal.Parse(szczegoly.P_123) : decimal.Zero;
-                decimal azu124 = szczegoly.P_124 != null ? decimal.Parse(szczegoly.P_124) : decimal.Zero;
-                decimal azu125 = szczegoly.P_125 != null ? decimal.Parse(szczegoly.P_125) : decimal.Zero;
-                decimal azu126 = szczegoly.P_126 != null ? decimal.Parse(szczegoly.P_126) : decimal.Zero;
-                decimal azu127 = szczegoly.P_127 != null ? decimal.Parse(szczegoly.P_127) : decimal.Zero;
-                decimal azu128 = szczegoly.P_128 != null ? decimal.Parse(szczegoly.P_128) : decimal.Zero;
-                decimal azu129 = szczegoly.P_129 != null ? decimal.Parse(szczegoly.P_129) : decimal.Zero;
-                decimal azu130 = szczegoly.P_130 != null ? decimal.Parse(szczegoly.P_130) : decimal.Zero;
-                decimal azu131 = szczegoly.P_131 != null ? decimal.Parse(szczegoly.P_131) : decimal.Zero;
-                decimal azu132 = szczegoly.P_132 != null ? decimal.Parse(szczegoly.P_132) : decimal.Zero;
-                decimal azu133 = szczegoly.P_133 != null ? decimal.Parse(szczegoly.P_133) : decimal.Zero;
-                decimal azu134 = szczegoly.P_134 != null ? decimal.Parse(szczegoly.P_134) : decimal.Zero;
-                decimal azu135 = szczegoly.P_135 != null ? decimal.Parse(szczegoly.P_135) : decimal.Zero;
-                decimal azu136 = szczegoly.P_136 != null ? decimal.Parse(szczegoly.P_136) : decimal.Zero;
-                decimal azu137 = szczegoly.P_137 != null ? decimal.Parse(szczegoly.P_137) : decimal.Zero;
-                decimal azu138 = szczegoly.P_138 != null ? decimal.Parse(szczegoly.P_138) : decimal.Zero;
-                decimal azu139 = szczegoly.P_139 != null ? decimal.Parse(szczegoly.P_139) : decimal.Zero;
-                decimal azu140 = szczegoly.P_140 != null ? decimal.Parse(szczegoly.P_140) : decimal.Zero;
-                decimal azu141 = szczegoly.P_141 != null ? decimal.Parse(szczegoly.P_141) : decimal.Zero;
-                decimal azu142 = szczegoly.P_142 != null ? decimal.Parse(szczegoly.P_142) : decimal.Zero;
-                decimal azu143 = szczegoly.P_143 != null ? decimal.Parse(szczegoly.P_143) : decimal.Zero;
-                decimal azu144 = szczegoly.P_144 != null ? decimal.Parse(szczegoly.P_144) : decimal.Zero;
-                decimal azu145 = szczegoly.P_145 != null ? decimal.Parse(szczegoly.P_145) : decimal.Zero;
-                decimal azu146 = szczegoly.P_146 != null ? decimal.Parse(szczegoly.P_146) : decimal.Zero;
-                decimal azu147 = szczegoly.P_147 != null ? decimal.Parse(szczegoly.P_147) : decimal.Zero;
-                decimal azu148 = szczegoly.P_148 != null ? decimal.Parse(szczegoly.P_148) : decimal.Zero;
-                decimal azu149 = szczegoly.P_149 != null ? decimal.Parse(szczegoly.P_149) : decimal.Zero;
-                decimal azu150 = szczegoly.P_150 != null ? decimal.Parse(szczegoly.P_150) : decimal.Zero;
-                decimal azu151 = szczegoly.P_151 != null ? decimal.Parse(szczegoly.P_151) : decimal.Zero;
-                decimal azu152 = szczegoly.P_152 != null ? decimal.Parse(szczegoly.P_152) : decimal.Zero;
-                decimal azu153 = szczegoly.P_153 != null ? decimal.Parse(szczegoly.P_153) : decimal.Zero;
-                decimal azu154 = szczegoly.P_154 != null ? decimal.Parse(szczegoly.P_154) : decimal.Zero;
-                decimal azu155 = szczegoly.P_155 != null ? decimal.Parse(szczegoly.P_155) : decimal.Zero;
-                decimal azu156 = szczegoly.P_156 != null ? decimal.Parse(szczegoly.P_156) : decimal.Zero;
-                decimal azu157 = szczegoly.P_157 != null ? decimal.Parse(szczegoly.P_157) : decimal.Zero;
-                decimal azu158 = szczegoly.P_158 != null ? decimal.Parse(szczegoly.P_158) : decimal.Zero;
-                decimal azu159 = szczegoly.P_159 != null ? decimal.Parse(szczegoly.P_159) : decimal.Zero;
-                decimal azu160 = szczegoly.P_160 != null ? decimal.Parse(szczegoly.P_160) : decimal.Zero;
-                decimal azu161 = szczegoly.P_161 != null ? decimal.Parse(szczegoly.P_161) : decimal.Zero;
-                decimal azu162 = szczegoly.P_162 != null ? decimal.Parse(szczegoly.P_162) : decimal.Zero;
-                decimal azu163 = szczegoly.P_163 != null ? decimal.Parse(szczegoly.P_163) : decimal.Zero;
-                decimal azu164 = szczegoly.P_164 != null ? decimal.Parse(szczegoly.P_164) : decimal.Zero;
-                decimal azu165 = szczegoly.P_165 != null ? decimal.Parse(szczegoly.P_165) : decimal.Zero;
-                decimal azu166 = szczegoly.P_166 != null ? decimal.Parse(szczegoly.P_166) : decimal.Zero;
-                decimal azu167 = szczegoly.P_167 != null ? decimal.Parse(szczegoly.P_167) : decimal.Zero;
-                decimal azu168 = szczegoly.P_168 != null ? decimal.Parse(szczegoly.P_168) : decimal.Zero;
-                decimal azu169 = szczegoly.P_169 != null ? decimal.Parse(szczegoly.P_169) : decimal.Zero;
-                decimal azu170 = szczegoly.P_170 != null ? decimal.Parse(szczegoly.P_170) : decimal.Zero;
-                decimal azu171 = szczegoly.P_171 != null ? decimal.Parse(szczegoly.P_171) : decimal.Zero;
-                decimal azu172 = szczegoly.P_172 != null ? decimal.Parse(szczegoly.P_172) : decimal.Zero;
-                decimal azu173 = szczegoly.P_173 != null ? decimal.Parse(szczegoly.P_173) : decimal.Zero;
-                decimal azu174 = szczegoly.P_174 != null ? decimal.Parse(szczegoly.P_174) : decimal.Zero;
-                decimal azu175 = szczegoly.P_175 != null ? decimal.Parse(szczegoly.P_175) : decimal.Zero;
-                decimal azu176 = szczegoly.P_176 != null ? decimal.Parse(szczegoly.P_176) : decimal.Zero;
+                decimal p_81 = szczegoly.P_81Specified ? szczegoly.P_81 : decimal.Zero;
+                decimal p_82 = szczegoly.P_82Specified ? szczegoly.P_82 : decimal.Zero;
+                decimal p_83 = szczegoly.P_83Specified ? szczegoly.P_83 : decimal.Zero;
+                decimal p_84 = szczegoly.P_84Specified ? szczegoly.P_84 : decimal.Zero;
+                decimal p_85 = szczegoly.P_85Specified ? szczegoly.P_85 : decimal.Zero;
+                decimal p_86 = szczegoly.P_86Specified ? szczegoly.P_86 : decimal.Zero;
+                decimal p_87 = szczegoly.P_87Specified ? szczegoly.P_87 : decimal.Zero;
+                decimal p_88 = szczegoly.P_88Specified ? szczegoly.P_88 : decimal.Zero;
+                decimal p_89 = szczegoly.P_89Specified ? szczegoly.P_89 : decimal.Zero;
+                decimal p_90 = szczegoly.P_90Specified ? szczegoly.P_90 : decimal.Zero;
+                decimal p_91 = szczegoly.P_91Specified ? szczegoly.P_91 : decimal.Zero;
+                decimal p_92 = szczegoly.P_92Specified ? szczegoly.P_92 : decimal.Zero;
+                decimal p_93 = szczegoly.P_93Specified ? szczegoly.P_93 : decimal.Zero;
+                decimal p_94 = szczegoly.P_94Specified ? szczegoly.P_94 : decimal.Zero;
+                decimal p_95 = szczegoly.P_95Specified ? szczegoly.P_95 : decimal.Zero;
+                decimal p_96 = szczegoly.P_96Specified ? szczegoly.P_96 : decimal.Zero;
+                decimal p_97 = szczegoly.P_97Specified ? szczegoly.P_97 : decimal.Zero;
+                decimal p_98 = szczegoly.P_98Specified ? szczegoly.P_98 : decimal.Zero;
+                decimal p_99 = szczegoly.P_99Specified ? szczegoly.P_99 : decimal.Zero;
+                decimal p_100 = szczegoly.P_100Specified ? szczegoly.P_100 : decimal.Zero;
+                decimal p_101 = szczegoly.P_101Specified ? szczegoly.P_101 : decimal.Zero;
+                decimal p_102 = szczegoly.P_102Specified ? szczegoly.P_102 : decimal.Zero;
+                decimal p_103 = szczegoly.P_103Specified ? szczegoly.P_103 : decimal.Zero;
+                decimal p_104 = szczegoly.P_104Specified ? szczegoly.P_104 : decimal.Zero;
+                decimal p_105 = szczegoly.P_105 != null ? decimal.Parse(szczegoly.P_105) : decimal.Zero;
+                decimal p_106 = szczegoly.P_106 != null ? decimal.Parse(szczegoly.P_106) : decimal.Zero;
+                decimal p_107 = szczegoly.P_107 != null ? decimal.Parse(szczegoly.P_107) : decimal.Zero;
+                decimal p_108 = szczegoly.P_108 != null ? decimal.Parse(szczegoly.P_108) : decimal.Zero;
+                decimal p_109 = szczegoly.P_109 != null ? decimal.Parse(szczegoly.P_109) : decimal.Zero;
+                decimal p_110 = szczegoly.P_110 != null ? decimal.Parse(szczegoly.P_110) : decimal.Zero;
+                decimal p_111 = szczegoly.P_111 != null ? decimal.Parse(szczegoly.P_111) : decimal.Zero;
+                decimal p_112 = szczegoly.P_112 != null ? decimal.Parse(szczegoly.P_112) : decimal.Zero;
+                decimal p_113 = szczegoly.P_113 != null ? decimal.Parse(szczegoly.P_113) : decimal.Zero;
+                decimal p_114 = szczegoly.P_114 != null ? decimal.Parse(szczegoly.P_114) : decimal.Zero;
+                decimal p_115 = szczegoly.P_115 != null ? decimal.Parse(szczegoly.P_115) : decimal.Zero;
+                decimal p_116 = szczegoly.P_116 != null ? decimal.Parse(szczegoly.P_116) : decimal.Zero;
+                decimal p_117 = szczegoly.P_117 != null ? decimal.Parse(szczegoly.P_117) : decimal.Zero;
+                decimal p_118 = szczegoly.P_118 != null ? decimal.Parse(szczegoly.P_118) : decimal.Zero;
+                decimal p_119 = szczegoly.P_119 != null ? decimal.Parse(szczegoly.P_119) : decimal.Zero;
+                decimal p_120 = szczegoly.P_120 != null ? decimal.Parse(szczegoly.P_120) : decimal.Zero;
+                decimal p_121 = szczegoly.P_121 != null ? decimal.Parse(szczegoly.P_121) : decimal.Zero;
+                decimal p_122 = szczegoly.P_122 != null ? decimal.Parse(szczegoly.P_122) : decimal.Zero;
+                decimal p_123 = szczegoly.P_123 != null ? decimal.Parse(szczegoly.P_123) : decimal.Zero;
+                decimal p_124 = szczegoly.P_124 != null ? decimal.Parse(szczegoly.P_124) : decimal.Zero;
+                decimal p_125 = szczegoly.P_125 != null ? decimal.Parse(szczegoly.P_125) : decimal.Zero;
+                decimal p_126 = szczegoly.P_126 != null ? decimal.Parse(szczegoly.P_126) : decimal.Zero;
+                decimal p_127 = szczegoly.P_127 != null ? decimal.Parse(szczegoly.P_127) : decimal.Zero;
+                decimal p_128 = szczegoly.P_128 != null ? decimal.Parse(szczegoly.P_128) : decimal.Zero;
+                decimal p_129 = szczegoly.P_129 != null ? decimal.Parse(szczegoly.P_129) : decimal.Zero;
+                decimal p_130 = szczegoly.P_130 != null ? decimal.Parse(szczegoly.P_130) : decimal.Zero;
+                decimal p_131 = szczegoly.P_131 != null ? decimal.Parse(szczegoly.P_131) : decimal.Zero;
+                decimal p_132 = szczegoly.P_132 != null ? decimal.Parse(szczegoly.P_132) : decimal.Zero;
+                decimal p_133 = szczegoly.P_133 != null ? decimal.Parse(szczegoly.P_133) : decimal.Zero;
+                decimal p_134 = szczegoly.P_134 != null ? decimal.Parse(szczegoly.P_134) : decimal.Zero;
+                decimal p_135 = szczegoly.P_135 != null ? decimal.Parse(szczegoly.P_135) : decimal.Zero;
+                decimal p_136 = szczegoly.P_136 != null ? decimal.Parse(szczegoly.P_136) : decimal.Zero;
+                decimal p_137 = szczegoly.P_137 != null ? decimal.Parse(szczegoly.P_137) : decimal.Zero;
+                decimal p_138 = szczegoly.P_138 != null ? decimal.Parse(szczegoly.P_138) : decimal.Zero;
+                decimal p_139 = szczegoly.P_139 != null ? decimal.Parse(szczegoly.P_139) : decimal.Zero;
+                decimal p_140 = szczegoly.P_140 != null ? decimal.Parse(szczegoly.P_140) : decimal.Zero;
+                decimal p_141 = szczegoly.P_141 != null ? decimal.Parse(szczegoly.P_141) : decimal.Zero;
+                decimal p_142 = szczegoly.P_142 != null ? decimal.Parse(szczegoly.P_142) : decimal.Zero;
+                decimal p_143 = szczegoly.P_143 != null ? decimal.Parse(szczegoly.P_143) : decimal.Zero;
+                decimal p_144 = szczegoly.P_144 != null ? decimal.Parse(szczegoly.P_144) : decimal.Zero;
+                decimal p_145 = szczegoly.P_145 != null ? decimal.Parse(szczegoly.P_145) : decimal.Zero;
+                decimal p_146 = szczegoly.P_146 != null ? decimal.Parse(szczegoly.P_146) : decimal.Zero;
+                decimal p_147 = szczegoly.P_147 != null ? decimal.Parse(szczegoly.P_147) : decimal.Zero;
+                decimal p_148 = szczegoly.P_148 != null ? decimal.Parse(szczegoly.P_148) : decimal.Zero;
+                decimal p_149 = szczegoly.P_149 != null ? decimal.Parse(szczegoly.P_149) : decimal.Zero;
+                decimal p_150 = szczegoly.P_150 != null ? decimal.Parse(szczegoly.P_150) : decimal.Zero;
+                decimal p_151 = szczegoly.P_151 != null ? decimal.Parse(szczegoly.P_151) : decimal.Zero;
+                decimal p_152 = szczegoly.P_152 != null ? decimal.Parse(szczegoly.P_152) : decimal.Zero;
+                decimal p_153 = szczegoly.P_153 != null ? decimal.Parse(szczegoly.P_153) : decimal.Zero;
+                decimal p_154 = szczegoly.P_154 != null ? decimal.Parse(szczegoly.P_154) : decimal.Zero;
+                decimal p_155 = szczegoly.P_155 != null ? decimal.Parse(szczegoly.P_155) : decimal.Zero;
+                decimal p_156 = szczegoly.P_156 != null ? decimal.Parse(szczegoly.P_156) : decimal.Zero;
+                decimal p_157 = szczegoly.P_157 != null ? decimal.Parse(szczegoly.P_157) : decimal.Zero;
+                decimal p_158 = szczegoly.P_158 != null ? decimal.Parse(szczegoly.P_158) : decimal.Zero;
+                decimal p_159 = szczegoly.P_159 != null ? decimal.Parse(szczegoly.P_159) : decimal.Zero;
+                decimal p_160 = szczegoly.P_160 != null ? decimal.Parse(szczegoly.P_160) : decimal.Zero;
+                decimal p_161 = szczegoly.P_161 != null ? decimal.Parse(szczegoly.P_161) : decimal.Zero;
+                decimal p_162 = szczegoly.P_162 != null ? decimal.Parse(szczegoly.P_162) : decimal.Zero;
+                decimal p_163 = szczegoly.P_163 != null ? decimal.Parse(szczegoly.P_163) : decimal.Zero;
+                decimal p_164 = szczegoly.P_164 != null ? decimal.Parse(szczegoly.P_164) : decimal.Zero;
+                decimal p_165 = szczegoly.P_165 != null ? decimal.Parse(szczegoly.P_165) : decimal.Zero;
+                decimal p_166 = szczegoly.P_166 != null ? decimal.Parse(szczegoly.P_166) : decimal.Zero;
+                decimal p_167 = szczegoly.P_167 != null ? decimal.Parse(szczegoly.P_167) : decimal.Zero;
+                decimal p_168 = szczegoly.P_168 != null ? decimal.Parse(szczegoly.P_168) : decimal.Zero;
+                decimal p_169 = szczegoly.P_169 != null ? decimal.Parse(szczegoly.P_169) : decimal.Zero;
+                decimal p_170 = szczegoly.P_170 != null ? decimal.Parse(szczegoly.P_170) : decimal.Zero;
+                decimal p_171 = szczegoly.P_171 != null ? decimal.Parse(szczegoly.P_171) : decimal.Zero;
+                decimal p_172 = szczegoly.P_172 != null ? decimal.Parse(szczegoly.P_172) : decimal.Zero;
+                decimal p_173 = szczegoly.P_173 != null ? decimal.Parse(szczegoly.P_173) : decimal.Zero;
+                decimal p_174 = szczegoly.P_174 != null ? decimal.Parse(szczegoly.P_174) : decimal.Zero;
+                decimal p_175 = szczegoly.P_175 != null ? decimal.Parse(szczegoly.P_175) : decimal.Zero;
+                decimal p_176 = szczegoly.P_176 != null ? decimal.Parse(szczegoly.P_176) : decimal.Zero;
                 // Rows 177–188 are not read in as inputs because they are recomputed below. Rows
                 // 201–212 are not read because they are only ever outputs.
-                decimal azu189 = szczegoly.P_189 != null ? decimal.Parse(szczegoly.P_189) : decimal.Zero;
-                decimal azu190 = szczegoly.P_190 != null ? decimal.Parse(szczegoly.P_190) : decimal.Zero;
-                decimal azu191 = szczegoly.P_191 != null ? decimal.Parse(szczegoly.P_191) : decimal.Zero;
-                decimal azu192 = szczegoly.P_192 != null ? decimal.Parse(szczegoly.P_192) : decimal.Zero;
-                decimal azu193 = szczegoly.P_193 != null ? decimal.Parse(szczegoly.P_193) : decimal.Zero;
-                decimal azu194 = szczegoly.P_194 != null ? decimal.Parse(szczegoly.P_194) : decimal.Zero;
-                decimal azu195 = szczegoly.P_195 != null ? decimal.Parse(szczegoly.P_195) : decimal.Zero;
-                decimal azu196 = szczegoly.P_196 != null ? decimal.Parse(szczegoly.P_196) : decimal.Zero;
-                decimal azu197 = szczegoly.P_197 != null ? decimal.Parse(szczegoly.P_197) : decimal.Zero;
-                decimal azu198 = szczegoly.P_198 != null ? decimal.Parse(szczegoly.P_198) : decimal.Zero;
-                decimal azu199 = szczegoly.P_199 != null ? decimal.Parse(szczegoly.P_199) : decimal.Zero;
-                decimal azu200 = szczegoly.P_200 != null ? decimal.Parse(szczegoly.P_200) : decimal.Zero;
+                decimal p_189 = szczegoly.P_189 != null ? decimal.Parse(szczegoly.P_189) : decimal.Zero;
+                decimal p_190 = szczegoly.P_190 != null ? decimal.Parse(szczegoly.P_190) : decimal.Zero;
+                decimal p_191 = szczegoly.P_191 != null ? decimal.Parse(szczegoly.P_191) : decimal.Zero;
+                decimal p_192 = szczegoly.P_192 != null ? decimal.Parse(szczegoly.P_192) : decimal.Zero;
+                decimal p_193 = szczegoly.P_193 != null ? decimal.Parse(szczegoly.P_193) : decimal.Zero;
+                decimal p_194 = szczegoly.P_194 != null ? decimal.Parse(szczegoly.P_194) : decimal.Zero;
+                decimal p_195 = szczegoly.P_195 != null ? decimal.Parse(szczegoly.P_195) : decimal.Zero;
+                decimal p_196 = szczegoly.P_196 != null ? decimal.Parse(szczegoly.P_196) : decimal.Zero;
+                decimal p_197 = szczegoly.P_197 != null ? decimal.Parse(szczegoly.P_197) : decimal.Zero;
+                decimal p_198 = szczegoly.P_198 != null ? decimal.Parse(szczegoly.P_198) : decimal.Zero;
+                decimal p_199 = szczegoly.P_199 != null ? decimal.Parse(szczegoly.P_199) : decimal.Zero;
+                decimal p_200 = szczegoly.P_200 != null ? decimal.Parse(szczegoly.P_200) : decimal.Zero;
 
 
                 // Each summary row adds fourteen inputs spaced twelve rows apart, starting one row
                 // further for each next summary: 177 sums 9, 21, 33, …, 165; 178 sums 10, 22, …,
                 // 166; 188 sums 20, 32, …, 176. For example, 100 in each of the fourteen rows
                 // gives 1400. A negative sum is clamped to 0.
-                decimal azu177 = Math.Max(azu9 + azu21 + azu33 + azu45 + azu57 + azu69 + azu81 + azu93 + azu105 + azu117 + azu129 + azu141 + azu153 + azu165, decimal.Zero);
-                // A total of zero is left out of the XML by clearing Specified. The local azu177
+                decimal p_177 = Math.Max(p_9 + p_21 + p_33 + p_45 + p_57 + p_69 + p_81 + p_93 + p_105 + p_117 + p_129 + p_141 + p_153 + p_165, decimal.Zero);
+                // A total of zero is left out of the XML by clearing Specified. The local p_177
                 // still holds 0 and is used for the net amount below, so the net row is 0 as well.
-                if (azu177 > decimal.Zero)
+                if (p_177 > decimal.Zero)
                 {
-                    szczegoly.P_177 = azu177;
+                    szczegoly.P_177 = p_177;
                     // Both the value and the flag are needed. Setting P_177 without the flag would
                     // leave it out of the serialized XML.
                     szczegoly.P_177Specified = true;
@@ -710,10 +710,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
 
                 // Second column: rows 10, 22, …, 166. The same rules apply: clamp at zero, and
                 // omit the row when the result is zero.
-                decimal azu178 = Math.Max(azu10 + azu22 + azu34 + azu46 + azu58 + azu70 + azu82 + azu94 + azu106 + azu118 + azu130 + azu142 + azu154 + azu166, decimal.Zero);
-                if (azu178 > decimal.Zero)
+                decimal p_178 = Math.Max(p_10 + p_22 + p_34 + p_46 + p_58 + p_70 + p_82 + p_94 + p_106 + p_118 + p_130 + p_142 + p_154 + p_166, decimal.Zero);
+                if (p_178 > decimal.Zero)
                 {
-                    szczegoly.P_178 = azu178;
+                    szczegoly.P_178 = p_178;
                     szczegoly.P_178Specified = true;
                 }
                 else
@@ -722,10 +722,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
                 }
 
                 // Third column: rows 11, 23, …, 167.
-                decimal azu179 = Math.Max(azu11 + azu23 + azu35 + azu47 + azu59 + azu71 + azu83 + azu95 + azu107 + azu119 + azu131 + azu143 + azu155 + azu167, decimal.Zero);
-                if (azu179 > decimal.Zero)
+                decimal p_179 = Math.Max(p_11 + p_23 + p_35 + p_47 + p_59 + p_71 + p_83 + p_95 + p_107 + p_119 + p_131 + p_143 + p_155 + p_167, decimal.Zero);
+                if (p_179 > decimal.Zero)
                 {
-                    szczegoly.P_179 = azu179;
+                    szczegoly.P_179 = p_179;
                     szczegoly.P_179Specified = true;
                 }
                 else
@@ -734,10 +734,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
                 }
 
                 // Fourth column: rows 12, 24, …, 168.
-                decimal azu180 = Math.Max(azu12 + azu24 + azu36 + azu48 + azu60 + azu72 + azu84 + azu96 + azu108 + azu120 + azu132 + azu144 + azu156 + azu168, decimal.Zero);
-                if (azu180 > decimal.Zero)
+                decimal p_180 = Math.Max(p_12 + p_24 + p_36 + p_48 + p_60 + p_72 + p_84 + p_96 + p_108 + p_120 + p_132 + p_144 + p_156 + p_168, decimal.Zero);
+                if (p_180 > decimal.Zero)
                 {
-                    szczegoly.P_180 = azu180;
+                    szczegoly.P_180 = p_180;
                     szczegoly.P_180Specified = true;
                 }
                 else
@@ -746,10 +746,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
                 }
 
                 // Fifth column: rows 13, 25, …, 169.
-                decimal azu181 = Math.Max(azu13 + azu25 + azu37 + azu49 + azu61 + azu73 + azu85 + azu97 + azu109 + azu121 + azu133 + azu145 + azu157 + azu169, decimal.Zero);
-                if (azu181 > decimal.Zero)
+                decimal p_181 = Math.Max(p_13 + p_25 + p_37 + p_49 + p_61 + p_73 + p_85 + p_97 + p_109 + p_121 + p_133 + p_145 + p_157 + p_169, decimal.Zero);
+                if (p_181 > decimal.Zero)
                 {
-                    szczegoly.P_181 = azu181;
+                    szczegoly.P_181 = p_181;
                     szczegoly.P_181Specified = true;
                 }
                 else
@@ -758,10 +758,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
                 }
 
                 // Sixth column: rows 14, 26, …, 170.
-                decimal azu182 = Math.Max(azu14 + azu26 + azu38 + azu50 + azu62 + azu74 + azu86 + azu98 + azu110 + azu122 + azu134 + azu146 + azu158 + azu170, decimal.Zero);
-                if (azu182 > decimal.Zero)
+                decimal p_182 = Math.Max(p_14 + p_26 + p_38 + p_50 + p_62 + p_74 + p_86 + p_98 + p_110 + p_122 + p_134 + p_146 + p_158 + p_170, decimal.Zero);
+                if (p_182 > decimal.Zero)
                 {
-                    szczegoly.P_182 = azu182;
+                    szczegoly.P_182 = p_182;
                     szczegoly.P_182Specified = true;
                 }
                 else
@@ -770,10 +770,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
                 }
 
                 // Seventh column: rows 15, 27, …, 171.
-                decimal azu183 = Math.Max(azu15 + azu27 + azu39 + azu51 + azu63 + azu75 + azu87 + azu99 + azu111 + azu123 + azu135 + azu147 + azu159 + azu171, decimal.Zero);
-                if (azu183 > decimal.Zero)
+                decimal p_183 = Math.Max(p_15 + p_27 + p_39 + p_51 + p_63 + p_75 + p_87 + p_99 + p_111 + p_123 + p_135 + p_147 + p_159 + p_171, decimal.Zero);
+                if (p_183 > decimal.Zero)
                 {
-                    szczegoly.P_183 = azu183;
+                    szczegoly.P_183 = p_183;
                     szczegoly.P_183Specified = true;
                 }
                 else
@@ -782,10 +782,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
                 }
 
                 // Eighth column: rows 16, 28, …, 172.
-                decimal azu184 = Math.Max(azu16 + azu28 + azu40 + azu52 + azu64 + azu76 + azu88 + azu100 + azu112 + azu124 + azu136 + azu148 + azu160 + azu172, decimal.Zero);
-                if (azu184 > decimal.Zero)
+                decimal p_184 = Math.Max(p_16 + p_28 + p_40 + p_52 + p_64 + p_76 + p_88 + p_100 + p_112 + p_124 + p_136 + p_148 + p_160 + p_172, decimal.Zero);
+                if (p_184 > decimal.Zero)
                 {
-                    szczegoly.P_184 = azu184;
+                    szczegoly.P_184 = p_184;
                     szczegoly.P_184Specified = true;
                 }
                 else
@@ -794,10 +794,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
                 }
 
                 // Ninth column: rows 17, 29, …, 173.
-                decimal azu185 = Math.Max(azu17 + azu29 + azu41 + azu53 + azu65 + azu77 + azu89 + azu101 + azu113 + azu125 + azu137 + azu149 + azu161 + azu173, decimal.Zero);
-                if (azu185 > decimal.Zero)
+                decimal p_185 = Math.Max(p_17 + p_29 + p_41 + p_53 + p_65 + p_77 + p_89 + p_101 + p_113 + p_125 + p_137 + p_149 + p_161 + p_173, decimal.Zero);
+                if (p_185 > decimal.Zero)
                 {
-                    szczegoly.P_185 = azu185;
+                    szczegoly.P_185 = p_185;
                     szczegoly.P_185Specified = true;
                 }
                 else
@@ -806,10 +806,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
                 }
 
                 // Tenth column: rows 18, 30, …, 174.
-                decimal azu186 = Math.Max(azu18 + azu30 + azu42 + azu54 + azu66 + azu78 + azu90 + azu102 + azu114 + azu126 + azu138 + azu150 + azu162 + azu174, decimal.Zero);
-                if (azu186 > decimal.Zero)
+                decimal p_186 = Math.Max(p_18 + p_30 + p_42 + p_54 + p_66 + p_78 + p_90 + p_102 + p_114 + p_126 + p_138 + p_150 + p_162 + p_174, decimal.Zero);
+                if (p_186 > decimal.Zero)
                 {
-                    szczegoly.P_186 = azu186;
+                    szczegoly.P_186 = p_186;
                     szczegoly.P_186Specified = true;
                 }
                 else
@@ -818,10 +818,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
                 }
 
                 // Eleventh column: rows 19, 31, …, 175.
-                decimal azu187 = Math.Max(azu19 + azu31 + azu43 + azu55 + azu67 + azu79 + azu91 + azu103 + azu115 + azu127 + azu139 + azu151 + azu163 + azu175, decimal.Zero);
-                if (azu187 > decimal.Zero)
+                decimal p_187 = Math.Max(p_19 + p_31 + p_43 + p_55 + p_67 + p_79 + p_91 + p_103 + p_115 + p_127 + p_139 + p_151 + p_163 + p_175, decimal.Zero);
+                if (p_187 > decimal.Zero)
                 {
-                    szczegoly.P_187 = azu187;
+                    szczegoly.P_187 = p_187;
                     szczegoly.P_187Specified = true;
                 }
                 else
@@ -830,10 +830,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
                 }
 
                 // Twelfth column: rows 20, 32, …, 176.
-                decimal azu188 = Math.Max(azu20 + azu32 + azu44 + azu56 + azu68 + azu80 + azu92 + azu104 + azu116 + azu128 + azu140 + azu152 + azu164 + azu176, decimal.Zero);
-                if (azu188 > decimal.Zero)
+                decimal p_188 = Math.Max(p_20 + p_32 + p_44 + p_56 + p_68 + p_80 + p_92 + p_104 + p_116 + p_128 + p_140 + p_152 + p_164 + p_176, decimal.Zero);
+                if (p_188 > decimal.Zero)
                 {
-                    szczegoly.P_188 = azu188;
+                    szczegoly.P_188 = p_188;
                     szczegoly.P_188Specified = true;
                 }
                 else
@@ -845,55 +845,55 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
                 // zero. For example, 1500 − 400 gives 1100, while 1500 − 2000 gives 0. It uses the
                 // clamped local total, so a column that summed to a negative number counts as 0
                 // here.
-                decimal azu201 = Math.Max(azu177 - azu189, decimal.Zero);
+                decimal p_201 = Math.Max(p_177 - p_189, decimal.Zero);
                 // Unlike the summary rows, the net rows are assigned without touching their
                 // Specified flags. Whether a zero net amount is written depends on how those flags
                 // are set elsewhere.
-                szczegoly.P_201 = azu201;
+                szczegoly.P_201 = p_201;
 
                 // Same rule for the second column: 178 minus 190.
-                decimal azu202 = Math.Max(azu178 - azu190, decimal.Zero);
-                szczegoly.P_202 = azu202;
+                decimal p_202 = Math.Max(p_178 - p_190, decimal.Zero);
+                szczegoly.P_202 = p_202;
 
                 // Third column: 179 minus 191.
-                decimal azu203 = Math.Max(azu179 - azu191, decimal.Zero);
-                szczegoly.P_203 = azu203;
+                decimal p_203 = Math.Max(p_179 - p_191, decimal.Zero);
+                szczegoly.P_203 = p_203;
 
                 // Fourth column: 180 minus 192.
-                decimal azu204 = Math.Max(azu180 - azu192, decimal.Zero);
-                szczegoly.P_204 = azu204;
+                decimal p_204 = Math.Max(p_180 - p_192, decimal.Zero);
+                szczegoly.P_204 = p_204;
 
                 // Fifth column: 181 minus 193.
-                decimal azu205 = Math.Max(azu181 - azu193, decimal.Zero);
-                szczegoly.P_205 = azu205;
+                decimal p_205 = Math.Max(p_181 - p_193, decimal.Zero);
+                szczegoly.P_205 = p_205;
 
                 // Sixth column: 182 minus 194.
-                decimal azu206 = Math.Max(azu182 - azu194, decimal.Zero);
-                szczegoly.P_206 = azu206;
+                decimal p_206 = Math.Max(p_182 - p_194, decimal.Zero);
+                szczegoly.P_206 = p_206;
 
                 // Seventh column: 183 minus 195.
-                decimal azu207 = Math.Max(azu183 - azu195, decimal.Zero);
-                szczegoly.P_207 = azu207;
+                decimal p_207 = Math.Max(p_183 - p_195, decimal.Zero);
+                szczegoly.P_207 = p_207;
 
                 // Eighth column: 184 minus 196.
-                decimal azu208 = Math.Max(azu184 - azu196, decimal.Zero);
-                szczegoly.P_208 = azu208;
+                decimal p_208 = Math.Max(p_184 - p_196, decimal.Zero);
+                szczegoly.P_208 = p_208;
 
                 // Ninth column: 185 minus 197.
-                decimal azu209 = Math.Max(azu185 - azu197, decimal.Zero);
-                szczegoly.P_209 = azu209;
+                decimal p_209 = Math.Max(p_185 - p_197, decimal.Zero);
+                szczegoly.P_209 = p_209;
 
                 // Tenth column: 186 minus 198.
-                decimal azu210 = Math.Max(azu186 - azu198, decimal.Zero);
-                szczegoly.P_210 = azu210;
+                decimal p_210 = Math.Max(p_186 - p_198, decimal.Zero);
+                szczegoly.P_210 = p_210;
 
                 // Eleventh column: 187 minus 199.
-                decimal azu211 = Math.Max(azu187 - azu199, decimal.Zero);
-                szczegoly.P_211 = azu211;
+                decimal p_211 = Math.Max(p_187 - p_199, decimal.Zero);
+                szczegoly.P_211 = p_211;
 
                 // Twelfth column: 188 minus 200.
-                decimal azu212 = Math.Max(azu188 - azu200, decimal.Zero);
-                szczegoly.P_212 = azu212;
+                decimal p_212 = Math.Max(p_188 - p_200, decimal.Zero);
+                szczegoly.P_212 = p_212;
             }
         }
     }

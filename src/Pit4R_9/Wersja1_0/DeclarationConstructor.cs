@@ -74,9 +74,9 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_9.Wersja1_0
         /// </summary>
         private T GetValue<T>(string fieldName)
         {
-            string key = null;
-            taxDeclarationFields.TryGetValue(fieldName, out key);
-            return valueConverter.GetValue<T>(fieldName, key);
+            string value = null;
+            taxDeclarationFields.TryGetValue(fieldName, out value);
+            return valueConverter.GetValue<T>(fieldName, value);
         }
 
         /// <summary>
@@ -85,9 +85,9 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_9.Wersja1_0
         /// </summary>
         private T GetValue<T>(string fieldName, T defaultValue)
         {
-            string key = null;
-            taxDeclarationFields.TryGetValue(fieldName, out key);
-            return valueConverter.GetValue<T>(fieldName, key, defaultValue);
+            string value = null;
+            taxDeclarationFields.TryGetValue(fieldName, out value);
+            return valueConverter.GetValue<T>(fieldName, value, defaultValue);
         }
 
         private TNaglowek Naglowek()

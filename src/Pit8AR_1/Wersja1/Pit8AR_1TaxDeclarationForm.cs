@@ -109,18 +109,18 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_1.Wersja1
             // a return built on the later version yields no node and so an empty NIP.
             // A company or other non-person taxpayer is tried first; a natural person's NIP is
             // read only when that path is absent.
-            XmlNode viewsState =
+            XmlNode nipNode =
                 XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaNiefizyczna/NIP");
 
 
-            if (viewsState == null)
+            if (nipNode == null)
             {
-                viewsState = XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaFizyczna/NIP");
+                nipNode = XML.SelectSingleNode("/Deklaracja/Podmiot1/OsobaFizyczna/NIP");
             }
             // When neither path matches, the empty string is returned rather than null.
-            if (viewsState != null)
+            if (nipNode != null)
             {
-                result = viewsState.InnerText;
+                result = nipNode.InnerText;
             }
 
             return result;

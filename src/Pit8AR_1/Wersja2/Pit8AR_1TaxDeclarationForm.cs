@@ -113,18 +113,18 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_1.Wersja2
 
             // A company or other non-person taxpayer is tried first; a natural person's NIP is
             // read only when that path is absent.
-            XmlNode viewsState =
+            XmlNode nipNode =
                 XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaNiefizyczna/typy:NIP", nsmgr);
 
 
-            if (viewsState == null)
+            if (nipNode == null)
             {
-                viewsState = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaFizyczna/typy:NIP", nsmgr);
+                nipNode = XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/typy:OsobaFizyczna/typy:NIP", nsmgr);
             }
             // When neither path matches, the empty string is returned rather than null.
-            if (viewsState != null)
+            if (nipNode != null)
             {
-                result = viewsState.InnerText;
+                result = nipNode.InnerText;
             }
 
             return result;

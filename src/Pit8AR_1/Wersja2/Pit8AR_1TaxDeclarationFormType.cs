@@ -75,10 +75,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_1.Wersja2
         {
             // Turns the field id and value pairs into an XML document, so both import paths end in
             // the same XML-based form creation.
-            XmlDocument dict = constructorFromDict.Construct(dictionary);
+            XmlDocument xml = constructorFromDict.Construct(dictionary);
             // Passes false, so the document built from the dictionary reaches the form without
             // summing. If Construct returns null, the null branch below gives an empty form.
-            return CreateFromXML(dict, false);
+            return CreateFromXML(xml, false);
         }
  
         /// <summary>
