@@ -21,10 +21,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_10
 
         #region PDF
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned)
         {
             // Writes to a new temporary file; the caller owns it and must delete it.
-            return GetPdfFile(signer, isLicensed, showDigallySigned, Path.GetTempFileName());
+            return GetPdfFile(signer, isLicensed, showDigitallySigned, Path.GetTempFileName());
         }
 
         /// <summary>
@@ -32,10 +32,10 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_10
         /// </summary>
         /// <param name="signer">Informacje o osobie podpisującej</param>
         /// <param name="isLicensed">Informuje, czy formularz jest licencjonowany</param>
-        /// <param name="showDigallySigned">Informuje, czy w formularzu ma być wyświetlony symbol "Podpisano cyfrowo"</param>
+        /// <param name="showDigitallySigned">Informuje, czy w formularzu ma być wyświetlony symbol "Podpisano cyfrowo"</param>
         /// <param name="pdfFileName">Nazwa pliku PDF, który ma zostać utworzony</param>
         /// <returns>Nazwa pliku PDF</returns>
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned, string pdfFileName)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned, string pdfFileName)
         {
             return PDFCreator.GetPDF("pit-8ar-10-_v1-0e.pdf",
                                      stamper =>
@@ -81,7 +81,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_10
                                          }
 
                                          ////jeżeli ma zostać wyświetlony symbol "Podpisano cyfrowo", to ustawiamy zmienną global.podpis na true
-                                         if (showDigallySigned)
+                                         if (showDigitallySigned)
                                          {
                                              js.AppendLine("global.podpis = \"Podpisane cyfrowo\";");
                                          }

@@ -30,13 +30,13 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_12
             private set;
         }
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned)
         {
             // Writes to a new temporary file, whose path is returned.
-            return this.GetPdfFile(signer, isLicensed, showDigallySigned, Path.GetTempFileName());
+            return this.GetPdfFile(signer, isLicensed, showDigitallySigned, Path.GetTempFileName());
         }
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned, string pdfFileName)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned, string pdfFileName)
         {
             string pdf = PDFCreator.GetPDF("pit-8ar-12-_v1-0e.pdf", stamper =>
             {
@@ -63,7 +63,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_12
                     if (!String.IsNullOrEmpty(signer.StatusNumber))
                         sb.AppendLine("global.nrStatus = \"" + JavaScriptText.Escape(signer.StatusNumber.Trim()) + "\";");
                 }
-                if (showDigallySigned)
+                if (showDigitallySigned)
                 {
                     sb.AppendLine("global.podpis = \"Podpisane cyfrowo\";");
                 }

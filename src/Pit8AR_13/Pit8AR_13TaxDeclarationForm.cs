@@ -102,15 +102,15 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_13 {
         public string GetPdfFile(
                     eDeklaracje.TaxDeclarationFormContracts.SignatureInformation signer,
                     bool isLicensed,
-                    bool showDigallySigned
+                    bool showDigitallySigned
                 ) {
-            return this.GetPdfFile(signer, isLicensed, showDigallySigned, System.IO.Path.GetTempFileName() + ".html");
+            return this.GetPdfFile(signer, isLicensed, showDigitallySigned, System.IO.Path.GetTempFileName() + ".html");
         }
 
         public string GetPdfFile(
                     eDeklaracje.TaxDeclarationFormContracts.SignatureInformation signer,
                     bool isLicensed,
-                    bool showDigallySigned,
+                    bool showDigitallySigned,
                     string pdfFileName
         ) {
 

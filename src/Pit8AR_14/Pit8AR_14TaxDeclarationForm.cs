@@ -20,18 +20,18 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_14
 
         public XmlDocument XML { get; private set; }
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned)
         {
             // The generated temp file name gets ".html" appended, so the transform output is
             // written next to an empty temp file that is left behind.
             return this.GetPdfFile(
                 signer,
                 isLicensed,
-                showDigallySigned,
+                showDigitallySigned,
                 System.IO.Path.GetTempFileName() + ".html");
         }
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned, string pdfFileName)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned, string pdfFileName)
         {
             // The path returned by the transform replaces the requested name, and the stamp is
             // applied to that returned file.

@@ -19,14 +19,14 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_4
 
         public XmlDocument XML { get; private set; }
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned)
         {
             // The temporary file name is created before the PDF is written and becomes the output
             // target.
-            return this.GetPdfFile(signer, isLicensed, showDigallySigned, Path.GetTempFileName());
+            return this.GetPdfFile(signer, isLicensed, showDigitallySigned, Path.GetTempFileName());
         }
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned, string pdfFileName)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned, string pdfFileName)
         {
             return PDFCreator.GetPDF("PIT-8AR(4)_v1-0E.pdf", (stamper) =>
             {
@@ -48,7 +48,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_4
                     currentJS.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                 }
 
-                if (showDigallySigned)
+                if (showDigitallySigned)
                 {
                     currentJS.AppendLine("global.podpis = \"Podpisane cyfrowo\";");
                 }

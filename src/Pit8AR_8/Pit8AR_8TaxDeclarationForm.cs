@@ -20,12 +20,12 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_8
 
         public XmlDocument XML { get; private set; }
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned)
         {
-            return GetPdfFile(signer, isLicensed, showDigallySigned, Path.GetTempFileName());
+            return GetPdfFile(signer, isLicensed, showDigitallySigned, Path.GetTempFileName());
         }
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned, string pdfFileName)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned, string pdfFileName)
         {
             return PDFCreator.GetPDF("pit-8ar-8-_v1-0e.pdf", stamper =>
             {
@@ -46,7 +46,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_8
                         jscript.AppendLine("global.nrStatus = \"" + JavaScriptText.Escape(signer.StatusNumber.Trim()) + "\";");
                     }
                 }
-                if (showDigallySigned)
+                if (showDigitallySigned)
                 {
                     jscript.AppendLine("global.podpis = \"Podpisane cyfrowo\";");
                 }

@@ -23,22 +23,22 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_1.Wersja2
         /// </summary>
         /// <param name="signer">Information about the person who is TaxPayer or who represents the TaxPayer.</param>
         /// <param name="isLicensed">Flag indicating if signature is added.</param>
-        /// <param name="showDigallySigned">Flag indicating if info about digital signature should be shown in PDF.</param>
+        /// <param name="showDigitallySigned">Flag indicating if info about digital signature should be shown in PDF.</param>
         /// <returns>Name of the file with PDF version of the declaration filled with content.</returns>
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned)
         {
             // new temporary file
-            return GetPdfFile(signer, isLicensed, showDigallySigned, Path.GetTempFileName());
+            return GetPdfFile(signer, isLicensed, showDigitallySigned, Path.GetTempFileName());
         }
         /// <summary>
         /// Generates PDF file from content of the declaration.
         /// </summary>
         /// <param name="signer">Information about the person who is TaxPayer or who represents the TaxPayer.</param>
         /// <param name="isLicensed">Flag indicating if signature is added.</param>
-        /// <param name="showDigallySigned">Flag indicating if info about digital signature should be shown in PDF.</param>
+        /// <param name="showDigitallySigned">Flag indicating if info about digital signature should be shown in PDF.</param>
         /// <param name="pdfFileName">Path to the file where generated PDF should be saved.</param>
         /// <returns>Path to the file with PDF version of the declaration.</returns>
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned, string pdfFileName)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned, string pdfFileName)
         {
             return PDFCreator.GetPDF(
                 "PIT-8AR(1)_v1-0E.pdf",
@@ -62,7 +62,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_1.Wersja2
                         script.AppendLine("global.nazwisko = \"" + JavaScriptText.Escape(signer.Surname) + "\";");
                     }
 
-                    if (showDigallySigned)
+                    if (showDigitallySigned)
                     {
                         // Only the text is set here; how the form shows it is left to the
                         // template's script.
