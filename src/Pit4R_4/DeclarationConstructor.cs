@@ -873,7 +873,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_4
             z2.Naglowek = NaglowekORDZU();
             z2.PozycjeSzczegolowe = new Zalacznik_ORDZUPozycjeSzczegolowe();
             z2.PozycjeSzczegolowe.P_13 = new Zalacznik_ORDZUPozycjeSzczegoloweP_13();
-            z2.PozycjeSzczegolowe.P_13.Value = (string)GetValue<string>("PZ1013");
+            z2.PozycjeSzczegolowe.P_13.Value = GetValue<string>("PZ1013");
             return z2;
         }
         private TNaglowek_ORDZU NaglowekORDZU()

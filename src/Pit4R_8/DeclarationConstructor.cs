@@ -525,7 +525,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_8
                 // Convert.ToSByte throws for values outside -128..127. The catch then leaves Value
                 // at its default of 0, which also turns off the correction attachment check in
                 // Construct.
-                tCelZlozeniaTyp.Value = (sbyte)Convert.ToSByte(cel);
+                tCelZlozeniaTyp.Value = Convert.ToSByte(cel);
 
             }
             catch

@@ -726,182 +726,182 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_11
             // otherwise treats them as 0.
             value = GetValue<decimal?>("P142", null);
             if (value.HasValue)
-                szczegolowe.P_142 = (decimal)value.Value;
+                szczegolowe.P_142 = value.Value;
             szczegolowe.P_142Specified = value.HasValue;
 
             value = GetValue<decimal?>("P143", null);
             if (value.HasValue)
-                szczegolowe.P_143 = (decimal)value.Value;
+                szczegolowe.P_143 = value.Value;
             szczegolowe.P_143Specified = value.HasValue;
 
             value = GetValue<decimal?>("P144", null);
             if (value.HasValue)
-                szczegolowe.P_144 = (decimal)value.Value;
+                szczegolowe.P_144 = value.Value;
             szczegolowe.P_144Specified = value.HasValue;
 
             value = GetValue<decimal?>("P145", null);
             if (value.HasValue)
-                szczegolowe.P_145 = (decimal)value.Value;
+                szczegolowe.P_145 = value.Value;
             szczegolowe.P_145Specified = value.HasValue;
 
             value = GetValue<decimal?>("P146", null);
             if (value.HasValue)
-                szczegolowe.P_146 = (decimal)value.Value;
+                szczegolowe.P_146 = value.Value;
             szczegolowe.P_146Specified = value.HasValue;
 
             value = GetValue<decimal?>("P147", null);
             if (value.HasValue)
-                szczegolowe.P_147 = (decimal)value.Value;
+                szczegolowe.P_147 = value.Value;
             szczegolowe.P_147Specified = value.HasValue;
 
             value = GetValue<decimal?>("P148", null);
             if (value.HasValue)
-                szczegolowe.P_148 = (decimal)value.Value;
+                szczegolowe.P_148 = value.Value;
             szczegolowe.P_148Specified = value.HasValue;
 
             value = GetValue<decimal?>("P149", null);
             if (value.HasValue)
-                szczegolowe.P_149 = (decimal)value.Value;
+                szczegolowe.P_149 = value.Value;
             szczegolowe.P_149Specified = value.HasValue;
 
             value = GetValue<decimal?>("P150", null);
             if (value.HasValue)
-                szczegolowe.P_150 = (decimal)value.Value;
+                szczegolowe.P_150 = value.Value;
             szczegolowe.P_150Specified = value.HasValue;
 
             value = GetValue<decimal?>("P151", null);
             if (value.HasValue)
-                szczegolowe.P_151 = (decimal)value.Value;
+                szczegolowe.P_151 = value.Value;
             szczegolowe.P_151Specified = value.HasValue;
 
             value = GetValue<decimal?>("P152", null);
             if (value.HasValue)
-                szczegolowe.P_152 = (decimal)value.Value;
+                szczegolowe.P_152 = value.Value;
             szczegolowe.P_152Specified = value.HasValue;
 
             value = GetValue<decimal?>("P153", null);
             if (value.HasValue)
-                szczegolowe.P_153 = (decimal)value.Value;
+                szczegolowe.P_153 = value.Value;
             szczegolowe.P_153Specified = value.HasValue;
 
             value = GetValue<decimal?>("P154", null);
             if (value.HasValue)
-                szczegolowe.P_154 = (decimal)value.Value;
+                szczegolowe.P_154 = value.Value;
             szczegolowe.P_154Specified = value.HasValue;
 
             value = GetValue<decimal?>("P155", null);
             if (value.HasValue)
-                szczegolowe.P_155 = (decimal)value.Value;
+                szczegolowe.P_155 = value.Value;
             szczegolowe.P_155Specified = value.HasValue;
 
             value = GetValue<decimal?>("P156", null);
             if (value.HasValue)
-                szczegolowe.P_156 = (decimal)value.Value;
+                szczegolowe.P_156 = value.Value;
             szczegolowe.P_156Specified = value.HasValue;
 
             value = GetValue<decimal?>("P157", null);
             if (value.HasValue)
-                szczegolowe.P_157 = (decimal)value.Value;
+                szczegolowe.P_157 = value.Value;
             szczegolowe.P_157Specified = value.HasValue;
 
             value = GetValue<decimal?>("P158", null);
             if (value.HasValue)
-                szczegolowe.P_158 = (decimal)value.Value;
+                szczegolowe.P_158 = value.Value;
             szczegolowe.P_158Specified = value.HasValue;
 
             value = GetValue<decimal?>("P159", null);
             if (value.HasValue)
-                szczegolowe.P_159 = (decimal)value.Value;
+                szczegolowe.P_159 = value.Value;
             szczegolowe.P_159Specified = value.HasValue;
 
             value = GetValue<decimal?>("P160", null);
             if (value.HasValue)
-                szczegolowe.P_160 = (decimal)value.Value;
+                szczegolowe.P_160 = value.Value;
             szczegolowe.P_160Specified = value.HasValue;
 
             value = GetValue<decimal?>("P161", null);
             if (value.HasValue)
-                szczegolowe.P_161 = (decimal)value.Value;
+                szczegolowe.P_161 = value.Value;
             szczegolowe.P_161Specified = value.HasValue;
 
             value = GetValue<decimal?>("P162", null);
             if (value.HasValue)
-                szczegolowe.P_162 = (decimal)value.Value;
+                szczegolowe.P_162 = value.Value;
             szczegolowe.P_162Specified = value.HasValue;
 
             value = GetValue<decimal?>("P163", null);
             if (value.HasValue)
-                szczegolowe.P_163 = (decimal)value.Value;
+                szczegolowe.P_163 = value.Value;
             szczegolowe.P_163Specified = value.HasValue;
 
             value = GetValue<decimal?>("P164", null);
             if (value.HasValue)
-                szczegolowe.P_164 = (decimal)value.Value;
+                szczegolowe.P_164 = value.Value;
             szczegolowe.P_164Specified = value.HasValue;
 
             value = GetValue<decimal?>("P165", null);
             if (value.HasValue)
-                szczegolowe.P_165 = (decimal)value.Value;
+                szczegolowe.P_165 = value.Value;
             szczegolowe.P_165Specified = value.HasValue;
 
             value = GetValue<decimal?>("P166", null);
             if (value.HasValue)
-                szczegolowe.P_166 = (decimal)value.Value;
+                szczegolowe.P_166 = value.Value;
             szczegolowe.P_166Specified = value.HasValue;
 
             value = GetValue<decimal?>("P167", null);
             if (value.HasValue)
-                szczegolowe.P_167 = (decimal)value.Value;
+                szczegolowe.P_167 = value.Value;
             szczegolowe.P_167Specified = value.HasValue;
 
             value = GetValue<decimal?>("P168", null);
             if (value.HasValue)
-                szczegolowe.P_168 = (decimal)value.Value;
+                szczegolowe.P_168 = value.Value;
             szczegolowe.P_168Specified = value.HasValue;
 
             value = GetValue<decimal?>("P169", null);
             if (value.HasValue)
-                szczegolowe.P_169 = (decimal)value.Value;
+                szczegolowe.P_169 = value.Value;
             szczegolowe.P_169Specified = value.HasValue;
 
             value = GetValue<decimal?>("P170", null);
             if (value.HasValue)
-                szczegolowe.P_170 = (decimal)value.Value;
+                szczegolowe.P_170 = value.Value;
             szczegolowe.P_170Specified = value.HasValue;
 
             value = GetValue<decimal?>("P171", null);
             if (value.HasValue)
-                szczegolowe.P_171 = (decimal)value.Value;
+                szczegolowe.P_171 = value.Value;
             szczegolowe.P_171Specified = value.HasValue;
 
             value = GetValue<decimal?>("P172", null);
             if (value.HasValue)
-                szczegolowe.P_172 = (decimal)value.Value;
+                szczegolowe.P_172 = value.Value;
             szczegolowe.P_172Specified = value.HasValue;
 
             value = GetValue<decimal?>("P173", null);
             if (value.HasValue)
-                szczegolowe.P_173 = (decimal)value.Value;
+                szczegolowe.P_173 = value.Value;
             szczegolowe.P_173Specified = value.HasValue;
 
             value = GetValue<decimal?>("P174", null);
             if (value.HasValue)
-                szczegolowe.P_174 = (decimal)value.Value;
+                szczegolowe.P_174 = value.Value;
             szczegolowe.P_174Specified = value.HasValue;
 
             value = GetValue<decimal?>("P175", null);
             if (value.HasValue)
-                szczegolowe.P_175 = (decimal)value.Value;
+                szczegolowe.P_175 = value.Value;
             szczegolowe.P_175Specified = value.HasValue;
 
             value = GetValue<decimal?>("P176", null);
             if (value.HasValue)
-                szczegolowe.P_176 = (decimal)value.Value;
+                szczegolowe.P_176 = value.Value;
             szczegolowe.P_176Specified = value.HasValue;
 
             value = GetValue<decimal?>("P177", null);
             if (value.HasValue)
-                szczegolowe.P_177 = (decimal)value.Value;
+                szczegolowe.P_177 = value.Value;
             szczegolowe.P_177Specified = value.HasValue;
 
             // From P178 the fields are string whole numbers again, truncated the same way as
@@ -1775,51 +1775,51 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_11
             // through its Specified flag, by SumUpFields in Construct.
             value = GetValue<decimal?>("P394", null);
             if (value.HasValue)
-                szczegolowe.P_394 = (decimal)value.Value;
+                szczegolowe.P_394 = value.Value;
 
             value = GetValue<decimal?>("P395", null);
             if (value.HasValue)
-                szczegolowe.P_395 = (decimal)value.Value;
+                szczegolowe.P_395 = value.Value;
 
             value = GetValue<decimal?>("P396", null);
             if (value.HasValue)
-                szczegolowe.P_396 = (decimal)value.Value;
+                szczegolowe.P_396 = value.Value;
 
             value = GetValue<decimal?>("P397", null);
             if (value.HasValue)
-                szczegolowe.P_397 = (decimal)value.Value;
+                szczegolowe.P_397 = value.Value;
 
             value = GetValue<decimal?>("P398", null);
             if (value.HasValue)
-                szczegolowe.P_398 = (decimal)value.Value;
+                szczegolowe.P_398 = value.Value;
 
             value = GetValue<decimal?>("P399", null);
             if (value.HasValue)
-                szczegolowe.P_399 = (decimal)value.Value;
+                szczegolowe.P_399 = value.Value;
 
             value = GetValue<decimal?>("P400", null);
             if (value.HasValue)
-                szczegolowe.P_400 = (decimal)value.Value;
+                szczegolowe.P_400 = value.Value;
 
             value = GetValue<decimal?>("P401", null);
             if (value.HasValue)
-                szczegolowe.P_401 = (decimal)value.Value;
+                szczegolowe.P_401 = value.Value;
 
             value = GetValue<decimal?>("P402", null);
             if (value.HasValue)
-                szczegolowe.P_402 = (decimal)value.Value;
+                szczegolowe.P_402 = value.Value;
 
             value = GetValue<decimal?>("P403", null);
             if (value.HasValue)
-                szczegolowe.P_403 = (decimal)value.Value;
+                szczegolowe.P_403 = value.Value;
 
             value = GetValue<decimal?>("P404", null);
             if (value.HasValue)
-                szczegolowe.P_404 = (decimal)value.Value;
+                szczegolowe.P_404 = value.Value;
 
             value = GetValue<decimal?>("P405", null);
             if (value.HasValue)
-                szczegolowe.P_405 = (decimal)value.Value;
+                szczegolowe.P_405 = value.Value;
 
             // P406..P417 are whole-number monthly amounts that SumUpFields subtracts from the
             // monthly totals, one per month.
@@ -1875,51 +1875,51 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_11
             // SumUpFields.
             value = GetValue<decimal?>("P418", null);
             if (value.HasValue)
-                szczegolowe.P_418 = (decimal)value.Value;
+                szczegolowe.P_418 = value.Value;
 
             value = GetValue<decimal?>("P419", null);
             if (value.HasValue)
-                szczegolowe.P_419 = (decimal)value.Value;
+                szczegolowe.P_419 = value.Value;
 
             value = GetValue<decimal?>("P420", null);
             if (value.HasValue)
-                szczegolowe.P_420 = (decimal)value.Value;
+                szczegolowe.P_420 = value.Value;
 
             value = GetValue<decimal?>("P421", null);
             if (value.HasValue)
-                szczegolowe.P_421 = (decimal)value.Value;
+                szczegolowe.P_421 = value.Value;
 
             value = GetValue<decimal?>("P422", null);
             if (value.HasValue)
-                szczegolowe.P_422 = (decimal)value.Value;
+                szczegolowe.P_422 = value.Value;
 
             value = GetValue<decimal?>("P423", null);
             if (value.HasValue)
-                szczegolowe.P_423 = (decimal)value.Value;
+                szczegolowe.P_423 = value.Value;
 
             value = GetValue<decimal?>("P424", null);
             if (value.HasValue)
-                szczegolowe.P_424 = (decimal)value.Value;
+                szczegolowe.P_424 = value.Value;
 
             value = GetValue<decimal?>("P425", null);
             if (value.HasValue)
-                szczegolowe.P_425 = (decimal)value.Value;
+                szczegolowe.P_425 = value.Value;
 
             value = GetValue<decimal?>("P426", null);
             if (value.HasValue)
-                szczegolowe.P_426 = (decimal)value.Value;
+                szczegolowe.P_426 = value.Value;
 
             value = GetValue<decimal?>("P427", null);
             if (value.HasValue)
-                szczegolowe.P_427 = (decimal)value.Value;
+                szczegolowe.P_427 = value.Value;
 
             value = GetValue<decimal?>("P428", null);
             if (value.HasValue)
-                szczegolowe.P_428 = (decimal)value.Value;
+                szczegolowe.P_428 = value.Value;
 
             value = GetValue<decimal?>("P429", null);
             if (value.HasValue)
-                szczegolowe.P_429 = (decimal)value.Value;
+                szczegolowe.P_429 = value.Value;
 
             // P430..P441 are sbyte flags, one per month. The element is written only when a value
             // exists, and narrowing to sbyte wraps outside -128..127 in the same way as P007.
