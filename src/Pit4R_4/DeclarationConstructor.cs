@@ -858,9 +858,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_4
         /// </summary>
         private TNaglowekKodFormularza KodFormularza()
         {
-            var kodFormularza = new TNaglowekKodFormularza();
-
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
         /// <summary>
         /// The correction attachment carries only the justification text, taken from PZ1013, in its

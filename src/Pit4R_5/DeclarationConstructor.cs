@@ -1246,8 +1246,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_5
         {
             // The form code carries no user data, and its content comes from the generated type's
             // defaults.
-            TNaglowekKodFormularza kod = new TNaglowekKodFormularza();
-            return kod;
+            return new TNaglowekKodFormularza();
         }
 
 

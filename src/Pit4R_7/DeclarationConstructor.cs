@@ -690,9 +690,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_7
         /// </summary>
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         /// <summary>

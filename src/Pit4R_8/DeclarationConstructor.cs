@@ -543,8 +543,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_8
         /// </summary>
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza value = new TNaglowekKodFormularza();
-            return value;
+            return new TNaglowekKodFormularza();
         }
 
         #endregion

@@ -2071,9 +2071,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_11
         /// </summary>
         TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_12
 
         public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned, string pdfFileName)
         {
-            string pdf = PDFCreator.GetPDF("pit-8ar-12-_v1-0e.pdf", stamper =>
+            return PDFCreator.GetPDF("pit-8ar-12-_v1-0e.pdf", stamper =>
             {
                 // Replaces the form's first dataset node with the Deklaracja element, so the PDF
                 // shows the declaration's data. If the document has no Deklaracja element, the
@@ -74,7 +74,6 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_12
 
                 stamper.JavaScript = sb.ToString();
             }, pdfFileName);
-            return pdf;
         }
 
         public string[] Validate()

@@ -62,8 +62,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_13
 
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza t = new TNaglowekKodFormularza();
-            return t;
+            return new TNaglowekKodFormularza();
         }
 
         private Zalacznik_ORDZU WypelnijOrdZu()

@@ -55,9 +55,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_14
         private TNaglowekKodFormularza KodFormularza()
         {
             // Returned with only its constructor defaults set.
-            var result = new TNaglowekKodFormularza();
-
-            return result;
+            return new TNaglowekKodFormularza();
         }
 
         private Zalacznik_ORDZU WypelnijOrdZu()

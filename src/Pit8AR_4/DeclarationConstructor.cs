@@ -832,8 +832,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_4
         /// </summary>
         private TNaglowekKodFormularza KodFormularza()
         {
-            var kodFormularza = new TNaglowekKodFormularza();
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         /// <summary>

@@ -453,8 +453,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_5
         /// </summary>
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
 

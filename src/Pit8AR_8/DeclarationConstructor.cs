@@ -1031,9 +1031,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8AR_8 {
     /// own initialization.
     /// </summary>
     TNaglowekKodFormularza KodFormularza() {
-			var kod = new TNaglowekKodFormularza();
-
-      return kod;
+			return new TNaglowekKodFormularza();
 		}
 
 

@@ -1740,9 +1740,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_3.Wersja1
         /// </summary>
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         /// <summary>

@@ -793,9 +793,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit4R_9.Wersja1_2
         /// <returns>Obiekt klasy TNaglowkeKodFormularza</returns>
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza obj = new TNaglowekKodFormularza();
-
-            return obj;
+            return new TNaglowekKodFormularza();
         }
 
         /// <summary>
