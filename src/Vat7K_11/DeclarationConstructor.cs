@@ -604,7 +604,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_11
 
         private TIdentyfikatorOsobyFizycznej2 IdentyfikatorOsobyFizycznej()
         {
-            var testowy = new TIdentyfikatorOsobyFizycznej2()
+            var identyfikator = new TIdentyfikatorOsobyFizycznej2()
                 {
                     NIP = GetValue<string>("P001"),
                     Nazwisko = GetValue<string>("P009_1"),
@@ -612,7 +612,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_11
                     DataUrodzenia = GetValue<DateTime>("P009_3")
                 };
 
-            return testowy;
+            return identyfikator;
         }
 
         private TIdentyfikatorOsobyNiefizycznej IdentyfikatorOsobyNiefizycznej()

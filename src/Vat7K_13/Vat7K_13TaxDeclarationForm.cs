@@ -142,15 +142,15 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_13
 
             // Tries the legal-entity NIP first and falls back to the natural-person NIP. Returns
             // an empty string when neither is present.
-            var nodeNode = this.XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/dek:OsobaNiefizyczna/dek:NIP", ns);
-            if (nodeNode == null)
+            var nipNode = this.XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/dek:OsobaNiefizyczna/dek:NIP", ns);
+            if (nipNode == null)
             {
-                nodeNode = this.XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/dek:OsobaFizyczna/dek:NIP", ns);
+                nipNode = this.XML.SelectSingleNode("/dek:Deklaracja/dek:Podmiot1/dek:OsobaFizyczna/dek:NIP", ns);
             }
 
-            if (nodeNode != null)
+            if (nipNode != null)
             {
-                result = nodeNode.InnerText;
+                result = nipNode.InnerText;
             }
 
             return result;

@@ -284,79 +284,79 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_9
             field = this.GetValue<decimal?>("P058", null);
             if (field != null) poz.P_58 = ((int)Math.Round(field.Value, MidpointRounding.AwayFromZero)).ToString();
 
-            int? giddaField;
+            int? flag;
 
-            giddaField = this.GetValue<int?>("P059", null);
+            flag = this.GetValue<int?>("P059", null);
             // Only the value 1 passes this check. Anything else, or a missing value, clears
             // P_59Specified so XmlSerializer omits the element.
-            if (giddaField != null && giddaField.Value >= 1 && giddaField.Value <= 1)
+            if (flag != null && flag.Value >= 1 && flag.Value <= 1)
             {
-                poz.P_59 = Convert.ToSByte(giddaField.Value);
+                poz.P_59 = Convert.ToSByte(flag.Value);
                 poz.P_59Specified = true;
             }
             else
                 poz.P_59Specified = false;
 
-            giddaField = this.GetValue<int?>("P060", null);
-            if (giddaField != null && giddaField.Value >= 1 && giddaField.Value <= 1)
+            flag = this.GetValue<int?>("P060", null);
+            if (flag != null && flag.Value >= 1 && flag.Value <= 1)
             {
-                poz.P_60 = Convert.ToSByte(giddaField.Value);
+                poz.P_60 = Convert.ToSByte(flag.Value);
                 poz.P_60Specified = true;
             }
             else
                 poz.P_60Specified = false;
 
-            giddaField = this.GetValue<int?>("P061", null);
-            if (giddaField != null && giddaField.Value >= 1 && giddaField.Value <= 1)
+            flag = this.GetValue<int?>("P061", null);
+            if (flag != null && flag.Value >= 1 && flag.Value <= 1)
             {
-                poz.P_61 = Convert.ToSByte(giddaField.Value);
+                poz.P_61 = Convert.ToSByte(flag.Value);
                 poz.P_61Specified = true;
             }
             else
                 poz.P_61Specified = false;
 
-            giddaField = this.GetValue<int?>("P062", null);
-            if (giddaField != null && giddaField.Value >= 1 && giddaField.Value <= 1)
+            flag = this.GetValue<int?>("P062", null);
+            if (flag != null && flag.Value >= 1 && flag.Value <= 1)
             {
-                poz.P_62 = Convert.ToSByte(giddaField.Value);
+                poz.P_62 = Convert.ToSByte(flag.Value);
                 poz.P_62Specified = true;
             }
             else
                 poz.P_62Specified = false;
 
-            giddaField = this.GetValue<int?>("P063", null);
+            flag = this.GetValue<int?>("P063", null);
             // From here on the flags accept 1 or 2. Other values clear the Specified flag and the
             // element is dropped.
-            if (giddaField != null && giddaField.Value >= 1 && giddaField.Value <= 2)
+            if (flag != null && flag.Value >= 1 && flag.Value <= 2)
             {
-                poz.P_63 = Convert.ToSByte(giddaField.Value);
+                poz.P_63 = Convert.ToSByte(flag.Value);
                 poz.P_63Specified = true;
             }
             else
                 poz.P_63Specified = false;
 
-            giddaField = this.GetValue<int?>("P064", null);
-            if (giddaField != null && giddaField.Value >= 1 && giddaField.Value <= 2)
+            flag = this.GetValue<int?>("P064", null);
+            if (flag != null && flag.Value >= 1 && flag.Value <= 2)
             {
-                poz.P_64 = Convert.ToSByte(giddaField.Value);
+                poz.P_64 = Convert.ToSByte(flag.Value);
                 poz.P_64Specified = true;
             }
             else
                 poz.P_64Specified = false;
 
-            giddaField = this.GetValue<int?>("P065", null);
-            if (giddaField != null && giddaField.Value >= 1 && giddaField.Value <= 2)
+            flag = this.GetValue<int?>("P065", null);
+            if (flag != null && flag.Value >= 1 && flag.Value <= 2)
             {
-                poz.P_65 = Convert.ToSByte(giddaField.Value);
+                poz.P_65 = Convert.ToSByte(flag.Value);
                 poz.P_65Specified = true;
             }
             else
                 poz.P_65Specified = false;
 
-            giddaField = this.GetValue<int?>("P066", null);
-            if (giddaField != null && giddaField.Value >= 1 && giddaField.Value <= 2)
+            flag = this.GetValue<int?>("P066", null);
+            if (flag != null && flag.Value >= 1 && flag.Value <= 2)
             {
-                poz.P_66 = Convert.ToSByte(giddaField.Value);
+                poz.P_66 = Convert.ToSByte(flag.Value);
                 poz.P_66Specified = true;
             }
             else

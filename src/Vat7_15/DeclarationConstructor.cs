@@ -507,10 +507,10 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_15
             identyfikatorOsobyNiefizycznej.NIP = GetValue<string>("P001");
             identyfikatorOsobyNiefizycznej.PelnaNazwa = GetValue<string>("P009");
             // A non-empty P009_1 replaces the full name taken from P009.
-            string p90011 = GetValue<string>("P009_1");
-            if (!string.IsNullOrEmpty(p90011))
+            string pelnaNazwa = GetValue<string>("P009_1");
+            if (!string.IsNullOrEmpty(pelnaNazwa))
             {
-                identyfikatorOsobyNiefizycznej.PelnaNazwa = p90011;
+                identyfikatorOsobyNiefizycznej.PelnaNazwa = pelnaNazwa;
             }
 
             string regon = GetValue<string>("P009_2");

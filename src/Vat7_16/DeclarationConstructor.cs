@@ -127,12 +127,12 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_16
             // 1, which is also the default, selects the identifier for a non-natural person, and 2
             // selects a natural person. Any other value leaves dp.Item null, so no identifier is
             // written.
-            int czyOsobaFizyczna = GetValue<int>("P008", 1);
-            if (czyOsobaFizyczna == 1)
+            int rodzajPodmiotu = GetValue<int>("P008", 1);
+            if (rodzajPodmiotu == 1)
             {
                 dp.Item = IdentyfikatorOsobyNiefizycznej();
             }
-            else if (czyOsobaFizyczna == 2)
+            else if (rodzajPodmiotu == 2)
             {
                 dp.Item = IdentyfikatorOsobyFizycznej();
             }

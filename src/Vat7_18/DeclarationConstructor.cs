@@ -135,403 +135,403 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_18
         {
             PozycjeSzczegolowe pozycjeSzczegolowe = new PozycjeSzczegolowe();
 
-            Decimal? intValue = GetValue<decimal?>("P010", null);
-            if (intValue.HasValue)
+            Decimal? decimalValue = GetValue<decimal?>("P010", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_10 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_10 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P011", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P011", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_11 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_11 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P012", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P012", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_12 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_12 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P013", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P013", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_13 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_13 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P014", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P014", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_14 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_14 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P015", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P015", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_15 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_15 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P016", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P016", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_16 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_16 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P017", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P017", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_17 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_17 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P018", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P018", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_18 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_18 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P019", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P019", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_19 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_19 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P020", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P020", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_20 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_20 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P021", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P021", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_21 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_21 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P022", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P022", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_22 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_22 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P023", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P023", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_23 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_23 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P024", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P024", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_24 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_24 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P025", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P025", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_25 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_25 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P026", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P026", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_26 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_26 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P027", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P027", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_27 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_27 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P028", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P028", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_28 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_28 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P029", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P029", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_29 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_29 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P030", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P030", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_30 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_30 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P031", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P031", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_31 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_31 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P032", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P032", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_32 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_32 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P033", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P033", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_33 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_33 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P034", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P034", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_34 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_34 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P035", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P035", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_35 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_35 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P036", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P036", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_36 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_36 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P037", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P037", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_37 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_37 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P038", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P038", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_38 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_38 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P039", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P039", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_39 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_39 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P040", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P040", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_40 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_40 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P041", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P041", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_41 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_41 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P042", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P042", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_42 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_42 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P043", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P043", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_43 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_43 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P044", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P044", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_44 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_44 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P045", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P045", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_45 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_45 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P046", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P046", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_46 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_46 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P047", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P047", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_47 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_47 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P048", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P048", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_48 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_48 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P049", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P049", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_49 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_49 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P050", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P050", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_50 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_50 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P051", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P051", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_51 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_51 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P052", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P052", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_52 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_52 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P053", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P053", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_53 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_53 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P054", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P054", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_54 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_54 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P055", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P055", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_55 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_55 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P056", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P056", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_56 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_56 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue = GetValue<decimal?>("P057", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P057", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_57 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_57 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
             // P_58 to P_61, P_68 and P_70 form a choice group. They are collected as parallel
             // lists of element names and values, which must stay the same length and in the same
             // order.
-            int? intValue2 = null;
+            int? intValue = null;
             List<ItemsChoiceType> itemsChoiceTypes = new List<ItemsChoiceType>();
             List<object> itemValues = new List<object>();
 
-            intValue = GetValue<decimal?>("P058", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P058", null);
+            if (decimalValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_58);
-                itemValues.Add(((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString());
+                itemValues.Add(((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString());
             }
-            intValue = GetValue<decimal?>("P059", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P059", null);
+            if (decimalValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_59);
-                itemValues.Add(((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString());
+                itemValues.Add(((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString());
             }
-            intValue = GetValue<decimal?>("P060", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P060", null);
+            if (decimalValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_60);
-                itemValues.Add(((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString());
+                itemValues.Add(((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString());
             }
-            intValue = GetValue<decimal?>("P061", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P061", null);
+            if (decimalValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_61);
-                itemValues.Add(((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString());
+                itemValues.Add(((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString());
             }
 
-            intValue = GetValue<decimal?>("P062", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P062", null);
+            if (decimalValue.HasValue)
             {
-                pozycjeSzczegolowe.P_62 = ((int)Math.Round(intValue.Value, MidpointRounding.AwayFromZero)).ToString();
+                pozycjeSzczegolowe.P_62 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
             }
 
-            intValue2 = GetValue<int?>("P063", null);
+            intValue = GetValue<int?>("P063", null);
             // Only the value 1 is accepted here. Anything else, including 0, leaves the element
             // unspecified rather than writing it.
-            if (intValue2.HasValue && intValue2.Value >= 1 && intValue2.Value <= 1)
+            if (intValue.HasValue && intValue.Value >= 1 && intValue.Value <= 1)
             {
-                pozycjeSzczegolowe.P_63 = Convert.ToSByte(intValue2.Value);
+                pozycjeSzczegolowe.P_63 = Convert.ToSByte(intValue.Value);
                 pozycjeSzczegolowe.P_63Specified = true;
             }
             else { pozycjeSzczegolowe.P_63Specified = false; }
 
-            intValue2 = GetValue<int?>("P064", null);
-            if (intValue2.HasValue && intValue2.Value >= 1 && intValue2.Value <= 1)
+            intValue = GetValue<int?>("P064", null);
+            if (intValue.HasValue && intValue.Value >= 1 && intValue.Value <= 1)
             {
-                pozycjeSzczegolowe.P_64 = Convert.ToSByte(intValue2.Value);
+                pozycjeSzczegolowe.P_64 = Convert.ToSByte(intValue.Value);
                 pozycjeSzczegolowe.P_64Specified = true;
             }
             else { pozycjeSzczegolowe.P_64Specified = false; }
 
-            intValue2 = GetValue<int?>("P065", null);
-            if (intValue2.HasValue && intValue2.Value >= 1 && intValue2.Value <= 1)
+            intValue = GetValue<int?>("P065", null);
+            if (intValue.HasValue && intValue.Value >= 1 && intValue.Value <= 1)
             {
-                pozycjeSzczegolowe.P_65 = Convert.ToSByte(intValue2.Value);
+                pozycjeSzczegolowe.P_65 = Convert.ToSByte(intValue.Value);
                 pozycjeSzczegolowe.P_65Specified = true;
             }
             else { pozycjeSzczegolowe.P_65Specified = false; }
 
-            intValue2 = GetValue<int?>("P066", null);
-            if (intValue2.HasValue && intValue2.Value >= 1 && intValue2.Value <= 1)
+            intValue = GetValue<int?>("P066", null);
+            if (intValue.HasValue && intValue.Value >= 1 && intValue.Value <= 1)
             {
-                pozycjeSzczegolowe.P_66 = Convert.ToSByte(intValue2.Value);
+                pozycjeSzczegolowe.P_66 = Convert.ToSByte(intValue.Value);
                 pozycjeSzczegolowe.P_66Specified = true;
             }
             else { pozycjeSzczegolowe.P_66Specified = false; }
 
-            intValue2 = GetValue<int?>("P067", null);
-            if (intValue2.HasValue && intValue2.Value >= 1 && intValue2.Value <= 1)
+            intValue = GetValue<int?>("P067", null);
+            if (intValue.HasValue && intValue.Value >= 1 && intValue.Value <= 1)
             {
-                pozycjeSzczegolowe.P_67 = Convert.ToSByte(intValue2.Value);
+                pozycjeSzczegolowe.P_67 = Convert.ToSByte(intValue.Value);
                 pozycjeSzczegolowe.P_67Specified = true;
             }
             else { pozycjeSzczegolowe.P_67Specified = false; }
 
-            intValue2 = GetValue<int?>("P068", null);
+            intValue = GetValue<int?>("P068", null);
             // P_68 is stored as an sbyte, not a string. GetItemValue reads both forms.
-            if (intValue2.HasValue)
+            if (intValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_68);
-                itemValues.Add(Convert.ToSByte(intValue2.Value));
+                itemValues.Add(Convert.ToSByte(intValue.Value));
             }
 
-            intValue2 = GetValue<int?>("P069", null);
+            intValue = GetValue<int?>("P069", null);
             // For P_69 and P_71 the accepted values are 1 and 2. Other values are left
             // unspecified.
-            if (intValue2.HasValue && intValue2.Value >= 1 && intValue2.Value <= 2)
+            if (intValue.HasValue && intValue.Value >= 1 && intValue.Value <= 2)
             {
-                pozycjeSzczegolowe.P_69 = Convert.ToSByte(intValue2.Value);
+                pozycjeSzczegolowe.P_69 = Convert.ToSByte(intValue.Value);
                 pozycjeSzczegolowe.P_69Specified = true;
             }
             else { pozycjeSzczegolowe.P_69Specified = false; }
 
-            intValue = GetValue<decimal?>("P070", null);
-            if (intValue.HasValue)
+            decimalValue = GetValue<decimal?>("P070", null);
+            if (decimalValue.HasValue)
             {
                 itemsChoiceTypes.Add(ItemsChoiceType.P_70);
-                itemValues.Add(((int)intValue.Value).ToString());
+                itemValues.Add(((int)decimalValue.Value).ToString());
             }
 
-            intValue2 = GetValue<int?>("P071", null);
-            if (intValue2.HasValue && intValue2.Value >= 1 && intValue2.Value <= 2)
+            intValue = GetValue<int?>("P071", null);
+            if (intValue.HasValue && intValue.Value >= 1 && intValue.Value <= 2)
             {
-                pozycjeSzczegolowe.P_71 = Convert.ToSByte(intValue2.Value);
+                pozycjeSzczegolowe.P_71 = Convert.ToSByte(intValue.Value);
                 pozycjeSzczegolowe.P_71Specified = true;
             }
             else { pozycjeSzczegolowe.P_71Specified = false; }

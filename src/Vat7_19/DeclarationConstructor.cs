@@ -478,11 +478,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_19
             identyfikatorOsobyNiefizycznej.NIP = GetValue<string>("P001");
             identyfikatorOsobyNiefizycznej.PelnaNazwa = GetValue<string>("P009");
             // When P009_1 has text it replaces the full name taken from P009.
-            string p1091 = GetValue<string>("P009_1");
+            string pelnaNazwa = GetValue<string>("P009_1");
 
-            if (!string.IsNullOrEmpty(p1091))
+            if (!string.IsNullOrEmpty(pelnaNazwa))
             {
-                identyfikatorOsobyNiefizycznej.PelnaNazwa = p1091;
+                identyfikatorOsobyNiefizycznej.PelnaNazwa = pelnaNazwa;
             }
 
             return identyfikatorOsobyNiefizycznej;

@@ -126,245 +126,245 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_20
 
 			// Amounts are rounded to whole units, halves away from zero. For example,
 			// 123.99 becomes "124" and -5.7 becomes "-6". A value outside the int range throws.
-			decimal? doubleValue = this.GetValue<decimal?>("P010", null);
-			if (doubleValue.HasValue)
+			decimal? decimalValue = this.GetValue<decimal?>("P010", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_10 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_10 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P011", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P011", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_11 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_11 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P012", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P012", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_12 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_12 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P013", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P013", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_13 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_13 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P014", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P014", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_14 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_14 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P015", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P015", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_15 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_15 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P016", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P016", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_16 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_16 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P017", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P017", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_17 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_17 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P018", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P018", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_18 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_18 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P019", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P019", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_19 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_19 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P020", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P020", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_20 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_20 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P021", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P021", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_21 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_21 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P022", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P022", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_22 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_22 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P023", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P023", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_23 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_23 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P024", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P024", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_24 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_24 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P025", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P025", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_25 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_25 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P026", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P026", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_26 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_26 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P027", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P027", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_27 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_27 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P028", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P028", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_28 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_28 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P029", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P029", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_29 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_29 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P030", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P030", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_30 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_30 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P031", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P031", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_31 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_31 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P032", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P032", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_32 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_32 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P033", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P033", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_33 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_33 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P034", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P034", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_34 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_34 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P035", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P035", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_35 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_35 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P036", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P036", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_36 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_36 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P037", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P037", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_37 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_37 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P038", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P038", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_38 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_38 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P039", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P039", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_39 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_39 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P040", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P040", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_40 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_40 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P041", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P041", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_41 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_41 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P042", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P042", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_42 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_42 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P043", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P043", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_43 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_43 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P044", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P044", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_44 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_44 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P045", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P045", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_45 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_45 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P046", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P046", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_46 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_46 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P047", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P047", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_47 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_47 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P048", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P048", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_48 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_48 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P049", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P049", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_49 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_49 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P050", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P050", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_50 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_50 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P051", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P051", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_51 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_51 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P052", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P052", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_52 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_52 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P053", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P053", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_53 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_53 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P054", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P054", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_54 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_54 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P055", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P055", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_55 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_55 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P056", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P056", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_56 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_56 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
-			doubleValue = this.GetValue<decimal?>("P057", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P057", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_57 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_57 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
 
 			int? intValue = null;
@@ -373,34 +373,34 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_20
 
 			// P_58 to P_61 and P_68 share one choice group. They are collected in parallel lists
 			// whose order must match each other.
-			doubleValue = this.GetValue<decimal?>("P058", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P058", null);
+			if (decimalValue.HasValue)
 			{
 				itemsChoices.Add(ItemsChoiceType.P_58);
-				itemsValue.Add(((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString());
+				itemsValue.Add(((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString());
 			}
-			doubleValue = this.GetValue<decimal?>("P059", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P059", null);
+			if (decimalValue.HasValue)
 			{
 				itemsChoices.Add(ItemsChoiceType.P_59);
-				itemsValue.Add(((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString());
+				itemsValue.Add(((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString());
 			}
-			doubleValue = this.GetValue<decimal?>("P060", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P060", null);
+			if (decimalValue.HasValue)
 			{
 				itemsChoices.Add(ItemsChoiceType.P_60);
-				itemsValue.Add(((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString());
+				itemsValue.Add(((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString());
 			}
-			doubleValue = this.GetValue<decimal?>("P061", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P061", null);
+			if (decimalValue.HasValue)
 			{
 				itemsChoices.Add(ItemsChoiceType.P_61);
-				itemsValue.Add(((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString());
+				itemsValue.Add(((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString());
 			}
-			doubleValue = this.GetValue<decimal?>("P062", null);
-			if (doubleValue.HasValue)
+			decimalValue = this.GetValue<decimal?>("P062", null);
+			if (decimalValue.HasValue)
 			{
-				szczegolowe.P_62 = ((int)Math.Round(doubleValue.Value, MidpointRounding.AwayFromZero)).ToString();
+				szczegolowe.P_62 = ((int)Math.Round(decimalValue.Value, MidpointRounding.AwayFromZero)).ToString();
 			}
 			intValue = this.GetValue<int?>("P063", null);
 			// Flag fields are accepted only with the value 1. Any other value leaves the flag

@@ -117,9 +117,9 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2014
 
             // P008 selects the taxpayer kind. 1 (the default) gives the non-natural-person
             // identifier and 2 gives the natural-person one. Any other value leaves Item null.
-            var rmp = GetValue<int>( "P008", 1 );
-            if ( rmp == 1 ) { podmiot.Item = this.IdentyfikatorOsobyNiefizycznej(); }
-            else if ( rmp == 2 ) { podmiot.Item = this.IdentyfikatorOsobyFizycznej(); }
+            var rodzajPodmiotu = GetValue<int>( "P008", 1 );
+            if ( rodzajPodmiotu == 1 ) { podmiot.Item = this.IdentyfikatorOsobyNiefizycznej(); }
+            else if ( rodzajPodmiotu == 2 ) { podmiot.Item = this.IdentyfikatorOsobyFizycznej(); }
 
             return podmiot;
         }

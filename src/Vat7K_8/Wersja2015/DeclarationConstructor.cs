@@ -479,11 +479,11 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2015
             TIdentyfikatorOsobyNiefizycznej identyfikator = new TIdentyfikatorOsobyNiefizycznej();
             identyfikator.NIP = GetValue<string>("P001");
             identyfikator.PelnaNazwa = GetValue<string>("P009");
-            string imie = GetValue<string>("P009_1");
+            string pelnaNazwa = GetValue<string>("P009_1");
             // A non-empty P009_1 replaces the full name taken from P009.
-            if (!string.IsNullOrEmpty(imie))
+            if (!string.IsNullOrEmpty(pelnaNazwa))
             {
-                identyfikator.PelnaNazwa = imie;
+                identyfikator.PelnaNazwa = pelnaNazwa;
             }
             string regon = GetValue<string>("P009_2");
             if (!string.IsNullOrEmpty(regon))

@@ -148,7 +148,7 @@ namespace eDeklaracje.TaxDeclarationForms.VatUE_5.Wersja2_0
 
         private DeklaracjaPozycjeSzczegolowe PozycjeSzczegolowe()
         {
-            DeklaracjaPozycjeSzczegolowe ooo = new DeklaracjaPozycjeSzczegolowe();
+            DeklaracjaPozycjeSzczegolowe pozycjeSzczegolowe = new DeklaracjaPozycjeSzczegolowe();
             try
             {
                 #region P_D - Grupa1
@@ -209,7 +209,7 @@ namespace eDeklaracje.TaxDeclarationForms.VatUE_5.Wersja2_0
                     Grupa1.Add(fieldData);
                 }
 
-                ooo.Grupa1 = Grupa1.ToArray();
+                pozycjeSzczegolowe.Grupa1 = Grupa1.ToArray();
 
                 #endregion
             }
@@ -265,7 +265,7 @@ namespace eDeklaracje.TaxDeclarationForms.VatUE_5.Wersja2_0
                     Grupa2.Add(fieldData);
                 }
 
-                ooo.Grupa2 = Grupa2.ToArray();
+                pozycjeSzczegolowe.Grupa2 = Grupa2.ToArray();
 
                 #endregion
             }
@@ -317,7 +317,7 @@ namespace eDeklaracje.TaxDeclarationForms.VatUE_5.Wersja2_0
                     Grupa3.Add(fieldData);
                 }
 
-                ooo.Grupa3 = Grupa3.ToArray();
+                pozycjeSzczegolowe.Grupa3 = Grupa3.ToArray();
 
                 #endregion
             }
@@ -372,13 +372,13 @@ namespace eDeklaracje.TaxDeclarationForms.VatUE_5.Wersja2_0
                     Grupa4.Add(fieldData);
                 }
 
-                ooo.Grupa4 = Grupa4.ToArray();
+                pozycjeSzczegolowe.Grupa4 = Grupa4.ToArray();
 
                 #endregion
             }
             catch { }
 
-            return ooo;
+            return pozycjeSzczegolowe;
         }
 
         private TIdentyfikatorOsobyFizycznej2 IdentyfikatorOsobyFizycznej()
