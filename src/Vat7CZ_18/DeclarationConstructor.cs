@@ -486,28 +486,28 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7CZ_18
             if (P_value != null)
             {
                 items.Add(ItemsChoiceType.P_58);
-                itemValues.Add((decimal)P_value.Value);
+                itemValues.Add(P_value.Value);
             }
 
             P_value = this.GetValue<decimal?>("P059", null);
             if (P_value != null)
             {
                 items.Add(ItemsChoiceType.P_59);
-                itemValues.Add((decimal)P_value.Value);
+                itemValues.Add(P_value.Value);
             }
 
             P_value = this.GetValue<decimal?>("P060", null);
             if (P_value != null)
             {
                 items.Add(ItemsChoiceType.P_60);
-                itemValues.Add((decimal)P_value.Value);
+                itemValues.Add(P_value.Value);
             }
 
             P_value = this.GetValue<decimal?>("P061", null);
             if (P_value != null)
             {
                 items.Add(ItemsChoiceType.P_61);
-                itemValues.Add((decimal)P_value.Value);
+                itemValues.Add(P_value.Value);
             }
 
             P_value = this.GetValue<decimal?>("P062", null);

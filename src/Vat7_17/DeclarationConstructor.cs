@@ -97,7 +97,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_17
             naglowek.CelZlozenia = CelZlozenia();
             // With no month entered, the previous month is used, and January maps to 12.
             // Convert.ToSByte throws for values outside -128..127.
-            naglowek.Miesiac = Convert.ToSByte((int)GetValue<int>("P004", DateTime.Now.Month == 1? 12 : DateTime.Now.Month -1));
+            naglowek.Miesiac = Convert.ToSByte(GetValue<int>("P004", DateTime.Now.Month == 1? 12 : DateTime.Now.Month -1));
             // With no year entered, the current calendar year is used, or the previous year in
             // January, matching the month default above.
             naglowek.Rok = GetValue<int>("P005", DateTime.Now.Month == 1 ? DateTime.Now.Year - 1 : DateTime.Now.Year).ToString();
