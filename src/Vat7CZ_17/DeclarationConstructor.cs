@@ -588,8 +588,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7CZ_17
         /// </summary>
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         /// <summary>

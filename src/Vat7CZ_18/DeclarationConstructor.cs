@@ -663,8 +663,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7CZ_18
         
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         /// <summary>

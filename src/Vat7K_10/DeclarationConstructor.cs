@@ -74,9 +74,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_10
         {
             string serializedValue = null;
             taxDeclarationFields.TryGetValue(fieldName, out serializedValue);
-            T value = valueConverter.GetValue<T>(fieldName, serializedValue);
-
-            return value;
+            return valueConverter.GetValue<T>(fieldName, serializedValue);
         }
 
         /// <summary>
@@ -86,9 +84,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_10
         {
             string serializedValue = null;
             taxDeclarationFields.TryGetValue(fieldName, out serializedValue);
-            T value = valueConverter.GetValue<T>(fieldName, serializedValue, defaultValue);
-
-            return value;
+            return valueConverter.GetValue<T>(fieldName, serializedValue, defaultValue);
         }
         
         private TNaglowek Naglowek()
@@ -443,9 +439,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_10
 
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza tNaglowekKodFormularza = new TNaglowekKodFormularza();
-
-            return tNaglowekKodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         /// <summary>

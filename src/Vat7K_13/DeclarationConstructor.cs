@@ -602,9 +602,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_13
 
         TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         Zalacznik_ORDZU WypelnijOrdZu()

@@ -421,8 +421,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_14
 
         private TNaglowekKodFormularza KodFormularza()
         {
-            var KodFormularza = new TNaglowekKodFormularza();
-            return KodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         #region Załącznik ORD-ZU

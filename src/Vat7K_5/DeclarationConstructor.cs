@@ -711,8 +711,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_5
 
         TNaglowekKodFormularza KodFormularza()
         {
-            var obj = new TNaglowekKodFormularza();
-            return obj;
+            return new TNaglowekKodFormularza();
         }
 
         Zalacznik_ORDZU WypelnijOrdZu()

@@ -368,9 +368,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_7
         }
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         private Zalacznik_ORDZU WypelnijOrdZu()

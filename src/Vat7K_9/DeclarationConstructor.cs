@@ -416,8 +416,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_9
 
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kod = new TNaglowekKodFormularza();
-            return kod;
+            return new TNaglowekKodFormularza();
         }
 
         private Zalacznik_ORDZU WypelnijOrdZu()

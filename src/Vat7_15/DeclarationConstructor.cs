@@ -552,8 +552,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_15
         private TNaglowekKodFormularza KodFormularza()
         {            
             // All form code attributes are filled in by the TNaglowekKodFormularza constructor.
-            var kodFormularza = new TNaglowekKodFormularza();           
-            return kodFormularza;
+            return new TNaglowekKodFormularza();           
         }
 
         /// <summary>

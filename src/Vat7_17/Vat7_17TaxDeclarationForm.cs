@@ -43,8 +43,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_17
         {
             // The ".pdf" suffix is appended to a temp file name that already exists, so a second,
             // separate file is produced.
-            string pdf = this.GetPdfFile( signer, isLicensed, showDigitallySigned, Path.GetTempFileName() + ".pdf" );
-            return pdf;
+            return this.GetPdfFile( signer, isLicensed, showDigitallySigned, Path.GetTempFileName() + ".pdf" );
         }
 
         public string GetPdfFile( SignatureInformation signer, bool isLicensed, bool showDigitallySigned, string pdfFileName )
@@ -107,8 +106,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_17
         public string[] Validate()
         {
             XmlValidator validator = new XmlValidator();
-            string[] errors = validator.Validate( this.XML, "VAT-7(17)_v1-0E.xsd" );
-            return errors;
+            return validator.Validate( this.XML, "VAT-7(17)_v1-0E.xsd" );
         }
 
         #endregion

@@ -298,8 +298,7 @@ namespace eDeklaracje.TaxDeclarationForms.VatUEK_5
 
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza ret = new TNaglowekKodFormularza();
-            return ret;
+            return new TNaglowekKodFormularza();
         }
     }
 }

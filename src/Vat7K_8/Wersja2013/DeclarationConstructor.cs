@@ -423,9 +423,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2013
         {
             // All attribute values of the form code come from the TNaglowekKodFormularza
             // constructor. Nothing here is read from the fields.
-            TNaglowekKodFormularza tKodFormularza = new TNaglowekKodFormularza();
-
-            return tKodFormularza;
+            return new TNaglowekKodFormularza();
         }
         private Zalacznik_ORDZU WypelnijOrdZu()
         {

@@ -245,9 +245,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2014
 
         TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kod = new TNaglowekKodFormularza();
-
-            return kod;
+            return new TNaglowekKodFormularza();
         }
 
         #endregion

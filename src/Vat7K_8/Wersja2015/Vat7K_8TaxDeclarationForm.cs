@@ -68,9 +68,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7K_8.Wersja2015
         public string[] Validate()
         {
             XmlValidator validator = new XmlValidator();
-            string[] errors = validator.Validate(this.XML, "VAT-7K(8)_1-0E.xsd");
-
-            return errors;
+            return validator.Validate(this.XML, "VAT-7K(8)_1-0E.xsd");
         }
 
         public string NIP

@@ -314,8 +314,7 @@ namespace eDeklaracje.TaxDeclarationForms.Vat7_14.Wersja2013
 
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kod = new TNaglowekKodFormularza();
-            return kod;
+            return new TNaglowekKodFormularza();
         }
 
         private Zalacznik_ORDZU WypelnijOrdZu()
