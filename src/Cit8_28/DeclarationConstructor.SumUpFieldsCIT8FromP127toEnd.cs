@@ -299,13 +299,13 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28
                 {
                     // The cast to decimal makes the rounding call choose the decimal overload. The
                     // sum is already whole, so it does not change the result.
-                    p233 = (int)Math.Round((decimal)(p128 + (p130 ?? 0) + p229 + (p231 ?? 0) + (p232 ?? 0) - p230), 0, MidpointRounding.AwayFromZero);
+                    p233 = (int)Math.Round((p128 + (p130 ?? 0) + p229 + (p231 ?? 0) + (p232 ?? 0) - p230), 0, MidpointRounding.AwayFromZero);
                     p234 = default(int?);
                 }
                 else
                 {
                     p233 = default(int?);
-                    p234 = (int)Math.Round((decimal)(p230 - (p128 + (p130 ?? 0) + p229 + (p231 ?? 0) + (p232 ?? 0))), 0, MidpointRounding.AwayFromZero);
+                    p234 = (int)Math.Round((p230 - (p128 + (p130 ?? 0) + p229 + (p231 ?? 0) + (p232 ?? 0))), 0, MidpointRounding.AwayFromZero);
                 }
 
                 // p233 is non-null exactly when the first branch above ran. Testing it is

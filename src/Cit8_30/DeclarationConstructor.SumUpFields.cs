@@ -43,7 +43,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                 // P_106 = min (CIT8(O).PozycjeSzczegolowe.P_154 , (CIT8P_94 - CIT8P_96) )
                 declaration.PozycjeSzczegolowe.P_106 = Math.Max(
                     0.0m,
-                    Math.Min((decimal)declaration.Zalaczniki.Zalacznik_CIT8_O.PozycjeSzczegolowe.P_154, (p94 ?? 0) - (p96 ?? 0)));
+                    Math.Min(declaration.Zalaczniki.Zalacznik_CIT8_O.PozycjeSzczegolowe.P_154, (p94 ?? 0) - (p96 ?? 0)));
                 // The outer Math.Max keeps the deduction at 0 or more. For example, with P_154 =
                 // 500, P_94 = 1000 and P_96 = 800, the result is min(500, 200) = 200. With P_96 =
                 // 1200 the difference is -200, so the result is 0.
@@ -53,7 +53,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
 
                 declaration.PozycjeSzczegolowe.P_107 = Math.Max(
                     0.0m,
-                    Math.Min((decimal)declaration.Zalaczniki.Zalacznik_CIT8_O.PozycjeSzczegolowe.P_155, (p95 ?? 0) - (p97 ?? 0)));
+                    Math.Min(declaration.Zalaczniki.Zalacznik_CIT8_O.PozycjeSzczegolowe.P_155, (p95 ?? 0) - (p97 ?? 0)));
                 declaration.PozycjeSzczegolowe.P_107Specified = true;
 
                 // P_108 = min (CIT8(O).PozycjeSzczegolowe.P_156 , (CIT8P_94 - (CIT8P_96 + CIT8P_104)) )
@@ -266,7 +266,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                     p84 = Math.Max(0, (p82 ?? 0) - (decimal)p80);
                 }
 
-                informacjeOFirmie.P_84 = (decimal)p84;
+                informacjeOFirmie.P_84 = p84;
                 informacjeOFirmie.P_84Specified = true;
 
                 decimal p85;
@@ -280,7 +280,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                     p85 = Math.Max(0, (p83 ?? 0) - (decimal)p81);
                 }
 
-                informacjeOFirmie.P_85 = (decimal)p85;
+                informacjeOFirmie.P_85 = p85;
                 informacjeOFirmie.P_85Specified = true;
 
                 decimal p86;
@@ -296,7 +296,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                     p86 = 0;
                 }
 
-                informacjeOFirmie.P_86 = (decimal)p86;
+                informacjeOFirmie.P_86 = p86;
                 informacjeOFirmie.P_86Specified = true;
 
                 decimal p87;
@@ -311,7 +311,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                     p87 = 0;
                 }
 
-                informacjeOFirmie.P_87 = (decimal)p87;
+                informacjeOFirmie.P_87 = p87;
                 informacjeOFirmie.P_87Specified = true;
 
                 // P_90 = ( Wartość([CIT8P_86 - CIT8P_88]) )

@@ -225,11 +225,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
                 // Stores the amount by which P_232 exceeds P_146, floored at zero. For example
                 // P_232 = 1000 and P_146 = 800 give 200. An empty P_232 gives 0.
                 var p247 = (int)Math.Round(Math.Max(0, (p232 ?? 0) - p146), 0, MidpointRounding.AwayFromZero);
-                declaration.PozycjeSzczegolowe.P_247 = ((int)p247).ToString();
+                declaration.PozycjeSzczegolowe.P_247 = p247.ToString();
                 // Adds P_238 and P_244 with empty values counted as 0. P_248 is always written,
                 // and both empty gives "0".
                 var p248 = (p238 ?? 0) + (p244 ?? 0);
-                declaration.PozycjeSzczegolowe.P_248 = ((int)p248).ToString();
+                declaration.PozycjeSzczegolowe.P_248 = p248.ToString();
                 // These mirror the Item6 choice: exactly one of P_255 and P_256 ends up in Item7.
                 int? p255 = null;
                 int? p256 = null;

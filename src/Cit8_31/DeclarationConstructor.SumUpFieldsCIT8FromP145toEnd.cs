@@ -240,11 +240,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31
 				// P_247 is the part of P_232 that exceeds the base, never below 0. For example,
 				// P_232 = 1000 and base 801 give 199. When P_232 is empty this is always 0, and it
 				// is still written as "0".
-				int p247 = (int)Math.Max(0, ((int)(suma232 ?? 0)) - podstawaOpodatkowania);
+				int p247 = (int)Math.Max(0, (suma232 ?? 0) - podstawaOpodatkowania);
 				schemaContent.P_247 = p247.ToString();
 				// P_248 is always written, as "0" when both P_238 and P_244 are empty. Negative
 				// group totals were already turned into null above, so they add nothing here.
-				int p248 = (int)((int)(suma238 ?? 0) + (int)(suma244 ?? 0));
+				int p248 = (suma238 ?? 0) + (suma244 ?? 0);
 				schemaContent.P_248 = p248.ToString();
 				// u256 and u258 are mutually exclusive in the same way. The branch below relies on
 				// this.
@@ -257,7 +257,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31
 				decimal Koszty250 = podstawaOpodatkowania + (straty2001 ?? 0) + p247 + (inneUlgiIZwolnienia ?? 0) + (odliczonaCzescTraconejNadplaty ?? 0) + (odliczonaCzescTraconejNadplaty2 ?? 0) + (odliczonaCzescTraconejNadplaty3 ?? 0) + (odliczonaCzescTraconejNadplaty4 ?? 0);
 				// Equal sides take this branch, so a balance of exactly 0 is reported as P_256 = 0
 				// and not as P_257.
-				if (Koszty250 >= (int)(p248 + (darowiznyWSzczegolnychPrzypadkach ?? 0) + (odliczonaCzescTraconejNadplaty5 ?? 0)))
+				if (Koszty250 >= (p248 + (darowiznyWSzczegolnychPrzypadkach ?? 0) + (odliczonaCzescTraconejNadplaty5 ?? 0)))
 				{
 					// The subtraction is repeated from the comparison. If either side changes,
 					// both the condition and this line must change together.

@@ -125,7 +125,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_32
             // The return value of TryGetValue is not checked. On a miss the out argument is set to
             // null, and that null is what the converter receives.
             taxDeclarationFields.TryGetValue(fieldName, out sourceValue);
-            return (T)valueConverter.GetValue<T>(fieldName, sourceValue);
+            return valueConverter.GetValue<T>(fieldName, sourceValue);
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_32
 		{
 			string sourceValue = null;
 			taxDeclarationFields.TryGetValue(fieldName, out sourceValue);
-            return (T)valueConverter.GetValue<T>(fieldName, sourceValue, defaultValue);
+            return valueConverter.GetValue<T>(fieldName, sourceValue, defaultValue);
 		}
 
         /// <summary>
