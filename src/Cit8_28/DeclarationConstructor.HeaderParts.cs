@@ -91,14 +91,14 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28
 
         private Zalacznik_ORDZU WypelnijOrdZu()
         {
-            Zalacznik_ORDZU dekl = new Zalacznik_ORDZU();
+            Zalacznik_ORDZU zalacznikORDZU = new Zalacznik_ORDZU();
 
-            dekl.Naglowek = NaglowekORDZU();
-            dekl.PozycjeSzczegolowe = new Zalacznik_ORDZUPozycjeSzczegolowe();
-            dekl.PozycjeSzczegolowe.P_13 = new Zalacznik_ORDZUPozycjeSzczegoloweP_13();
-            dekl.PozycjeSzczegolowe.P_13.Value = GetValue<string>("PZ1013");
+            zalacznikORDZU.Naglowek = NaglowekORDZU();
+            zalacznikORDZU.PozycjeSzczegolowe = new Zalacznik_ORDZUPozycjeSzczegolowe();
+            zalacznikORDZU.PozycjeSzczegolowe.P_13 = new Zalacznik_ORDZUPozycjeSzczegoloweP_13();
+            zalacznikORDZU.PozycjeSzczegolowe.P_13.Value = GetValue<string>("PZ1013");
 
-            return dekl;
+            return zalacznikORDZU;
         }
         private TNaglowek_ORDZU NaglowekORDZU()
         {

@@ -62,7 +62,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28
                     poz.P_107 = val2.Value;
                 }
 
-                decimal asd = new decimal();
+                decimal income = new decimal();
 
                 var l = P_90.GetValueOrDefault() + P_91.GetValueOrDefault();
                 var m = val1.GetValueOrDefault() + val2.GetValueOrDefault();
@@ -75,34 +75,34 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28
                 {
                     if (P_90.GetValueOrDefault() <= val1.GetValueOrDefault())
                     {
-                        asd = P_91.GetValueOrDefault() - val2.GetValueOrDefault();
+                        income = P_91.GetValueOrDefault() - val2.GetValueOrDefault();
                     }
                     else if (P_91.GetValueOrDefault() <= val2.GetValueOrDefault())
                     {
-                        asd = P_90.GetValueOrDefault() - val1.GetValueOrDefault();
+                        income = P_90.GetValueOrDefault() - val1.GetValueOrDefault();
                     }
                     else
                     {
-                        asd = l - m;
+                        income = l - m;
                     }
                 }
                 else if (P_90.GetValueOrDefault() < val1.GetValueOrDefault() && P_91.GetValueOrDefault() > val2.GetValueOrDefault())
                 {
-                    asd = P_91.GetValueOrDefault() - val2.GetValueOrDefault();
+                    income = P_91.GetValueOrDefault() - val2.GetValueOrDefault();
                 }
                 else if (P_90.GetValueOrDefault() > val1.GetValueOrDefault() && P_91.GetValueOrDefault() < val2.GetValueOrDefault())
                 {
-                    asd = P_90.GetValueOrDefault() - val1.GetValueOrDefault();
+                    income = P_90.GetValueOrDefault() - val1.GetValueOrDefault();
                 }
 
                 // P_108 is written without touching P_108Specified, and is zero when no branch
                 // applies.
-                var P_108 = asd;
+                var P_108 = income;
                 poz.P_108 = P_108;
                 var m2 = P_84.GetValueOrDefault() + P_85.GetValueOrDefault() + val1.GetValueOrDefault() + val2.GetValueOrDefault();
                 var l2 = P_90.GetValueOrDefault() + P_91.GetValueOrDefault();
                 decimal? val3;
-                decimal asg = new decimal();
+                decimal loss = new decimal();
 
                 // Loss in P_109 is built from P_84 and P_85 plus any cost excess over revenue in
                 // the pairs. When both P_84 and P_85 are set, the net excess of all costs over
@@ -113,54 +113,54 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_28
                     {
                         if (P_90.GetValueOrDefault() < val1.GetValueOrDefault())
                         {
-                            asg = P_85.GetValueOrDefault() + val1.GetValueOrDefault() - P_90.GetValueOrDefault();
+                            loss = P_85.GetValueOrDefault() + val1.GetValueOrDefault() - P_90.GetValueOrDefault();
                         }
                         else
                         {
-                            asg = P_85.GetValueOrDefault();
+                            loss = P_85.GetValueOrDefault();
                         }
                     }
                     else if (P_85.GetValueOrDefault() == 0m || !P_85.HasValue)
                     {
                         if (P_91.GetValueOrDefault() < val2.GetValueOrDefault())
                         {
-                            asg = P_84.GetValueOrDefault() + val2.GetValueOrDefault() - P_91.GetValueOrDefault();
+                            loss = P_84.GetValueOrDefault() + val2.GetValueOrDefault() - P_91.GetValueOrDefault();
                         }
                         else
                         {
-                            asg = P_84.GetValueOrDefault();
+                            loss = P_84.GetValueOrDefault();
                         }
                     }
                     else if (m2 - l2 > 0m)
                     {
-                        asg = m2 - l2;
+                        loss = m2 - l2;
                     }
                     else
                     {
-                        asg = new decimal();
+                        loss = new decimal();
                     }
                 }
                 else if (P_90.GetValueOrDefault() < val1.GetValueOrDefault())
                 {
                     if (P_91.GetValueOrDefault() < val2.GetValueOrDefault())
                     {
-                        asg = val1.GetValueOrDefault() + val2.GetValueOrDefault() - l2;
+                        loss = val1.GetValueOrDefault() + val2.GetValueOrDefault() - l2;
                     }
                     else
                     {
-                        asg = val1.GetValueOrDefault() - P_90.GetValueOrDefault();
+                        loss = val1.GetValueOrDefault() - P_90.GetValueOrDefault();
                     }
                 }
                 else if (P_91.GetValueOrDefault() < val2.GetValueOrDefault())
                 {
-                    asg = val2.GetValueOrDefault() - P_91.GetValueOrDefault();
+                    loss = val2.GetValueOrDefault() - P_91.GetValueOrDefault();
                 }
                 else
                 {
-                    asg = new decimal();
+                    loss = new decimal();
                 }
 
-                val3 = new decimal?(asg);
+                val3 = new decimal?(loss);
                 // P_109 is always marked as present, even when it is zero.
                 poz.P_109 = val3.Value;
                 poz.P_109Specified = true;

@@ -111,16 +111,16 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_29
 
 		private Zalacznik_ORDZU WypelnijOrdZu()
 		{
-			Zalacznik_ORDZU zalorzu = new Zalacznik_ORDZU();
+			Zalacznik_ORDZU zalacznikORDZU = new Zalacznik_ORDZU();
 			
-			zalorzu.Naglowek = NaglowekORDZU();
+			zalacznikORDZU.Naglowek = NaglowekORDZU();
 
-			zalorzu.PozycjeSzczegolowe = new Zalacznik_ORDZUPozycjeSzczegolowe();
+			zalacznikORDZU.PozycjeSzczegolowe = new Zalacznik_ORDZUPozycjeSzczegolowe();
 
-            zalorzu.PozycjeSzczegolowe.P_13 = new Zalacznik_ORDZUPozycjeSzczegoloweP_13();
-			zalorzu.PozycjeSzczegolowe.P_13.Value = this.GetValue<string>("PZ1013");
+            zalacznikORDZU.PozycjeSzczegolowe.P_13 = new Zalacznik_ORDZUPozycjeSzczegoloweP_13();
+			zalacznikORDZU.PozycjeSzczegolowe.P_13.Value = this.GetValue<string>("PZ1013");
 
-			return zalorzu;
+			return zalacznikORDZU;
 		}
 
 		private TNaglowek_ORDZU NaglowekORDZU()

@@ -92,7 +92,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
 
         private TNaglowekCelZlozenia CelZlozenia()
         {
-            var zObj = new TNaglowekCelZlozenia();
+            var celZlozenia = new TNaglowekCelZlozenia();
             // P007 defaults to 1 when no value is entered.
             int zlozenie = GetValue<int>("P007", 1); // Domyślnie 1-sze złożenie
 
@@ -100,13 +100,13 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
             {
                 // ToSByte throws OverflowException outside -128..127; the catch then leaves Value
                 // as constructed instead of failing the whole declaration.
-                zObj.Value = System.Convert.ToSByte(zlozenie);
+                celZlozenia.Value = System.Convert.ToSByte(zlozenie);
             }
             catch
             {
                 //Wartość nie została zmaienione, domyślna wartość już jest ustawiona.
             }
-            return zObj;
+            return celZlozenia;
         }
 
         private TNaglowekKodFormularza KodFormularza()

@@ -293,8 +293,8 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31
                 // here, so only the zero-balance branch can actually produce null.
                 if ((((p115_ ?? 0) + (p116 ?? 0) + (p123 ?? 0)) - ((p118 ?? 0) + (p120 ?? 0)) < 0))
                 {
-                    decimal rt = 0;
-                    p131_ = rt;
+                    decimal zero = 0;
+                    p131_ = zero;
                 }
                 else if (p115_ == null && p116 == null && p123 == null)
                 {

@@ -25,41 +25,41 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31
                 {
                     // A value counts only when its Specified flag is set, not merely when it is
                     // non-zero.
-                    decimal? p16 = items.P_165Specified
+                    decimal? p165 = items.P_165Specified
                         ? new decimal?(items.P_165)
                         : null;
 
-                    decimal? value165 = p16;
+                    decimal? value165 = p165;
                     
-                    decimal? p17 = items.P_166Specified
+                    decimal? p166 = items.P_166Specified
                         ? new decimal?(items.P_166)
                         : null;
                     
-                    decimal? value166 = p17;
+                    decimal? value166 = p166;
                     
-                    decimal? p18 = items.P_168Specified
+                    decimal? p168 = items.P_168Specified
                         ? new decimal?(items.P_168)
                         : null;
                     
-                    decimal? value168 = p18;
+                    decimal? value168 = p168;
                     
-                    decimal? p19 = items.P_171Specified
+                    decimal? p171 = items.P_171Specified
                         ? new decimal?(items.P_171)
                         : null;
                     
-                    decimal? value171 = p19;
+                    decimal? value171 = p171;
                     
-                    decimal? p20 = items.P_174Specified
+                    decimal? p174 = items.P_174Specified
                         ? new decimal?(items.P_174)
                         : null;
                     
-                    decimal? value174 = p20;
+                    decimal? value174 = p174;
                     
-                    decimal? p21 = items.P_175Specified
+                    decimal? p175 = items.P_175Specified
                         ? new decimal?(items.P_175)
                         : null;
                     
-                    decimal? value175 = p21;
+                    decimal? value175 = p175;
                     
                     // Read without a null check, so PozycjeSzczegolowe on the main return must
                     // already exist.

@@ -1684,19 +1684,19 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33
         /// </summary>
         private TAdresZagraniczny AdresZagraniczny()
         {
-            TAdresZagraniczny ze = new TAdresZagraniczny();
+            TAdresZagraniczny adres = new TAdresZagraniczny();
             // The raw P010 text must match a TKodKraju member name exactly.
             string kodKraju = this.GetValue<string>("P010");
             // Enum.Parse throws on null or an unknown code. The catch leaves KodKraju at its
             // default member rather than failing the whole declaration.
-            try { ze.KodKraju = (TKodKraju)Enum.Parse(typeof(TKodKraju), kodKraju); }
+            try { adres.KodKraju = (TKodKraju)Enum.Parse(typeof(TKodKraju), kodKraju); }
             catch { }
-            ze.Ulica = this.GetValue<string>("P014");
-            ze.NrDomu = GetValue<string>("P015");
-            ze.NrLokalu = GetValue<string>("P016");
-            ze.Miejscowosc = this.GetValue<string>("P017", "");
-            ze.KodPocztowy = this.GetValue<string>("P018");
-            return ze;
+            adres.Ulica = this.GetValue<string>("P014");
+            adres.NrDomu = GetValue<string>("P015");
+            adres.NrLokalu = GetValue<string>("P016");
+            adres.Miejscowosc = this.GetValue<string>("P017", "");
+            adres.KodPocztowy = this.GetValue<string>("P018");
+            return adres;
         }
 
         /// <summary>
@@ -1768,15 +1768,15 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33
         /// </summary>
         private Zalacznik_ORDZU WypelnijOrdZu()
         {
-            Zalacznik_ORDZU zalacznikorgdZu = new Zalacznik_ORDZU();
-            zalacznikorgdZu.Naglowek = this.NaglowekORDZU();
-            zalacznikorgdZu.PozycjeSzczegolowe = new Zalacznik_ORDZUPozycjeSzczegolowe();
+            Zalacznik_ORDZU zalacznikORDZU = new Zalacznik_ORDZU();
+            zalacznikORDZU.Naglowek = this.NaglowekORDZU();
+            zalacznikORDZU.PozycjeSzczegolowe = new Zalacznik_ORDZUPozycjeSzczegolowe();
             // This is the same field whose non-emptiness made Construct add this attachment.
-            zalacznikorgdZu.PozycjeSzczegolowe.P_13 = this.GetValue<string>("PZ1013");
+            zalacznikORDZU.PozycjeSzczegolowe.P_13 = this.GetValue<string>("PZ1013");
 
 
 
-            return zalacznikorgdZu;
+            return zalacznikORDZU;
         }
 
         private TNaglowek_ORDZU NaglowekORDZU()
@@ -1818,12 +1818,12 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33
         /// </summary>
         private TNaglowek_CIT8_OOkresOd NaglowekCIT80OkresOd()
         {
-            TNaglowek_CIT8_OOkresOd po = new TNaglowek_CIT8_OOkresOd();
+            TNaglowek_CIT8_OOkresOd okresOd = new TNaglowek_CIT8_OOkresOd();
             DateTime defaultDate = new DateTime(DateTime.Now.Year - 1, 1, 1);
             // The floor applies only to the computed default, never to a supplied P004.
             if (defaultDate < new DateTime(2016, 1, 1)) defaultDate = new DateTime(2016, 1, 1);
-            po.Value = this.GetValue<DateTime>("P004", defaultDate);
-            return po;
+            okresOd.Value = this.GetValue<DateTime>("P004", defaultDate);
+            return okresOd;
         }
 
         /// <summary>
@@ -1832,11 +1832,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_33
         /// </summary>
         private TNaglowek_CIT8_OOkresDo NaglowekCIT80OkresDo()
         {
-            TNaglowek_CIT8_OOkresDo po = new TNaglowek_CIT8_OOkresDo();
+            TNaglowek_CIT8_OOkresDo okresDo = new TNaglowek_CIT8_OOkresDo();
             DateTime defaultDate = new DateTime(DateTime.Now.Year - 1, 12, 31);
             if (defaultDate < new DateTime(2016, 1, 1)) defaultDate = new DateTime(2016, 12, 31);
-            po.Value = this.GetValue<DateTime>("P005", defaultDate);
-            return po;
+            okresDo.Value = this.GetValue<DateTime>("P005", defaultDate);
+            return okresDo;
         }
 
         /// <summary>
