@@ -162,8 +162,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit6R_6
         /// </summary>
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kod = new TNaglowekKodFormularza();
-            return kod;
+            return new TNaglowekKodFormularza();
         }
                
        

@@ -310,9 +310,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8ST_1 {
 
         private List<TaxDeclarationSection> CreateSectionList()
         {
-            List<TaxDeclarationSection> list = new List<TaxDeclarationSection>();
-
-            return list;
+            return new List<TaxDeclarationSection>();
         }
         #endregion
     }

@@ -105,8 +105,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_29
 
 		private TNaglowekKodFormularza KodFormularza()
 		{
-			TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-			return kodFormularza;
+			return new TNaglowekKodFormularza();
 		}
 
 		private Zalacznik_ORDZU WypelnijOrdZu()

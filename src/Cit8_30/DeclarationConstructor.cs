@@ -60,8 +60,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
             // fields.
             SumUpFields(tax);
 
-            XmlDocument xml = this.xmlCreator.Create(tax);
-            return xml;
+            return this.xmlCreator.Create(tax);
         }
 
         /// <summary>
@@ -74,8 +73,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_30
             Deklaracja tax = this.xmlCreator.Create(xmlDeclaration);
             SumUpFields(tax);
 
-            XmlDocument xml = this.xmlCreator.Create(tax);
-            return xml;
+            return this.xmlCreator.Create(tax);
         }
 
         /// <summary>

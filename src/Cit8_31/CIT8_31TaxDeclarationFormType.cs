@@ -87,8 +87,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_31
 
             // The form keeps a reference to this type, so it can read the field and section
             // definitions held here.
-            var form = new CIT8_31TaxDeclarationForm(this, xml);
-            return form;
+            return new CIT8_31TaxDeclarationForm(this, xml);
         }
 
         /// <summary>

@@ -2632,8 +2632,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_32
 		/// </summary>
 		private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         /// <summary>

@@ -59,9 +59,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_34
             XmlValidator validator = new XmlValidator();
             // Returns the schema errors from the validator rather than throwing on an invalid
             // return.
-            string[] errors = validator.Validate(XML, SchemaFile);
-
-            return errors;
+            return validator.Validate(XML, SchemaFile);
         }
 
         public string NIP

@@ -164,9 +164,7 @@ namespace eDeklaracje.TaxDeclarationForms.CitTP_2
 
         private TNaglowekKodFormularza KodFormularza()
         {
-            var result = new TNaglowekKodFormularza();
-                
-            return result;
+            return new TNaglowekKodFormularza();
         }
 
         #endregion
