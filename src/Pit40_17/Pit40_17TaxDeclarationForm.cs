@@ -25,12 +25,12 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_17
             private set;
         }
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned)
         {
-            return GetPdfFile(signer, isLicensed, showDigallySigned, Path.GetTempFileName());
+            return GetPdfFile(signer, isLicensed, showDigitallySigned, Path.GetTempFileName());
         }
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned, string pdfFileName)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned, string pdfFileName)
         {
             return PDFCreator.GetPDF(@"PIT-40(17)_v1-0E_2012.pdf", stamper =>
             {
@@ -47,7 +47,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_17
                     js.AppendLine(@"global.nazwisko = """ + EscapeJavaScriptString(signer.Surname) + @""";");
                 }
 
-                if (showDigallySigned)
+                if (showDigitallySigned)
                 {
                     js.AppendLine(@"global.podpis = ""Podpisane cyfrowo"";");
                 }

@@ -1445,12 +1445,12 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_20
             private set;
         }
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned)
         {
-            return GetPdfFile(signer, isLicensed, showDigallySigned, Path.GetTempFileName());
+            return GetPdfFile(signer, isLicensed, showDigitallySigned, Path.GetTempFileName());
         }
 
-        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned, string pdfFileName)
+        public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned, string pdfFileName)
         {
             return PDFCreator.GetPDF(@"PIT-40(20)_v1-0E_2014.pdf", stamper =>
             {
@@ -1467,7 +1467,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit40_20
                     js.AppendLine(@"global.nazwisko = """ + EscapeJavaScriptString(signer.Surname) + @""";");
                 }
 
-                if (showDigallySigned)
+                if (showDigitallySigned)
                 {
                     js.AppendLine(@"global.podpis = ""Podpisane cyfrowo"";");
                 }

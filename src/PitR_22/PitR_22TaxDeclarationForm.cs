@@ -21,12 +21,12 @@ namespace eDeklaracje.TaxDeclarationForms.PitR_22
 
 		public XmlDocument XML { get; private set; }
 
-		public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned)
+		public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned)
 		{
-			return GetPdfFile(signer, isLicensed, showDigallySigned, Path.GetTempFileName());
+			return GetPdfFile(signer, isLicensed, showDigitallySigned, Path.GetTempFileName());
 		}
 	
-		public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigallySigned, string pdfFileName)
+		public string GetPdfFile(SignatureInformation signer, bool isLicensed, bool showDigitallySigned, string pdfFileName)
 		{
 			return PDFCreator.GetPDF(
 				"pit-r-22-_v1-0e_m.pdf",
@@ -56,7 +56,7 @@ namespace eDeklaracje.TaxDeclarationForms.PitR_22
 							javaScript.AppendLine($"global.nrStatus = \"{EscapeJavaScript(signer.StatusNumber.Trim())}\";");
 						}
 					}
-					if (showDigallySigned)
+					if (showDigitallySigned)
 					{
 						javaScript.AppendLine($"global.podpis = \"Podpisane cyfrowo\";");
 					}
