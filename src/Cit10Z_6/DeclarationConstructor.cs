@@ -228,8 +228,7 @@ namespace eDeklaracje.TaxDeclarationForms.Cit10Z_6
         /// </summary>
         private TNaglowekKodFormularza KodFormularza()
         {
-            var kodFormularza = new TNaglowekKodFormularza();
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
 	    private Zalacznik_ORDZU WypelnijOrdZu()

@@ -306,8 +306,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_9
         TNaglowekKodFormularza KodFormularza()
         {
             // The code attributes come from the TNaglowekKodFormularza constructor defaults.
-            var kod = new TNaglowekKodFormularza();
-            return kod;
+            return new TNaglowekKodFormularza();
         }
 
         Zalacznik_ORDZU WypelnijOrdZu()

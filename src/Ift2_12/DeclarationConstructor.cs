@@ -252,8 +252,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_12
         }
         private TNaglowekKodFormularza KodFormularza()
         {
-            var kodFormularza = new TNaglowekKodFormularza();
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         private Zalacznik_ORDZU WypelnijOrdZu()

@@ -628,8 +628,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_18
 
     private TNaglowekKodFormularza KodFormularza()
     {
-      TNaglowekKodFormularza structure = new TNaglowekKodFormularza();
-      return structure;
+      return new TNaglowekKodFormularza();
     }
 
     private Zalacznik_ORDZU WypelnijOrdZu() 

@@ -537,8 +537,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_24
         {
             // The code object is created empty. Whatever it serialises comes from the generated
             // type itself, not from the input fields.
-            TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         private Zalacznik_ORDZU WypelnijOrdZu()

@@ -131,8 +131,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8C_6
 
         private PozycjeSzczegolowe PozycjeSzczegolowe()
         {
-            PozycjeSzczegolowe p = new PozycjeSzczegolowe();
-            return p;
+            return new PozycjeSzczegolowe();
         }
 
 
@@ -254,8 +253,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit8C_6
 
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza p = new TNaglowekKodFormularza();
-            return p;
+            return new TNaglowekKodFormularza();
         }
 
         private Zalacznik_ORDZU WypelnijOrdZu()

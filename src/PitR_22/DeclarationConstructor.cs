@@ -384,8 +384,7 @@ namespace eDeklaracje.TaxDeclarationForms.PitR_22
         /// </summary>
         private TNaglowekKodFormularza KodFormularza()
         {
-            var kodFormularza = new TNaglowekKodFormularza();
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
         
         /// <summary>

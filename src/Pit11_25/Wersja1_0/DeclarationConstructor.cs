@@ -713,8 +713,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_25.Wersja1_0
 
         private TNaglowekKodFormularza KodFormularza()
         {
-            TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-            return kodFormularza;
+            return new TNaglowekKodFormularza();
         }
 
         private Zalacznik_ORDZU WypelnijOrdZu()

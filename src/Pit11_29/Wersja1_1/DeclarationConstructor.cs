@@ -703,8 +703,7 @@ namespace eDeklaracje.TaxDeclarationForms.Pit11_29.Wersja1_1
 
 		private TNaglowekKodFormularza KodFormularza()
 		{
-			TNaglowekKodFormularza kodFormularza = new TNaglowekKodFormularza();
-			return kodFormularza;
+			return new TNaglowekKodFormularza();
 		}
 
 		private Zalacznik_ORDZU WypelnijOrdZu()
