@@ -1,540 +1,167 @@
 namespace eDeklaracje.TaxDeclarationForms.Ift2_8 {
     using System.Xml.Serialization;
-    
+
     
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/02/05/eD/ORDZU/")]
+    public partial class TNaglowek_ORDZUKodFormularza {
+        private string kodSystemowyField;
+        
+        private string wersjaSchemyField;
+        
+        private TKodFormularza_ZU valueField;
+
+        public TNaglowek_ORDZUKodFormularza() {
+            this.kodSystemowyField = "ORD-ZU (3)";
+            this.wersjaSchemyField = "1-0E";
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string kodSystemowy {
+            get {
+                return this.kodSystemowyField;
+            }
+            set {
+                this.kodSystemowyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string wersjaSchemy {
+            get {
+                return this.wersjaSchemyField;
+            }
+            set {
+                this.wersjaSchemyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public TKodFormularza_ZU Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
+    public partial class TAdresZagraniczny {
+        private TKodKraju kodKrajuField;
+        
+        private string kodPocztowyField;
+        
+        private string miejscowoscField;
+        
+        private string ulicaField;
+        
+        private string nrDomuField;
+        
+        private string nrLokaluField;
+
+        /// <remarks/>
+        public TKodKraju KodKraju {
+            get {
+                return this.kodKrajuField;
+            }
+            set {
+                this.kodKrajuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string KodPocztowy {
+            get {
+                return this.kodPocztowyField;
+            }
+            set {
+                this.kodPocztowyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Miejscowosc {
+            get {
+                return this.miejscowoscField;
+            }
+            set {
+                this.miejscowoscField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Ulica {
+            get {
+                return this.ulicaField;
+            }
+            set {
+                this.ulicaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string NrDomu {
+            get {
+                return this.nrDomuField;
+            }
+            set {
+                this.nrDomuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string NrLokalu {
+            get {
+                return this.nrLokaluField;
+            }
+            set {
+                this.nrLokaluField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/", IsNullable=false)]
-    public partial class PozycjeSzczegolowe {
+    public partial class Deklaracja {
         
-        private System.DateTime p_118Field;
+        private TNaglowek naglowekField;
         
-        private System.DateTime p_119Field;
+        private DeklaracjaPodmiot1 podmiot1Field;
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime P_118 {
-            get {
-                return this.p_118Field;
-            }
-            set {
-                this.p_118Field = value;
-            }
-        }
+        private DeklaracjaPodmiot2 podmiot2Field;
+        
+        private PozycjeSzczegolowe pozycjeSzczegoloweField;
+        
+        private decimal pouczenieField;
+        
+        private DeklaracjaZalaczniki zalacznikiField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime P_119 {
-            get {
-                return this.p_119Field;
-            }
-            set {
-                this.p_119Field = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public enum TKodFormularza {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("IFT-2")]
-        IFT2,
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class TNaglowekCelZlozenia {
-        
-        private sbyte valueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public sbyte Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class TNaglowekOkresOd {
-        
-        private System.DateTime valueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
-        public System.DateTime Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class TNaglowekOkresDo {
-        
-        private System.DateTime valueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
-        public System.DateTime Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class DeklaracjaPodmiot1 {
-        
-        private object itemField;
-        
-        private DeklaracjaPodmiot1AdresZamieszkaniaSiedziby adresZamieszkaniaSiedzibyField;
-        
-        private string rolaField;
-        
-        public DeklaracjaPodmiot1() {
-            this.rolaField = "Płatnik";
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("OsobaFizyczna", typeof(TIdentyfikatorOsobyFizycznej2), Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
-        [System.Xml.Serialization.XmlElementAttribute("OsobaNiefizyczna", typeof(TIdentyfikatorOsobyNiefizycznej), Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
-        public object Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public DeklaracjaPodmiot1AdresZamieszkaniaSiedziby AdresZamieszkaniaSiedziby {
-            get {
-                return this.adresZamieszkaniaSiedzibyField;
-            }
-            set {
-                this.adresZamieszkaniaSiedzibyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class DeklaracjaPodmiot1AdresZamieszkaniaSiedziby {
-        
-        private object itemField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("AdresPol", typeof(TAdresPolski), Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
-        [System.Xml.Serialization.XmlElementAttribute("AdresZagr", typeof(TAdresZagraniczny), Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
-        public object Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
-    public partial class TIdentyfikatorOsobyFizycznej2 {
-        
-        private string nIPField;
-        
-        private string imiePierwszeField;
-        
-        private string nazwiskoField;
-        
-        private System.DateTime dataUrodzeniaField;
-        
-        /// <remarks/>
-        public string NIP {
-            get {
-                return this.nIPField;
-            }
-            set {
-                this.nIPField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string ImiePierwsze {
-            get {
-                return this.imiePierwszeField;
-            }
-            set {
-                this.imiePierwszeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string Nazwisko {
-            get {
-                return this.nazwiskoField;
-            }
-            set {
-                this.nazwiskoField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DataUrodzenia {
-            get {
-                return this.dataUrodzeniaField;
-            }
-            set {
-                this.dataUrodzeniaField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
-    public partial class TIdentyfikatorOsobyNiefizycznej {
-        
-        private string nIPField;
-        
-        private string pelnaNazwaField;
-        
-        /// <remarks/>
-        public string NIP {
-            get {
-                return this.nIPField;
-            }
-            set {
-                this.nIPField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string PelnaNazwa {
-            get {
-                return this.pelnaNazwaField;
-            }
-            set {
-                this.pelnaNazwaField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class DeklaracjaPodmiot2 {
-        
-        private DeklaracjaPodmiot2OsobaNieFizZagr osobaNieFizZagrField;
-        
-        private DeklaracjaPodmiot2AdresSiedziby adresSiedzibyField;
-        
-        private string rolaField;
-        
-        public DeklaracjaPodmiot2() {
-            this.rolaField = "Podatnik (Odbiorca Należności)";
-        }
-        
-        /// <remarks/>
-        public DeklaracjaPodmiot2OsobaNieFizZagr OsobaNieFizZagr {
-            get {
-                return this.osobaNieFizZagrField;
-            }
-            set {
-                this.osobaNieFizZagrField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public DeklaracjaPodmiot2AdresSiedziby AdresSiedziby {
-            get {
-                return this.adresSiedzibyField;
-            }
-            set {
-                this.adresSiedzibyField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class DeklaracjaPodmiot2OsobaNieFizZagr : TIdentyfikatorOsobyNiefizycznejZagranicznej {
-        
-        private DeklaracjaPodmiot2OsobaNieFizZagrDataRozpoczeciaDzialalnosci dataRozpoczeciaDzialalnosciField;
-        
-        private DeklaracjaPodmiot2OsobaNieFizZagrRodzajIdentyfikacji rodzajIdentyfikacjiField;
-        
-        private DeklaracjaPodmiot2OsobaNieFizZagrNumerIdentyfikacyjnyPodatnika numerIdentyfikacyjnyPodatnikaField;
-        
-        private DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania kodKrajuWydaniaField;
-        
-        /// <remarks/>
-        public DeklaracjaPodmiot2OsobaNieFizZagrDataRozpoczeciaDzialalnosci DataRozpoczeciaDzialalnosci {
-            get {
-                return this.dataRozpoczeciaDzialalnosciField;
-            }
-            set {
-                this.dataRozpoczeciaDzialalnosciField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public DeklaracjaPodmiot2OsobaNieFizZagrRodzajIdentyfikacji RodzajIdentyfikacji {
-            get {
-                return this.rodzajIdentyfikacjiField;
-            }
-            set {
-                this.rodzajIdentyfikacjiField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public DeklaracjaPodmiot2OsobaNieFizZagrNumerIdentyfikacyjnyPodatnika NumerIdentyfikacyjnyPodatnika {
-            get {
-                return this.numerIdentyfikacyjnyPodatnikaField;
-            }
-            set {
-                this.numerIdentyfikacyjnyPodatnikaField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania KodKrajuWydania {
-            get {
-                return this.kodKrajuWydaniaField;
-            }
-            set {
-                this.kodKrajuWydaniaField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class DeklaracjaPodmiot2OsobaNieFizZagrDataRozpoczeciaDzialalnosci {
-        
-        private System.DateTime valueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
-        public System.DateTime Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class DeklaracjaPodmiot2OsobaNieFizZagrRodzajIdentyfikacji {
-        
-        private sbyte valueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public sbyte Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class DeklaracjaPodmiot2OsobaNieFizZagrNumerIdentyfikacyjnyPodatnika {
-        
-        private string valueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="token")]
-        public string Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class DeklaracjaPodmiot2OsobaNieFizZagrKodKrajuWydania {
-        
-        private TKodKraju valueField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodKraju Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class DeklaracjaPodmiot2AdresSiedziby : TAdresZagraniczny {
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
-    public partial class TIdentyfikatorOsobyNiefizycznejZagranicznej {
-        
-        private string pelnaNazwaField;
-        
-        private string skroconaNazwaField;
-        
-        private string nIPField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string PelnaNazwa {
-            get {
-                return this.pelnaNazwaField;
-            }
-            set {
-                this.pelnaNazwaField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
-        public string SkroconaNazwa {
-            get {
-                return this.skroconaNazwaField;
-            }
-            set {
-                this.skroconaNazwaField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string NIP {
-            get {
-                return this.nIPField;
-            }
-            set {
-                this.nIPField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
-    public partial class DeklaracjaZalaczniki {
-        
-        private Zalacznik_ORDZU zalacznik_ORDZUField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Zalacznik_ORD-ZU", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/02/05/eD/ORDZU/")]
-        public Zalacznik_ORDZU Zalacznik_ORDZU {
-            get {
-                return this.zalacznik_ORDZUField;
-            }
-            set {
-                this.zalacznik_ORDZUField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/02/05/eD/ORDZU/")]
-    [System.Xml.Serialization.XmlRootAttribute("Zalacznik_ORD-ZU", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/02/05/eD/ORDZU/", IsNullable=false)]
-    public partial class Zalacznik_ORDZU {
-        
-        private TNaglowek_ORDZU naglowekField;
-        
-        private Zalacznik_ORDZUPozycjeSzczegolowe pozycjeSzczegoloweField;
-        
-        /// <remarks/>
-        public TNaglowek_ORDZU Naglowek {
+        public TNaglowek Naglowek {
             get {
                 return this.naglowekField;
             }
@@ -544,7 +171,27 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_8 {
         }
         
         /// <remarks/>
-        public Zalacznik_ORDZUPozycjeSzczegolowe PozycjeSzczegolowe {
+        public DeklaracjaPodmiot1 Podmiot1 {
+            get {
+                return this.podmiot1Field;
+            }
+            set {
+                this.podmiot1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DeklaracjaPodmiot2 Podmiot2 {
+            get {
+                return this.podmiot2Field;
+            }
+            set {
+                this.podmiot2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PozycjeSzczegolowe PozycjeSzczegolowe {
             get {
                 return this.pozycjeSzczegoloweField;
             }
@@ -552,20 +199,50 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_8 {
                 this.pozycjeSzczegoloweField = value;
             }
         }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TNaglowek_ORD-ZU", Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/02/05/eD/ORDZU/")]
-    public partial class TNaglowek_ORDZU {
         
-        private TNaglowek_ORDZUKodFormularza kodFormularzaField;
+        /// <remarks/>
+        public decimal Pouczenie {
+            get {
+                return this.pouczenieField;
+            }
+            set {
+                this.pouczenieField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public DeklaracjaZalaczniki Zalaczniki {
+            get {
+                return this.zalacznikiField;
+            }
+            set {
+                this.zalacznikiField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
+    public partial class TNaglowek {
+        
+        private TNaglowekKodFormularza kodFormularzaField;
         
         private sbyte wariantFormularzaField;
         
+        private TNaglowekCelZlozenia celZlozeniaField;
+        
+        private TNaglowekOkresOd okresOdField;
+        
+        private TNaglowekOkresDo okresDoField;
+        
+        private TKodUS kodUrzeduField;
+        
         /// <remarks/>
-        public TNaglowek_ORDZUKodFormularza KodFormularza {
+        public TNaglowekKodFormularza KodFormularza {
             get {
                 return this.kodFormularzaField;
             }
@@ -583,53 +260,266 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_8 {
                 this.wariantFormularzaField = value;
             }
         }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/02/05/eD/ORDZU/")]
-    public enum TKodFormularza_ZU {
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("ORD-ZU")]
-        ORDZU,
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/02/05/eD/ORDZU/")]
-    public partial class Zalacznik_ORDZUPozycjeSzczegolowe {
-        
-        private Zalacznik_ORDZUPozycjeSzczegoloweP_13 p_13Field;
-        
-        /// <remarks/>
-        public Zalacznik_ORDZUPozycjeSzczegoloweP_13 P_13 {
+        public TNaglowekCelZlozenia CelZlozenia {
             get {
-                return this.p_13Field;
+                return this.celZlozeniaField;
             }
             set {
-                this.p_13Field = value;
+                this.celZlozeniaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TNaglowekOkresOd OkresOd {
+            get {
+                return this.okresOdField;
+            }
+            set {
+                this.okresOdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TNaglowekOkresDo OkresDo {
+            get {
+                return this.okresDoField;
+            }
+            set {
+                this.okresDoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TKodUS KodUrzedu {
+            get {
+                return this.kodUrzeduField;
+            }
+            set {
+                this.kodUrzeduField = value;
             }
         }
     }
-    
+
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/02/05/eD/ORDZU/")]
-    public partial class Zalacznik_ORDZUPozycjeSzczegoloweP_13 {
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/wzor/2018/07/17/5571/")]
+    public partial class TNaglowekKodFormularza {
         
-        private string valueField;
+        private string kodSystemowyField;
+        
+        private string kodPodatkuField;
+        
+        private string rodzajZobowiazaniaField;
+        
+        private string wersjaSchemyField;
+        
+        private TKodFormularza valueField;
+
+        public TNaglowekKodFormularza() {
+            this.kodSystemowyField = "IFT-2 (8)";
+            this.kodPodatkuField = "CIT";
+            this.rodzajZobowiazaniaField = "Z";
+            this.wersjaSchemyField = "1-0E";
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string kodSystemowy {
+            get {
+                return this.kodSystemowyField;
+            }
+            set {
+                this.kodSystemowyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string kodPodatku {
+            get {
+                return this.kodPodatkuField;
+            }
+            set {
+                this.kodPodatkuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string rodzajZobowiazania {
+            get {
+                return this.rodzajZobowiazaniaField;
+            }
+            set {
+                this.rodzajZobowiazaniaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string wersjaSchemy {
+            get {
+                return this.wersjaSchemyField;
+            }
+            set {
+                this.wersjaSchemyField = value;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value {
+        public TKodFormularza Value {
             get {
                 return this.valueField;
             }
             set {
                 this.valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/01/25/eD/DefinicjeTypy/")]
+    public partial class TAdresPolski {
+        private TKodKraju kodKrajuField;
+        
+        private string wojewodztwoField;
+        
+        private string powiatField;
+        
+        private string gminaField;
+        
+        private string ulicaField;
+        
+        private string nrDomuField;
+        
+        private string nrLokaluField;
+        
+        private string miejscowoscField;
+        
+        private string kodPocztowyField;
+        
+        private string pocztaField;
+
+        public TAdresPolski() {
+            this.kodKrajuField = TKodKraju.PL;
+        }
+        
+        /// <remarks/>
+        public TKodKraju KodKraju {
+            get {
+                return this.kodKrajuField;
+            }
+            set {
+                this.kodKrajuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Wojewodztwo {
+            get {
+                return this.wojewodztwoField;
+            }
+            set {
+                this.wojewodztwoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Powiat {
+            get {
+                return this.powiatField;
+            }
+            set {
+                this.powiatField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Gmina {
+            get {
+                return this.gminaField;
+            }
+            set {
+                this.gminaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Ulica {
+            get {
+                return this.ulicaField;
+            }
+            set {
+                this.ulicaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string NrDomu {
+            get {
+                return this.nrDomuField;
+            }
+            set {
+                this.nrDomuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string NrLokalu {
+            get {
+                return this.nrLokaluField;
+            }
+            set {
+                this.nrLokaluField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Miejscowosc {
+            get {
+                return this.miejscowoscField;
+            }
+            set {
+                this.miejscowoscField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string KodPocztowy {
+            get {
+                return this.kodPocztowyField;
+            }
+            set {
+                this.kodPocztowyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
+        public string Poczta {
+            get {
+                return this.pocztaField;
+            }
+            set {
+                this.pocztaField = value;
             }
         }
     }

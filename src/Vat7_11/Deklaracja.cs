@@ -1,587 +1,338 @@
-namespace eDeklaracje.TaxDeclarationForms.Vat7_11 {
-    using System.Xml.Serialization;
+namespace eDeklaracje.TaxDeclarationForms.Vat7_11
+{
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    public enum TKodFormularza {
-
-        [System.Xml.Serialization.XmlEnumAttribute("VAT-7")]
-        VAT7,
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class TNaglowekCelZlozenia {
-
-        private sbyte valueField;
-
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public sbyte Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+public class Deklaracja {
+    
+    private TNaglowek naglowekField;
+    
+    private DeklaracjaPodmiot1 podmiot1Field;
+    
+    private PozycjeSzczegolowe pozycjeSzczegoloweField;
+    
+    private DeklaracjaPouczenie pouczenieField;
+    
+    private DeklaracjaOswiadczenie oswiadczenieField;
+    
+    private DeklaracjaZalaczniki zalacznikiField;
+    
+    public TNaglowek Naglowek {
+        get {
+            return this.naglowekField;
+        }
+        set {
+            this.naglowekField = value;
         }
     }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class DeklaracjaPodmiot1 {
-
-        private object itemField;
-
-        private TPodmiotDowolnyAdresZamieszkaniaSiedziby adresZamieszkaniaSiedzibyField;
-
-        private string rolaField = "Podatnik";
-
-        [System.Xml.Serialization.XmlElementAttribute("OsobaFizyczna", typeof(TIdentyfikatorOsobyFizycznej))]
-        [System.Xml.Serialization.XmlElementAttribute("OsobaNiefizyczna", typeof(TIdentyfikatorOsobyNiefizycznej))]
-        public object Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
+    
+    public DeklaracjaPodmiot1 Podmiot1 {
+        get {
+            return this.podmiot1Field;
         }
-
-        public TPodmiotDowolnyAdresZamieszkaniaSiedziby AdresZamieszkaniaSiedziby {
-            get {
-                return this.adresZamieszkaniaSiedzibyField;
-            }
-            set {
-                this.adresZamieszkaniaSiedzibyField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rola {
-            get {
-                return this.rolaField;
-            }
-            set {
-                this.rolaField = value;
-            }
+        set {
+            this.podmiot1Field = value;
         }
     }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class TPodmiotDowolnyAdresZamieszkaniaSiedziby : TAdres {
-
-        private string rodzajAdresuField = "RAD";
-
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string rodzajAdresu {
-            get {
-                return this.rodzajAdresuField;
-            }
-            set {
-                this.rodzajAdresuField = value;
-            }
+    
+    public PozycjeSzczegolowe PozycjeSzczegolowe {
+        get {
+            return this.pozycjeSzczegoloweField;
+        }
+        set {
+            this.pozycjeSzczegoloweField = value;
         }
     }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class DeklaracjaPouczenie {
-
-        private string valueField;
-
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
+    
+    public DeklaracjaPouczenie Pouczenie {
+        get {
+            return this.pouczenieField;
+        }
+        set {
+            this.pouczenieField = value;
         }
     }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public partial class DeklaracjaOswiadczenie {
-
-        private string valueField;
-
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
+    
+    public DeklaracjaOswiadczenie Oswiadczenie {
+        get {
+            return this.oswiadczenieField;
+        }
+        set {
+            this.oswiadczenieField = value;
         }
     }
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="TNaglowek_VAT-ZT")]
-    public class TNaglowek_VATZT {
-
-        private TNaglowek_VATZTKodFormularza kodFormularzaField;
-
-        private sbyte wariantFormularzaField;
-
-        /// <remarks/>
-        public TNaglowek_VATZTKodFormularza KodFormularza {
-            get {
-                return this.kodFormularzaField;
-            }
-            set {
-                this.kodFormularzaField = value;
-            }
+    
+    public DeklaracjaZalaczniki Zalaczniki {
+        get {
+            return this.zalacznikiField;
         }
-
-        /// <remarks/>
-        public sbyte WariantFormularza {
-            get {
-                return this.wariantFormularzaField;
-            }
-            set {
-                this.wariantFormularzaField = value;
-            }
+        set {
+            this.zalacznikiField = value;
         }
     }
+}
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public class TNaglowek_VATZTKodFormularza {
-
-        private string kodSystemowyField;
-
-        private TKodFormularza_ZT valueField;
-
-        public TNaglowek_VATZTKodFormularza() {
-            this.kodSystemowyField = "VAT-ZT (5)";
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class TNaglowek {
+    
+    private TNaglowekKodFormularza kodFormularzaField;
+    
+    private sbyte wariantFormularzaField;
+    
+    private TNaglowekCelZlozenia celZlozeniaField;
+    
+    private string rokField;
+    
+    private sbyte miesiacField;
+    
+    private TKodUS kodUrzeduField;
+        
+    public TNaglowekKodFormularza KodFormularza {
+        get {
+            return this.kodFormularzaField;
         }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string kodSystemowy {
-            get {
-                return this.kodSystemowyField;
-            }
-            set {
-                this.kodSystemowyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public TKodFormularza_ZT Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
+        set {
+            this.kodFormularzaField = value;
         }
     }
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class TAdresZagraniczny {
-
-        private TKodKraju kodKrajuField;
-
-        private string kodPocztowyField;
-
-        private string miejscowoscField;
-
-        private string ulicaField;
-
-        private string nrDomuField;
-
-        private string nrLokaluField;
-
-        /// <remarks/>
-        public TKodKraju KodKraju {
-            get {
-                return this.kodKrajuField;
-            }
-            set {
-                this.kodKrajuField = value;
-            }
+    
+    public sbyte WariantFormularza {
+        get {
+            return this.wariantFormularzaField;
         }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string KodPocztowy {
-            get {
-                return this.kodPocztowyField;
-            }
-            set {
-                this.kodPocztowyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string Miejscowosc {
-            get {
-                return this.miejscowoscField;
-            }
-            set {
-                this.miejscowoscField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string Ulica {
-            get {
-                return this.ulicaField;
-            }
-            set {
-                this.ulicaField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string NrDomu {
-            get {
-                return this.nrDomuField;
-            }
-            set {
-                this.nrDomuField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string NrLokalu {
-            get {
-                return this.nrLokaluField;
-            }
-            set {
-                this.nrLokaluField = value;
-            }
+        set {
+            this.wariantFormularzaField = value;
         }
     }
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class TAdresPolski {
-
-        private TKodKraju kodKrajuField;
-
-        private string wojewodztwoField;
-
-        private string powiatField;
-
-        private string gminaField;
-
-        private string ulicaField;
-
-        private string nrDomuField;
-
-        private string nrLokaluField;
-
-        private string miejscowoscField;
-
-        private string kodPocztowyField;
-
-        private string pocztaField;
-
-        public TAdresPolski() {
-            this.kodKrajuField = TKodKraju.PL;
+    
+    public TNaglowekCelZlozenia CelZlozenia {
+        get {
+            return this.celZlozeniaField;
         }
-
-        /// <remarks/>
-        public TKodKraju KodKraju {
-            get {
-                return this.kodKrajuField;
-            }
-            set {
-                this.kodKrajuField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string Wojewodztwo {
-            get {
-                return this.wojewodztwoField;
-            }
-            set {
-                this.wojewodztwoField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string Powiat {
-            get {
-                return this.powiatField;
-            }
-            set {
-                this.powiatField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string Gmina {
-            get {
-                return this.gminaField;
-            }
-            set {
-                this.gminaField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string Ulica {
-            get {
-                return this.ulicaField;
-            }
-            set {
-                this.ulicaField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string NrDomu {
-            get {
-                return this.nrDomuField;
-            }
-            set {
-                this.nrDomuField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string NrLokalu {
-            get {
-                return this.nrLokaluField;
-            }
-            set {
-                this.nrLokaluField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string Miejscowosc {
-            get {
-                return this.miejscowoscField;
-            }
-            set {
-                this.miejscowoscField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string KodPocztowy {
-            get {
-                return this.kodPocztowyField;
-            }
-            set {
-                this.kodPocztowyField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string Poczta {
-            get {
-                return this.pocztaField;
-            }
-            set {
-                this.pocztaField = value;
-            }
+        set {
+            this.celZlozeniaField = value;
         }
     }
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class TAdres {
-
-        private object itemField;
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("AdresPol", typeof(TAdresPolski))]
-        [System.Xml.Serialization.XmlElementAttribute("AdresZagr", typeof(TAdresZagraniczny))]
-        public object Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-            }
+    
+    [System.Xml.Serialization.XmlElementAttribute(DataType="gYear")]
+    public string Rok {
+        get {
+            return this.rokField;
+        }
+        set {
+            this.rokField = value;
         }
     }
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class TIdentyfikatorOsobyNiefizycznej {
-
-        private string nIPField;
-
-        private string pelnaNazwaField;
-
-        private string rEGONField;
-
-        /// <remarks/>
-        public string NIP {
-            get {
-                return this.nIPField;
-            }
-            set {
-                this.nIPField = value;
-            }
+    
+    public sbyte Miesiac {
+        get {
+            return this.miesiacField;
         }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string PelnaNazwa {
-            get {
-                return this.pelnaNazwaField;
-            }
-            set {
-                this.pelnaNazwaField = value;
-            }
-        }
-
-        /// <remarks/>
-        public string REGON {
-            get {
-                return this.rEGONField;
-            }
-            set {
-                this.rEGONField = value;
-            }
+        set {
+            this.miesiacField = value;
         }
     }
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class TIdentyfikatorOsobyFizycznej {
-
-        private string nIPField;
-
-        private string imiePierwszeField;
-
-        private string nazwiskoField;
-
-        private System.DateTime dataUrodzeniaField;
-
-        private string pESELField;
-
-        /// <remarks/>
-        public string NIP {
-            get {
-                return this.nIPField;
-            }
-            set {
-                this.nIPField = value;
-            }
+    
+    public TKodUS KodUrzedu {
+        get {
+            return this.kodUrzeduField;
         }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string ImiePierwsze {
-            get {
-                return this.imiePierwszeField;
-            }
-            set {
-                this.imiePierwszeField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="normalizedString")]
-        public string Nazwisko {
-            get {
-                return this.nazwiskoField;
-            }
-            set {
-                this.nazwiskoField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime DataUrodzenia {
-            get {
-                return this.dataUrodzeniaField;
-            }
-            set {
-                this.dataUrodzeniaField = value;
-            }
-        }
-
-        /// <remarks/>
-        public string PESEL {
-            get {
-                return this.pESELField;
-            }
-            set {
-                this.pESELField = value;
-            }
+        set {
+            this.kodUrzeduField = value;
         }
     }
+}
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    public enum TKodFormularza_ZT {
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public class TNaglowekKodFormularza {
+    
+    private string kodSystemowyField = "VAT-7 (11)";
+    
+    private string kodPodatkuField = "VAT";
+        
+    private string rodzajZobowiazaniaField = "Z";
 
-        [System.Xml.Serialization.XmlEnumAttribute("VAT-ZT")]
-        VATZT,
+    private TKodFormularza valueField;
+        
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string kodSystemowy {
+        get {
+            return this.kodSystemowyField;
+        }
+        set {
+            this.kodSystemowyField = value;
+        }
     }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
-    [System.SerializableAttribute()]
-    public enum TKodFormularza_ZZ {
-
-        [System.Xml.Serialization.XmlEnumAttribute("VAT-ZZ")]
-        VATZZ,
+    
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string kodPodatku {
+        get {
+            return this.kodPodatkuField;
+        }
+        set {
+            this.kodPodatkuField = value;
+        }
     }
+    
+    [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+    public string rodzajZobowiazania {
+        get {
+            return this.rodzajZobowiazaniaField;
+        }
+        set {
+            this.rodzajZobowiazaniaField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTextAttribute()]
+    public TKodFormularza Value {
+        get {
+            return this.valueField;
+        }
+        set {
+            this.valueField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName="TNaglowek_ORD-ZU")]
+public class TNaglowek_ORDZU {
+    
+    private TNaglowek_ORDZUKodFormularza kodFormularzaField;
+    
+    private sbyte wariantFormularzaField;
+    
+    public TNaglowek_ORDZU() {
+        this.wariantFormularzaField = ((sbyte)(2));
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public TNaglowek_ORDZUKodFormularza KodFormularza {
+        get {
+            return this.kodFormularzaField;
+        }
+        set {
+            this.kodFormularzaField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public sbyte WariantFormularza {
+        get {
+            return this.wariantFormularzaField;
+        }
+        set {
+            this.wariantFormularzaField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public class TNaglowek_ORDZUKodFormularza {
+    
+    private string kodSystemowyField = "ORD-ZU (2)";
+    
+    private string valueField;
+    
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string kodSystemowy {
+        get {
+            return this.kodSystemowyField;
+        }
+        set {
+            this.kodSystemowyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTextAttribute()]
+    public string Value {
+        get {
+            return this.valueField;
+        }
+        set {
+            this.valueField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName="TNaglowek_VAT-ZZ")]
+public class TNaglowek_VATZZ {
+    
+    private TNaglowek_VATZZKodFormularza kodFormularzaField;
+    
+    private sbyte wariantFormularzaField;
+        
+    public TNaglowek_VATZZKodFormularza KodFormularza {
+        get {
+            return this.kodFormularzaField;
+        }
+        set {
+            this.kodFormularzaField = value;
+        }
+    }
+    
+    public sbyte WariantFormularza {
+        get {
+            return this.wariantFormularzaField;
+        }
+        set {
+            this.wariantFormularzaField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public class TNaglowek_VATZZKodFormularza {
+    
+    private string kodSystemowyField = "VAT-ZZ (5)";
+    
+    private TKodFormularza_ZZ valueField;
+    
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string kodSystemowy {
+        get {
+            return this.kodSystemowyField;
+        }
+        set {
+            this.kodSystemowyField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTextAttribute()]
+    public TKodFormularza_ZZ Value {
+        get {
+            return this.valueField;
+        }
+        set {
+            this.valueField = value;
+        }
+    }
+}
 }
