@@ -251,12 +251,12 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_8
             var podmiot = new TIdentyfikatorOsobyNiefizycznej();
             podmiot.NIP = GetValue<string>("P001");
             podmiot.PelnaNazwa = GetValue<string>("P009");
-            var imie = GetValue<string>("P009_1");
+            var pelnaNazwa = GetValue<string>("P009_1");
             // A non-empty P009_1 replaces the full name read from P009. P009_1 is the same key
             // used for the surname of a natural person.
-            if (!string.IsNullOrEmpty(imie))
+            if (!string.IsNullOrEmpty(pelnaNazwa))
             {
-                podmiot.PelnaNazwa = imie;
+                podmiot.PelnaNazwa = pelnaNazwa;
             }
             return podmiot;
         }
