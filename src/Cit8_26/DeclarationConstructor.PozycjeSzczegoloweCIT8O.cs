@@ -479,12 +479,11 @@ namespace eDeklaracje.TaxDeclarationForms.Cit8_26
             // before the second rule could test it.
             Nullable<decimal> p152 = GetValue<Nullable<decimal>>("PZ2152", null);
             Nullable<decimal> p153 = GetValue<Nullable<decimal>>("PZ2153", null);
-            // Whenever P_152 has a value, P_153 is overwritten with 0.01 and whatever was entered
-            // under PZ2153 is discarded. For example, if PZ2152 holds 250 and PZ2153 holds 19,
-            // P_152 becomes 250 and P_153 becomes 0.01. If PZ2152 is empty, the value entered for
-            // PZ2153, if any, passes through unchanged. This must run before the two assignments
-            // below, because the assignment to P_153 reads the adjusted p153.
-            if (p152.HasValue) { p153 = 0.01m; }
+            // When P_152 has a value and nothing was entered under PZ2153, P_153 becomes 0.01. An
+            // entered PZ2153 is kept: with PZ2152 250 and PZ2153 19, P_152 is 250 and P_153 is 19.
+            // This must run before the two assignments below, because the assignment to P_153
+            // reads the adjusted p153.
+            if (p152.HasValue && !p153.HasValue) { p153 = 0.01m; }
             // Neither P_152 nor P_153 has a Specified flag set here. When a value is missing, the
             // property is simply left unassigned.
             if (p152.HasValue) { pozycjeSzczegoloweCIT8O.P_152 = p152.Value; };

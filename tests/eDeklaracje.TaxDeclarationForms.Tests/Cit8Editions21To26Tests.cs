@@ -60,5 +60,15 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
             Assert.Equal("4000", form.XML.SelectSingleNode("//*[local-name()='P_67']").InnerText);
             Assert.Equal(0m, form.Amount);
         }
+
+        [Fact]
+        public void Cit8_26_AnEnteredP153IsKeptBesideP152()
+        {
+            ITaxDeclarationForm form = new Cit8_26.CIT8_26TaxDeclarationFormType().CreateFromDictionary(
+                new Dictionary<string, string> { { "P001", "1234563218" }, { "P032", "1" }, { "PZ2152", "250" }, { "PZ2153", "19" } });
+
+            Assert.Equal("250", form.XML.SelectSingleNode("//*[local-name()='P_152']").InnerText);
+            Assert.Equal("19", form.XML.SelectSingleNode("//*[local-name()='P_153']").InnerText);
+        }
     }
 }
