@@ -254,13 +254,13 @@ namespace eDeklaracje.TaxDeclarationForms.VatUEK_5
                             case "Bb": decl_Grupa4_Record.P_CBb = GetValueIndexed<string>(cell.Field, "P_CBb"); break;
                             // Bc and Bd share the same choice property Item, so if a row has both
                             // cells the one handled later in that row's key order wins.
-                            case "Bc": decl_Grupa4_Record.Item = GetValueIndexed<decimal>(cell.Field, "P_CBc").ToString(); break;
+                            case "Bc": decl_Grupa4_Record.Item = GetValueIndexed<string>(cell.Field, "P_CBc"); break;
                             case "Bd": decl_Grupa4_Record.Item = (sbyte)GetValueIndexed<int>(cell.Field, "P_CBd"); break;
                             case "Ja": String temp_P_CJa = GetValueIndexed<string>(cell.Field, "P_CJa"); try { decl_Grupa4_Record.P_CJa = (TKodKrajuUE)(Enum.Parse(typeof(TKodKrajuUE), temp_P_CJa)); decl_Grupa4_Record.P_CJaSpecified = true; } catch { } break;
                             case "Jb": decl_Grupa4_Record.P_CJb = GetValueIndexed<string>(cell.Field, "P_CJb"); break;
                             // Jc and Jd likewise share Item1; only one of the two survives per
                             // row.
-                            case "Jc": decl_Grupa4_Record.Item1 = GetValueIndexed<decimal>(cell.Field, "P_CJc").ToString(); break;
+                            case "Jc": decl_Grupa4_Record.Item1 = GetValueIndexed<string>(cell.Field, "P_CJc"); break;
                             case "Jd": decl_Grupa4_Record.Item1 = (sbyte)GetValueIndexed<int>(cell.Field, "P_CJd"); break;
                         }
                     }

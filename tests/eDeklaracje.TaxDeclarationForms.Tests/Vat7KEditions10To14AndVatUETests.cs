@@ -29,5 +29,18 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
             ns.AddNamespace("d", "http://crd.gov.pl/wzor/2016/08/05/3413/");
             Assert.Equal("200", form.XML.SelectSingleNode("/d:Deklaracja/d:PozycjeSzczegolowe/d:P_54", ns).InnerText);
         }
+
+        [Fact]
+        public void VatUEK_5_ReplacedContractorVatNumberIsWrittenAsEntered()
+        {
+            ITaxDeclarationForm form = new VatUEK_5.VatUEK_5TaxDeclarationFormType().CreateFromDictionary(new Dictionary<string, string>
+            {
+                { "P001", "1234563218" },
+                { "P_CBa_1", "DE" },
+                { "P_CBc_1", "987654321B02" },
+            });
+
+            Assert.Equal("987654321B02", form.XML.SelectSingleNode("//*[local-name()='P_CBc']").InnerText);
+        }
     }
 }
