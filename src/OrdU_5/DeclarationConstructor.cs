@@ -170,9 +170,9 @@ namespace eDeklaracje.TaxDeclarationForms.OrdU_5
 
         }
 
-        private TIdentyfikatorOsobyFizycznej2 IdentyfikatorOsobyFizycznej()
+        private DeklaracjaPodmiot1OsobaFizyczna IdentyfikatorOsobyFizycznej()
         {
-            return new TIdentyfikatorOsobyFizycznej2()
+            return new DeklaracjaPodmiot1OsobaFizyczna()
             {
                 NIP = GetValue<string>("P001"),
                 Nazwisko = GetValue<string>("P009"),
