@@ -170,7 +170,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_5
             return new DeklaracjaPodmiot2
             {
                 OsobaNieFizZagr = IdentyfikatorOsobyNieFizZagrPodatnik(),
-                AdresSiedziby = AdresZagranicznySiedzibyPodatnik(),
+                AdresSiedziby = this.GetValue<string>("P027") != null ? AdresZagranicznySiedzibyPodatnik() : null,
             };
         }
 
@@ -190,8 +190,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_5
             string kodKraju = this.GetValue<string>("P027");  // enum (2-letter, uppercase)
             try
             {
-                // A null or unknown P027 is swallowed in the same way, keeping the default country
-                // member.
+                // An unknown P027 is swallowed in the same way, keeping the default country member.
                 az.KodKraju = (TKodKraju)Enum.Parse(typeof(TKodKraju), kodKraju);
             }
             catch { }

@@ -182,7 +182,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_7
             return new DeklaracjaPodmiot2
             {
                 OsobaNieFizZagr = IdentyfikatorOsobyNieFizZagrPodatnik(),
-                AdresSiedziby = AdresZagranicznySiedzibyPodatnik()
+                AdresSiedziby = this.GetValue<string>("P027") != null ? AdresZagranicznySiedzibyPodatnik() : null
             };
         }
 

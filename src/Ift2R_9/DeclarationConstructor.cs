@@ -159,7 +159,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2R_9
             return new DeklaracjaPodmiot2
             {
                 OsobaNieFizZagr = IdentyfikatorOsobyNieFizZagrPodatnik(),
-                AdresSiedziby = AdresZagranicznySiedzibyPodatnik()
+                AdresSiedziby = GetValue<string>("P026") != null ? AdresZagranicznySiedzibyPodatnik() : null
             };
         }
 

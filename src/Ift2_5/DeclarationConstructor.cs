@@ -161,7 +161,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_5
         {
             var podmiot = new DeklaracjaPodmiot2();
             podmiot.OsobaNieFizZagr = IdentyfikatorOsobyNieFizZagrPodatnik();
-            podmiot.AdresSiedziby = AdresZagranicznySiedzibyPodatnik();
+            podmiot.AdresSiedziby = GetValue<string>("P027") != null ? AdresZagranicznySiedzibyPodatnik() : null;
             return podmiot;
         }
 
@@ -180,8 +180,8 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_5
             var adres = new DeklaracjaPodmiot2AdresSiedziby();
             string kodKraju = GetValue<string>("P027");
             try {
-                // A missing P027 passes null to Enum.Parse, which throws. The catch leaves
-                // KodKraju at the enum's default member.
+                // An unknown P027 makes Enum.Parse throw. The catch leaves KodKraju at the enum's
+                // default member.
                 adres.KodKraju = (TKodKraju)Enum.Parse(typeof(TKodKraju), kodKraju);
             } catch { }
             adres.Miejscowosc = GetValue<string>("P028");

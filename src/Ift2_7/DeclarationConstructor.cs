@@ -180,7 +180,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_7
             return new DeklaracjaPodmiot2
             {
                 OsobaNieFizZagr = IdentyfikatorOsobyNieFizZagrPodatnik(),
-                AdresSiedziby = AdresZagranicznySiedzibyPodatnik(),
+                AdresSiedziby = GetValue<string>("P027") != null ? AdresZagranicznySiedzibyPodatnik() : null,
             };
         }
 

@@ -134,7 +134,7 @@ namespace eDeklaracje.TaxDeclarationForms.Ift2_9
             DeklaracjaPodmiot2 podmiot2 = new DeklaracjaPodmiot2()
             {
                 OsobaNieFizZagr = IdentyfikatorOsobyNieFizZagrPodatnik(),
-                AdresSiedziby = AdresZagranicznySiedzibyPodatnik()
+                AdresSiedziby = GetValue<string>("P026") != null ? AdresZagranicznySiedzibyPodatnik() : null
             };
 
             return podmiot2;

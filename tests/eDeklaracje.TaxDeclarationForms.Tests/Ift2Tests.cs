@@ -34,6 +34,25 @@ namespace eDeklaracje.TaxDeclarationForms.Tests
         }
 
         [Fact]
+        public void Ift2_10_SeatAddressIsWrittenOnlyWhenItsCountryIsGiven()
+        {
+            Dictionary<string, string> values = new Dictionary<string, string>
+            {
+                { "P001", "1234563218" },
+                { "P020", "Foreign Company Ltd" },
+            };
+            XmlNamespaceManager ns = new XmlNamespaceManager(new NameTable());
+            ns.AddNamespace("d", "http://crd.gov.pl/wzor/2022/06/24/11589/");
+
+            ITaxDeclarationForm form = new Ift2_10TaxDeclarationFormType().CreateFromDictionary(values);
+            Assert.Null(form.XML.SelectSingleNode("/d:Deklaracja/d:Podmiot2/d:AdresSiedziby", ns));
+
+            values.Add("P026", "DE");
+            form = new Ift2_10TaxDeclarationFormType().CreateFromDictionary(values);
+            Assert.Equal("DE", form.XML.SelectSingleNode("/d:Deklaracja/d:Podmiot2/d:AdresSiedziby/d:KodKraju", ns).InnerText);
+        }
+
+        [Fact]
         public void Ift2_10_KodKrajuWydaniaComesFromP024()
         {
             Dictionary<string, string> values = new Dictionary<string, string>
